@@ -1,0 +1,98 @@
+using System;
+using System.Threading.Tasks;
+using BlueSky.Api;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Hosting;
+
+using BlueSky.Data.Domain.Directory;
+using BlueSky.Core;
+using BlueSky.Core.Domain.Security;
+using BlueSky.Service.Directory;
+using BlueSky.Service.Security;
+using System.Security.Claims;
+using static BlueSky.Core.Enums;
+using BlueSky.Service.Logging;
+using BlueSky.Data.Domain.Logging;
+using Utilitys;
+using BlueSky.Service.Events;
+using BlueSky.Service.Media;
+using SecuritySystem.Api.Services;
+using SecuritySystem.Api.Factories;
+using SecuritySystem.Api.DataProviders;
+using SecuritySystem.Api.Models.Employees;
+using SecuritySystem.Api.Responses;
+using BlueSky.Service.Factories;
+
+namespace SecuritySystem.Api.Controllers
+{
+    [Route("api/EmployeeProofOfIdentityDocs")]
+    [ApiController]
+
+    public class EmployeeProofOfIdentityDocsController : BaseController
+    {   
+        private readonly IScheduleService _employeesService;
+        private readonly IScheduleFactory _scheduleFactory;
+        private readonly ApiDataContext _context;
+        private readonly IWorkContext _workContext;
+        private readonly IPictureService _pictureService;
+        private readonly IPictoryFactory _pictoryFactory;
+        private readonly IWebHostEnvironment _webHostEnvironment;
+        public EmployeeProofOfIdentityDocsController(IScheduleService employeesService, IScheduleFactory scheduleFactory,
+            ApiDataContext context, IWorkContext workContext, IPictureService pictureService,
+            IPictoryFactory pictoryFactory, IWebHostEnvironment webHostEnvironment)
+        {
+            _employeesService = employeesService;
+            _scheduleFactory = scheduleFactory;
+            _context = context;
+            _workContext = workContext;
+            _pictureService = pictureService;
+            _pictoryFactory = pictoryFactory;
+            _webHostEnvironment = webHostEnvironment;
+        }
+
+
+        [AllowAnonymous]
+        [HttpPost("create")]
+        public async Task<IActionResult> CreateEmployeeProofOfIdentityDoc([FromBody] EmployeeProofOfIdentityDocUpdateRequest model)
+        {
+            var response = new GenericResponseModel<EmployeeProofOfIdentityDocModel>();
+            var result = await _employeesService.CreateEmployeeProofOfIdentityDocAsync(model);
+            response.Data = await _scheduleFactory.PrepareEmployeeProofOfIdentityDocModelAsync(response.Data, result);
+            if (response.ErrorList.Count > 0)
+                return BadRequest(response);
+            return Ok(response);
+        }
+
+        [AllowAnonymous]
+        [HttpGet("list")]
+        public async Task<IActionResult> ListEmployeeProofOfIdentityDoc([FromQuery] EmployeeProofOfIdentityDocSearchCommand command)
+        {
+            var response = new GenericResponseModel<EmployeeProofOfIdentityDocListModel>();
+            var items = await _employeesService.GetAllEmployeeProofOfIdentityDocAsync(command);            
+            response.Data = await _scheduleFactory.PrepareEmployeeProofOfIdentityDocListModelAsync(response.Data, items);
+            return Ok(response);
+        }
+
+        [AllowAnonymous]
+        [HttpPost("update/{id}")]
+        public async Task<IActionResult> UpdateEmployeeProofOfIdentityDoc([FromBody] EmployeeProofOfIdentityDocUpdateRequest model, int id)
+        {
+            var response = new GenericResponseModel<EmployeeProofOfIdentityDocModel>();
+            var result = await _employeesService.UpdateEmployeeProofOfIdentityDocFromModelAsync(model, id);
+            response.Data = await _scheduleFactory.PrepareEmployeeProofOfIdentityDocModelAsync(response.Data, result);
+            return Ok(response);
+        }
+
+        [HttpPost("delete/{id}")]
+        public async Task<IActionResult> DeleteEmployeeProofOfIdentityDoc(int id, bool deletepermanately)
+        {
+            var response = new SimpleResponseModel();
+            await _employeesService.DeleteEmployeeProofOfIdentityDocAsync(id, deletepermanately);
+            response.SetSuccess(1, 0, "deleted permanently");
+            return Ok(response);
+        }
+
+        
+    }
+}

@@ -1,0 +1,311 @@
+using BlueSky.Core;
+using BlueSky.Core.Infrastructure;
+using BlueSky.Core.Infrastructure.Mapper;
+using BlueSky.Core.Infrastructure.Permissions;
+using BlueSky.Service.Factories;
+using BlueSky.Service.Media;
+using BlueSky.Service.Security;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc;
+using SecuritySystem.Api.Domain;
+using SecuritySystem.Api.Models.Employees;
+using SecuritySystem.Api.Helper;
+using Swashbuckle.AspNetCore.Annotations;
+using System;
+using System.Threading.Tasks;
+using SecuritySystem.Api.DataProviders;
+using SecuritySystem.Api.Factories;
+using SecuritySystem.Api.Services;
+using AutoMapper;
+using Microsoft.AspNetCore.Http;
+
+namespace SecuritySystem.Api.Controllers
+{
+    [Route("api/WagesMaster")]
+    [ApiController]
+    public class WagesMasterController : BlueSky.Api.BaseController
+    {
+        # region ctor
+
+        private readonly IEmployeeService _employeesService;
+        private readonly IEmployeesFactory _employeesFactory;
+        private readonly ApiDataContext _context;
+        private readonly IWorkContext _workContext;
+        private readonly IPictureService _pictureService;
+        private readonly IPictoryFactory _pictoryFactory;
+        private readonly IWebHostEnvironment _webHostEnvironment;
+        public WagesMasterController(IEmployeeService employeesService, IEmployeesFactory employeesFactory, ApiDataContext context, IWorkContext workContext, IPictureService pictureService, IPictoryFactory pictoryFactory, IWebHostEnvironment webHostEnvironment)
+        {
+            _employeesFactory = employeesFactory;
+            _employeesService = employeesService;
+            _context = context;
+            _workContext = workContext;
+            _pictureService = pictureService;
+            _pictoryFactory = pictoryFactory;
+            _webHostEnvironment = webHostEnvironment;
+        }
+
+        # endregion
+
+        #region RewardPenalty
+
+        [AllowAnonymous]
+        [HttpPost("RewardPenalty/create")]
+        public async Task<IActionResult> CreateEmployeeRewardPenalty([FromBody] EmployeeRewardPenaltyUpdateRequest model)
+        {
+            var response = new GenericResponseModel<EmployeeRewardPenaltyModel>();
+            model.Supervisor = Guid.NewGuid();
+            model.FileGuid = Guid.NewGuid();
+            model.FileUploadTime = DateTime.Now;
+            var temp = await _employeesService.CreateEmployeeRewardPenaltyAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, temp);
+            if (response.ErrorList.Count > 0)
+            {
+                return BadRequest(response);
+            }
+
+            return Ok(response);
+        }
+
+
+        [AllowAnonymous]
+        [HttpGet("RewardPenalty/list")]
+        public async Task<IActionResult> ListEmployeeRewardPenalty([FromQuery] EmployeeRewardPenaltySearchCommand command)
+        {
+
+            var response = new GenericResponseModel<EmployeeRewardPenaltyListModel>();
+
+            var temp = await _employeesService.GetAllEmployeeRewardPenaltyAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+        [AllowAnonymous]
+        [HttpGet("list/{employeeGuid}")]
+        public async Task<IActionResult> ListEmployeeRewardPenaltybyGUid([FromQuery] EmployeeRewardPenaltySearchCommand command, Guid employeeGuid)
+        {
+
+            var response = new GenericResponseModel<EmployeeRewardPenaltyListModel>();
+
+            var temp = await _employeesService.GetEmployeeRewardPenaltyByGuidAsync(employeeGuid);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+        [AllowAnonymous]
+        [HttpPost("RewardPenalty/update/{id}")]
+        public async Task<IActionResult> UpdateEmployeeRewardPenalty([FromBody] EmployeeRewardPenaltyUpdateRequest model, int id)
+        {
+            var response = new GenericResponseModel<EmployeeRewardPenaltyModel>();
+
+            var temp = await _employeesService.UpdateEmployeeRewardPenaltyFromModelAsync(model, id);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, temp);
+            return Ok(response);
+        }
+
+
+        [HttpPost("RewardPenalty/delete/{id}")]
+        public async Task<IActionResult> DeleteEmployeeRewardPenalty(int id, bool deletepermanately)
+        {
+            var response = new SimpleResponseModel();
+            await _employeesService.DeleteEmployeeRewardPenaltyAsync(id, deletepermanately);
+            response.SetSuccess(1, 0, "deleted permanently");
+            return Ok(response);
+        }
+
+        #endregion
+
+
+        #region EmployeeWagesAllowance
+
+        [AllowAnonymous]
+        [HttpPost("Allowance/create")]
+        public async Task<IActionResult> CreateEmployeeWagesAllowance([FromBody] EmployeeWagesAllowanceDetailUpdateRequest model)
+        {
+            var response = new GenericResponseModel<EmployeeWagesAllowanceDetailModel>();
+            var temp = await _employeesService.CreateEmployeeWagesAllowanceDetailAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, temp);
+            if (response.ErrorList.Count > 0)
+            {
+                return BadRequest(response);
+            }
+
+            return Ok(response);
+        }
+
+
+        [AllowAnonymous]
+        [HttpGet("Allowance/list")]
+        public async Task<IActionResult> ListEmployeeWagesAllowance([FromQuery] EmployeeWagesAllowanceDetailSearchCommand command)
+        {
+            var response = new GenericResponseModel<EmployeeWagesAllowanceDetailListModel>();
+
+            var temp = await _employeesService.GetAllEmployeeWagesAllowanceDetailAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+        [AllowAnonymous]
+        [HttpGet("Allowance/list/{employeeGuid}")]
+        public async Task<IActionResult> ListEmployeeWagesAllowancebyGUid([FromQuery] EmployeeWagesAllowanceDetailSearchCommand command, Guid employeeGuid)
+        {
+            var response = new GenericResponseModel<EmployeeWagesAllowanceDetailListModel>();
+
+            var temp = await _employeesService.GetEmployeeWagesAllowanceDetailByGuidAsync(employeeGuid);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+        [AllowAnonymous]
+        [HttpPost("Allowance/update/{Recid}")]
+        public async Task<IActionResult> UpdateEmployeeWagesAllowance([FromBody] EmployeeWagesAllowanceDetailUpdateRequest model, int Recid)
+        {
+            var response = new GenericResponseModel<EmployeeWagesAllowanceDetailModel>();
+
+            var temp = await _employeesService.UpdateEmployeeWagesAllowanceDetailFromModelAsync(model, Recid);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+
+        [HttpPost("Allowance/delete/{Recid}")]
+        public async Task<IActionResult> DeleteEmployeeWagesAllowance(int Recid, bool deletepermanately)
+        {
+            var response = new SimpleResponseModel();
+            await _employeesService.DeleteEmployeeWagesAllowanceDetailAsync(Recid, deletepermanately);
+            response.SetSuccess(1, 0, "deleted permanently");
+            return Ok(response);
+        }
+
+        #endregion
+
+        #region EmployeeWagesDeductionDetail
+
+        [AllowAnonymous]
+        [HttpPost("Deduction/create")]
+        public async Task<IActionResult> CreateEmployeeWagesDeduction([FromBody] EmployeeWagesDeductionDetailUpdateRequest model)
+        {
+            var response = new GenericResponseModel<EmployeeWagesDeductionDetailModel>();
+            var temp = await _employeesService.CreateEmployeeWagesDeductionDetailAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, temp);
+            if (response.ErrorList.Count > 0)
+            {
+                return BadRequest(response);
+            }
+
+            return Ok(response);
+        }
+
+
+        [AllowAnonymous]
+        [HttpGet("Deduction/list")]
+        public async Task<IActionResult> ListEmployeeWagesDeduction([FromQuery] EmployeeWagesDeductionDetailSearchCommand command)
+        {
+
+            var response = new GenericResponseModel<EmployeeWagesDeductionDetailListModel>();
+
+            var temp = await _employeesService.GetAllEmployeeWagesDeductionDetailAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+        [AllowAnonymous]
+        [HttpGet("Deduction/list/{employeeGuid}")]
+        public async Task<IActionResult> ListEmployeeWagesDeductionebyGUid([FromQuery] EmployeeWagesDeductionDetailSearchCommand command, Guid employeeGuid)
+        {
+
+            var response = new GenericResponseModel<EmployeeWagesDeductionDetailListModel>();
+
+            var temp = await _employeesService.GetEmployeeWagesDeductionDetailByGuidAsync(employeeGuid);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+        [AllowAnonymous]
+        [HttpPost("Deduction/update/{id}")]
+        public async Task<IActionResult> UpdateEmployeeWagesDeduction([FromBody] EmployeeWagesDeductionDetailUpdateRequest model, int id)
+        {
+            var response = new GenericResponseModel<EmployeeWagesDeductionDetailModel>();
+
+            var temp = await _employeesService.UpdateEmployeeWagesDeductionDetailrFromModelAsync(model, id);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+
+        [HttpPost("Deduction/delete/{id}")]
+        public async Task<IActionResult> DeleteEmployeeWagesDeduction(int id, bool deletepermanately)
+        {
+            var response = new SimpleResponseModel();
+            await _employeesService.DeleteEmployeeWagesDeductionDetailAsync(id, deletepermanately);
+            response.SetSuccess(1, 0, "deleted permanently");
+            return Ok(response);
+        }
+
+        #endregion
+
+        #region EmployeeWagesMaster
+        [AllowAnonymous]
+        [HttpPost("create")]
+        public async Task<IActionResult> CreateEmployeeWagesMaster([FromBody] EmployeeWagesMasterUpdateRequest model)
+        {
+            var response = new GenericResponseModel<EmployeeWagesMasterModel>();
+            var temp = await _employeesService.CreateEmployeeWagesMasterAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, temp);
+            if (response.ErrorList.Count > 0)
+            {
+                return BadRequest(response);
+            }
+ 
+            return Ok(response);
+        }
+
+
+        [AllowAnonymous]
+        [HttpGet("list")]
+        public async Task<IActionResult> ListEmployeeWagesMaster([FromQuery] EmployeeWagesMasterSearchCommand command)
+        {
+     
+            var response = new GenericResponseModel<EmployeeWagesMasterListModel>();
+
+            var temp = await _employeesService.GetAllEmployeeWagesMasterAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterLIstModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+        [AllowAnonymous]
+        [HttpPost("update/{WagesDateCode}")]
+        public async Task<IActionResult> UpdateEmployeeWagesMaster([FromBody] EmployeeWagesMasterUpdateRequest model, string WagesDateCode)
+        {
+            var response = new GenericResponseModel<EmployeeWagesMasterModel>();
+
+            var temp = await _employeesService.UpdateEmployeeWagesMasterFromModelAsync(model, WagesDateCode);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, temp);
+
+            return Ok(response);
+        }
+
+
+        [HttpPost("delete/{WagesDateCode}")]
+        public async Task<IActionResult> DeleteEmployeeWagesMaster(string WagesDateCode, bool deletepermanately)
+        {
+            var response = new SimpleResponseModel();
+            await _employeesService.DeleteEmployeeWagesMasterAsync(WagesDateCode, deletepermanately);
+            response.SetSuccess(1, 0, "deleted permanently");
+            return Ok(response);
+        }
+
+
+        #endregion
+    }
+}

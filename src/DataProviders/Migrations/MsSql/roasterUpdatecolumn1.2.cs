@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
+{
+    /// <inheritdoc />
+    public partial class roasterUpdatecolumn1 : Migration
+    {
+    }
+}
