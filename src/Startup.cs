@@ -67,6 +67,7 @@ namespace SecuritySystem.Api
                     break;
                 case "Sqlite":
                     services.AddDbContext<DataContext, SqliteDbContext>();
+                    services.AddDbContext<ApiDataContext, SqliteApiDbContext>();
                     break;
             }
             services.AddScoped<CommonHelper>();

@@ -14,7 +14,6 @@ using Microsoft.AspNetCore.Authorization;
 using SecuritySystem.Api.Models.Employees;
 using SecuritySystem.Api.Models.Employees.EmployeeDepartment;
 using BlueSky.Api;
-using BlueSky.Service.Settings;
 
 namespace SecuritySystem.Api.Controllers
 {

@@ -13,7 +13,6 @@ using SecuritySystem.Api.Domain;
 using Microsoft.AspNetCore.Authorization;
 using SecuritySystem.Api.Models.Employees;
 using BlueSky.Api;
-using BlueSky.Service.Settings;
 
 namespace SecuritySystem.Api.Controllers
 {

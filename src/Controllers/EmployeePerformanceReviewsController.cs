@@ -5,23 +5,14 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Hosting;
 
-using BlueSky.Data.Domain.Directory;
 using BlueSky.Core;
-using BlueSky.Core.Domain.Security;
-using BlueSky.Service.Directory;
-using BlueSky.Service.Security;
 using System.Security.Claims;
 using static BlueSky.Core.Enums;
-using BlueSky.Service.Logging;
-using BlueSky.Data.Domain.Logging;
-using Utilitys;
-using BlueSky.Service.Events;
 using BlueSky.Service.Media;
 using SecuritySystem.Api.Services;
 using SecuritySystem.Api.Factories;
 using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Models.Employees;
-using SecuritySystem.Api.Responses;
 using BlueSky.Service.Factories;
 
 namespace SecuritySystem.Api.Controllers

@@ -5,12 +5,12 @@ using Microsoft.AspNetCore.Mvc;
 using IConfigurationProvider = AutoMapper.IConfigurationProvider;
 using System;
 using System.Threading.Tasks;
-using ValtaTec.Api;
-using ValtaTec.Core;
+using BlueSky.Api;
+using BlueSky.Core;
 using Microsoft.AspNetCore.Authorization;
 using SecuritySystem.Api.Services;
-using ValtaTec.Service.Media;
-using ValtaTec.Service.Factories;
+using BlueSky.Service.Media;
+using BlueSky.Service.Factories;
 using SecuritySystem.Api.Factories;
 
 namespace SecuritySystem.Api.Controllers

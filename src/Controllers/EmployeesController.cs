@@ -6,15 +6,15 @@ using IConfigurationProvider = AutoMapper.IConfigurationProvider;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using ValtaTec.Api;
-using ValtaTec.Core;
+using BlueSky.Api;
+using BlueSky.Core;
 using Microsoft.AspNetCore.Authorization;
 using SecuritySystem.Api.Services;
-using ValtaTec.Service.Media;
-using ValtaTec.Service.Factories;
-using ValtaTec.Service.Models.Media;
+using BlueSky.Service.Media;
+using BlueSky.Service.Factories;
+using BlueSky.Service.Models.Media;
 using SecuritySystem.Api.Factories;
-using ValtaTec.Service.Addresses;
+using BlueSky.Service.Addresses;
 
 namespace SecuritySystem.Api.Controllers
 {

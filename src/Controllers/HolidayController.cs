@@ -1,7 +1,7 @@
-using ValtaTec.Api;
-using ValtaTec.Core;
-using ValtaTec.Service.Factories;
-using ValtaTec.Service.Media;
+using BlueSky.Api;
+using BlueSky.Core;
+using BlueSky.Service.Factories;
+using BlueSky.Service.Media;
 using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Factories;

@@ -10,6 +10,7 @@ using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Factories;
 using SecuritySystem.Api.Models.Employees;
+using SecuritySystem.Api.Models;
 using SecuritySystem.Api.Services;
 using System;
 using System.Threading.Tasks;

@@ -1,16 +1,12 @@
 using BlueSky.Core;
 using BlueSky.Core.Infrastructure;
-using BlueSky.Core.Infrastructure.Mapper;
-using BlueSky.Core.Infrastructure.Permissions;
 using BlueSky.Service.Factories;
 using BlueSky.Service.Media;
-using BlueSky.Service.Security;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Models.Employees;
-using SecuritySystem.Api.Helper;
 using Swashbuckle.AspNetCore.Annotations;
 using System;
 using System.Threading.Tasks;

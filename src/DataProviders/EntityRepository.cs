@@ -1,6 +1,5 @@
 using BlueSky.Core;
 using BlueSky.Core.Domain.Localization;
-using BlueSky.Core.Events;
 using BlueSky.Data;
 using LinqToDB.Data;
 using Microsoft.EntityFrameworkCore;

@@ -1,6 +1,5 @@
 using BlueSky.Core;
 using BlueSky.Core.Domain.Localization;
-using BlueSky.Core.Data;
 using LinqToDB.Data;
 using BlueSky.Data;
 using Microsoft.EntityFrameworkCore;

@@ -4,11 +4,10 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using Microsoft.AspNetCore.Hosting;
 using SecuritySystem.Api.Domain;
-using ValtaTec.Data;
+using BlueSky.Data;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Linq;
-using ValtaTec.Api.DataProviders;
 using Microsoft.Extensions.Configuration;
 using Microsoft.EntityFrameworkCore.Metadata;
 

@@ -2,23 +2,18 @@ using AutoMapper;
 using BlueSky.Service.Factories;
 using BlueSky.Service.Media;
 using BlueSky.Service.Models.Media;
-using BlueSky.Api.Factories;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Models.Employees;
-using SecuritySystem.Api.Models.ManageClients;
+using SecuritySystem.Api.Models;
 using SecuritySystem.Api.DataProviders;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using BlueSky.Service.Localization;
 using BlueSky.Core;
-using BlueSky.Service.Models.Common;
-using BlueSky.Service.Models.Sites;
 using BlueSky.Service.Sites;
 using BlueSky.Service.Addresses;
-using SecuritySystem.Api.Models.Dashbord;
 using BlueSky.Service.CommonData;
-using SecuritySystem.Api.Models.Schedule;
 using SecuritySystem.Api.Services;
 
 namespace SecuritySystem.Api.Factories
@@ -1301,6 +1296,69 @@ namespace SecuritySystem.Api.Factories
             return await Task.FromResult(model);
         }
 
+        public async Task<IPagedList<EmployeeSearch>> PrepareEmployeeSearchModelAsync(EmployeeSearch command)
+        {
+            var query = SearchEmployees(command.EmployeeGuid, command.Name, command.DateofEntry, command.EmployeeType, command.EmployeeCode, command.LastWorkingdate, command.Status);
+            if (!string.IsNullOrEmpty(command.BackgroundSearch))
+                query = query.Where(e => e.Remarks.Contains(command.BackgroundSearch));
+
+            return await query.Select(e => new EmployeeSearch
+            {
+                EmployeeGuid = e.EmployeeGuid,
+                Name = e.FirstName + " " + e.LastName,
+                DateofEntry = e.DateOfEntry,
+                EmployeeType = e.EmployeeType,
+                EmployeeCode = e.EmployeeCode,
+                LastWorkingdate = e.DateOfResign,
+                Status = e.Status.StatusName
+            }).ToPagedListAsync(command.PageIndex, command.PageSize);
+        }
+
+        public async Task<IPagedList<StaffSearch>> PrepareStaffSearchModelAsync(StaffSearch command)
+        {
+            var query = SearchEmployees(command.EmployeeGuid, command.Name, command.DateofEntry, command.EmployeeType, command.EmployeeCode, command.LastWorkingdate, command.Status);
+            if (!string.IsNullOrEmpty(command.Department))
+                query = query.Where(e => e.CurrenetDepartmentCode == command.Department);
+            if (!string.IsNullOrEmpty(command.Position))
+                query = query.Where(e => e.CurrentPositionCode == command.Position);
+
+            return await query.Select(e => new StaffSearch
+            {
+                EmployeeGuid = e.EmployeeGuid,
+                Name = e.FirstName + " " + e.LastName,
+                Department = e.CurrenetDepartmentCode,
+                Position = e.CurrentPositionCode,
+                DateofEntry = e.DateOfEntry,
+                EmployeeType = e.EmployeeType,
+                EmployeeCode = e.EmployeeCode,
+                LastWorkingdate = e.DateOfResign,
+                Status = e.Status.StatusName
+            }).ToPagedListAsync(command.PageIndex, command.PageSize);
+        }
+
+        /// <summary>
+        /// Employees filtered by the criteria that are set; a name matches any part of the employee's names.
+        /// </summary>
+        private IQueryable<EmployeeMaster> SearchEmployees(Guid employeeGuid, string name, DateTime? dateOfEntry, string employeeType, string employeeCode, DateTime? lastWorkingDate, string status)
+        {
+            IQueryable<EmployeeMaster> query = _context.EmployeeMasters;
+            if (employeeGuid != Guid.Empty)
+                query = query.Where(e => e.EmployeeGuid == employeeGuid);
+            if (!string.IsNullOrEmpty(name))
+                query = query.Where(e => e.FirstName.Contains(name) || e.LastName.Contains(name) || e.OtherName.Contains(name)
+                    || e.ChiSurname.Contains(name) || e.ChiGivenName.Contains(name));
+            if (dateOfEntry.HasValue)
+                query = query.Where(e => e.DateOfEntry == dateOfEntry);
+            if (!string.IsNullOrEmpty(employeeType))
+                query = query.Where(e => e.EmployeeType == employeeType);
+            if (!string.IsNullOrEmpty(employeeCode))
+                query = query.Where(e => e.EmployeeCode == employeeCode);
+            if (lastWorkingDate.HasValue)
+                query = query.Where(e => e.DateOfResign == lastWorkingDate);
+            if (!string.IsNullOrEmpty(status))
+                query = query.Where(e => e.Status.StatusName == status);
+            return query;
+        }
 
         #endregion Methods
     }

@@ -8,9 +8,7 @@ using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Models.Employees;
 using Microsoft.EntityFrameworkCore;
-using BlueSky.Api.Extensions;
 using System;
-using BlueSky.Service.Extensions;
 
 namespace SecuritySystem.Api.Factories
 {

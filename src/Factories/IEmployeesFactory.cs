@@ -1,5 +1,7 @@
+using BlueSky.Core;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Models.Employees;
+using SecuritySystem.Api.Models;
 using SecuritySystem.Api.Models.Employees.EmployeeDepartment;
 
 namespace SecuritySystem.Api.Factories
@@ -568,6 +570,15 @@ namespace SecuritySystem.Api.Factories
 
         Task<EmployeeLicenseCertification> PrepareEmployeeLicenseCertificateUpdateRequestAsync(EmployeeLicenseCertification licenseCertificate, EmployeeLicenseCertificateUpdateRequest model);
         Task<EmployeeLicenseCertificateModel> PrepareEmployeeLicenseCertificateModelAsync(EmployeeLicenseCertificateModel model, EmployeeLicenseCertification licenseCertificate);
+        #endregion
+
+        #region Employee search
+
+        /// <summary>
+        /// The employees matching the fields of the search that are set, one page of them as the search asks.
+        /// </summary>
+        Task<IPagedList<EmployeeSearch>> PrepareEmployeeSearchModelAsync(EmployeeSearch command);
+        Task<IPagedList<StaffSearch>> PrepareStaffSearchModelAsync(StaffSearch command);
         #endregion
     }
 }

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using BlueSky.Core;
-using BlueSky.IService.Common;
-using BlueSky.Service.Security;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Models.Employees;
+using SecuritySystem.Api.Models;
 using SecuritySystem.Api.Services;
 
 namespace SecuritySystem.Api.Factories

@@ -1,9 +1,7 @@
 using AutoMapper;
 using BlueSky.Core;
 using BlueSky.Service.Addresses;
-using BlueSky.Service.AuditTrail;
 using BlueSky.Service.CommonData;
-using BlueSky.Service.Common.Email;
 using BlueSky.Service.Factories;
 using BlueSky.Service.Localization;
 using BlueSky.Service.Media;
@@ -12,10 +10,7 @@ using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Models;
 using SecuritySystem.Api.Models.Employees;
-using SecuritySystem.Api.Services.Employees;
 using BlueSky.Service.Models.CommonData;
-using SecuritySystem.Api.Services.PayrollMgmt;
-using SecuritySystem.Api.Helpers;
 using BlueSky.Service.Models.Media;
 
 namespace SecuritySystem.Api.Factories

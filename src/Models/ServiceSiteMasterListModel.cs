@@ -1,3 +1,5 @@
+using SecuritySystem.Api.Models.Employees;
+
 namespace SecuritySystem.Api.Models;
 public class ServiceSiteMasterListModel
 {

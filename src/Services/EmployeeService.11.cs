@@ -3,17 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using AutoMapper;
-using SecuritySystem.Api.Data;
 using SecuritySystem.Api.Domain;
 using BlueSky.Core;
-using BlueSky.Data.Enumerations;
 using BlueSky.Service;
-using SecuritySystem.Api.Enumerations;
-using SecuritySystem.Api.Models.Employee;
 using System.Security;
-using SecuritySystem.Api.Models.Reports;
 using BlueSky.Data;
-using SecuritySystem.Api.Services.EmployeeLicenseCertification;
 using EmployeeLicenseCertificationDomain = SecuritySystem.Api.Domain.EmployeeLicenseCertification;
 using SecuritySystem.Api.DataProviders;
 
@@ -57,7 +51,8 @@ namespace SecuritySystem.Api.Services
 
         }
 
-        public async Task<IList<EmployeeEducationHistory>> GetEmployeeCurrentEducationAsync(Guid employeeGuid, bool ThrowException = true)
+        public async Task<IList<EmployeeEducationHistory>> GetEmployeeEducationByGuidAsync(Guid employeeGuid,
+         bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
             // The inner join with the employee table drops education rows whose EmployeeGuid has
             // no matching employee.

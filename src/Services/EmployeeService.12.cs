@@ -81,22 +81,21 @@ namespace SecuritySystem.Api.Services
 
         /// <summary>
         /// Returns every performance review for the employee that has a matching master record,
-        /// with no filter on EffectiveDate or ExpiryDate.
+        /// with no filter on ReviewDate.
         /// </summary>
         public virtual async Task<IList<EmployeePerformanceReview>> GetEmployeePerformanceReviewByEmployeeGuidAsync(Guid employeeGuid, bool ThrowException = false)
         {
-            var query = (from ewe in _employeePerformanceRepository.Table
+            var query = (from ewe in _employeeperformancereviewRepository.Table
                         join er in _employeeRepository.Table on ewe.EmployeeGuid equals er.EmployeeGuid
                         where ewe.EmployeeGuid == employeeGuid
                          select new EmployeePerformanceReview
                          {
                              Id = ewe.Id,
                              EmployeeGuid = ewe.EmployeeGuid,
-                             Rating = ewe.Rating,
-                             ReviewBy = ewe.ReviewBy,
-                             EffectiveDate = ewe.EffectiveDate,
-                             ExpiryDate = ewe.ExpiryDate,
-                             Remarks = ewe.Remarks
+                             ClientRating = ewe.ClientRating,
+                             Supervisor = ewe.Supervisor,
+                             ReviewDate = ewe.ReviewDate,
+                             Comments = ewe.Comments
                          });
             // The query runs only here, when the list is materialised.
             var items = await query.ToListAsync();

@@ -1,17 +1,8 @@
 using AutoMapper;
-using BlueSky.Api.Events;
 using BlueSky.Core;
-using BlueSky.Core.Api;
-using BlueSky.Core.Api.Extensions;
-using BlueSky.Data.Core;
-using BlueSky.Service.Api.Common;
-using BlueSky.Service.Api.UploadFiles;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
-using SecuritySystem.Api.Constants;
 using SecuritySystem.Api.Domain;
-using SecuritySystem.Api.Dto;
-using SecuritySystem.Api.Dto.Domain;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -28,7 +19,8 @@ namespace SecuritySystem.Api.Services
         /// <summary>
         /// 【方法描述】根据员工Guid查询员工绩效考核信息
         /// </summary>
-        public virtual async Task<IList<EmployeePerformanceReview>> selectEmployeePerformanceReviewsByEmployeeId(Guid employeeGuid, bool ThrowException = false)
+        public virtual async Task<IList<EmployeePerformanceReview>> GetEmployeePerformanceReviewByGuidAsync(Guid employeeGuid,
+         bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
             // The inner join keeps only reviews whose EmployeeGuid matches an existing employee
             // record, so reviews left behind by a deleted employee are not returned even though no

@@ -8,7 +8,6 @@ using BlueSky.Service;
 using BlueSky.Data;
 using BlueSky.Core;
 using SecuritySystem.Api.Domain;
-using SecuritySystem.Api.Services.Interface;
 
 namespace SecuritySystem.Api.Services
 {

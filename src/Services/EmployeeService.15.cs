@@ -43,7 +43,8 @@ namespace SecuritySystem.Api.Services
         /// Returns every deduction row for one employee across all wage dates. The shape matches
         /// the allowance result, with deduction item fields and an amount.
         /// </summary>
-        public async Task<IList<EmployeeWagesDeductionDetail>> GetEmployeewagesDeductions(Guid employeeGuid, bool ThrowException)
+        public async Task<IList<EmployeeWagesDeductionDetail>> GetEmployeeWagesDeductionDetailByGuidAsync(Guid employeeGuid,
+         bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
             // This uses the same join as the allowance query, so deduction rows without a matching
             // employee are dropped. The order of the results is not fixed.
@@ -77,7 +78,7 @@ namespace SecuritySystem.Api.Services
             // The inner join keeps only experience rows whose EmployeeGuid also exists in the
             // employee table, so orphaned rows are left out. If that table held two rows with one
             // EmployeeGuid, each experience row would come back twice.
-            var employeeWorkExperiance = await (from ewe in _workexperianceRepository.Table
+            var employeeWorkExperiance = await (from ewe in _employeeworkexperienceRepository.Table
                                                 join er in _employeeRepository.Table on ewe.EmployeeGuid equals er.EmployeeGuid
                                                 where (ewe.EmployeeGuid == employeeGuid)
                                                 select new EmployeeWorkExperiance
@@ -85,19 +86,15 @@ namespace SecuritySystem.Api.Services
                                                     // Every projected field is copied straight from the
                                                     // experience row. Fields from the joined employee
                                                     // row are never read.
-                                                    RecId = ewe.RecId,
+                                                    Id = ewe.Id,
                                                     EmployeeGuid = ewe.EmployeeGuid,
                                                     CompanyName = ewe.CompanyName,
-                                                    CompanySectorCode = ewe.CompanySectorCode,
-                                                    CompanySectorName = ewe.CompanySectorName,
-                                                    CompanyPos = ewe.CompanyPos,
-                                                    JobClass = ewe.JobClass,
-                                                    JobGrade = ewe.JobGrade,
-                                                    FromExp = ewe.FromExp,
-                                                    ToExp = ewe.ToExp,
-                                                    TotalExp = ewe.TotalExp,
-                                                    Note = ewe.Note,
-                                                    Duties = ewe.Duties
+                                                    JobTitle = ewe.JobTitle,
+                                                    DateRangeStart = ewe.DateRangeStart,
+                                                    DateRangeEnd = ewe.DateRangeEnd,
+                                                    ServiceYear = ewe.ServiceYear,
+                                                    Remarks = ewe.Remarks,
+                                                    JobDescription = ewe.JobDescription
                                                 }).ToListAsync();
 
 

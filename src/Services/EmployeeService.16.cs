@@ -5,12 +5,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using AutoMapper;
-using BlueSky.Api.Services;
 using BlueSky.Core;
 using BlueSky.Data;
-using SecuritySystem.Api.Common;
 using SecuritySystem.Api.Domain;
-using SecuritySystem.Api.Models.EmployeesModels;
 
 #endregion
 

@@ -1,12 +1,10 @@
 using AutoMapper;
 using AutoMapper.QueryableExtensions;
 using BlueSky.Core;
-using BlueSky.Data.Repository.EntityFramework;
 using BlueSky.Service;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Options;
 using SecuritySystem.Api.Domain;
-using SecuritySystem.Api.Dto;
 using System.Linq.Expressions;
 using Microsoft.OpenApi.Extensions;
 

@@ -4,7 +4,6 @@ using BlueSky.Service;
 using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Factories;
-using SecuritySystem.Api.Helper;
 using SecuritySystem.Api.Models.Employees;
 namespace SecuritySystem.Api.Services
 {
@@ -37,7 +36,7 @@ namespace SecuritySystem.Api.Services
         {
             try
             {
-                await _employeeleaveapprovalRepository.DeleteAsync(leaveApproval, rDelete: rDelete);
+                await _employeeleaveapprovalRepository.DeleteAsync(leaveApproval, DeletePermanently: rDelete);
             }
             catch (Exception ex)
             {
@@ -89,7 +88,7 @@ namespace SecuritySystem.Api.Services
         {
             try
             {
-                await _employeeannualleavehistoryRepository.DeleteAsync(leaveApproval, rDelete: rDelete);
+                await _employeeannualleavehistoryRepository.DeleteAsync(leaveApproval, DeletePermanently: rDelete);
             }
             catch (Exception ex)
             {
@@ -140,7 +139,7 @@ namespace SecuritySystem.Api.Services
         {
             try
             {
-                await _employeeholidaydefRepository.DeleteAsync(holiday, rDelete: rDelete);
+                await _employeeholidaydefRepository.DeleteAsync(holiday, DeletePermanently: rDelete);
             }
             catch (Exception ex)
             {
@@ -191,7 +190,7 @@ namespace SecuritySystem.Api.Services
         {
             try
             {
-                await _employeeovertimeapprovalRepository.DeleteAsync(ovetime, rDelete: rDelete);
+                await _employeeovertimeapprovalRepository.DeleteAsync(ovetime, DeletePermanently: rDelete);
             }
             catch (Exception ex)
             {
@@ -242,7 +241,7 @@ namespace SecuritySystem.Api.Services
         {
             try
             {
-                await _employeeovertimedetailRepository.DeleteAsync(ovetime, rDelete: rDelete);
+                await _employeeovertimedetailRepository.DeleteAsync(ovetime, DeletePermanently: rDelete);
             }
             catch (Exception ex)
             {
@@ -293,7 +292,7 @@ namespace SecuritySystem.Api.Services
         {
             try
             {
-                await _employeeTaxationRepository.DeleteAsync(taxation, rDelete: rDelete);
+                await _employeeTaxationRepository.DeleteAsync(taxation, DeletePermanently: rDelete);
             }
             catch (Exception ex)
             {
@@ -344,7 +343,7 @@ namespace SecuritySystem.Api.Services
         {
             try
             {
-                await _employeeworkexperienceRepository.DeleteAsync(workexperience, rDelete: rDelete);
+                await _employeeworkexperienceRepository.DeleteAsync(workexperience, DeletePermanently: rDelete);
             }
             catch (Exception ex)
             {
@@ -395,7 +394,7 @@ namespace SecuritySystem.Api.Services
         {
             try
             {
-                await _employeeLicenseCertificateRepository.DeleteAsync(licenseCertificate, rDelete: rDelete);
+                await _employeeLicenseCertificateRepository.DeleteAsync(licenseCertificate, DeletePermanently: rDelete);
             }
             catch (Exception ex)
             {
@@ -494,7 +493,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     });
 
-                    await _employeeAttendanceRepository.DeleteAsync(col, rDelete: false);
+                    await _employeeAttendanceRepository.DeleteAsync(col, DeletePermanently: false);
                     return;
                 }
 
@@ -611,7 +610,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     });
 
-                    await _employeeSkillRepository.DeleteAsync(col, rDelete: false);
+                    await _employeeSkillRepository.DeleteAsync(col, DeletePermanently: false);
                     return;
                 }
 
@@ -708,7 +707,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     });
 
-                    await _employeestatusRepository.DeleteAsync(col, rDelete: false);
+                    await _employeestatusRepository.DeleteAsync(col, DeletePermanently: false);
                     return;
                 }
 

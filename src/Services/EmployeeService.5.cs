@@ -1,7 +1,6 @@
-using ValtaTec.Core;
+using BlueSky.Core;
 using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
-using SecuritySystem.Api.Extensions;
 using SecuritySystem.Api.Factories;
 using SecuritySystem.Api.Models.Employees;
 using System;
@@ -45,8 +44,8 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.InsuranceProviderCode == InsuranceProviderCode);
                         return query;
-                    }, permentatly: deletePermentatly, getOnlyTotalCount: false);
-                    await _insuranceschememasterRepository.DeleteAsync(_entity, permentatly: deletePermentatly);
+                    });
+                    await _insuranceschememasterRepository.DeleteAsync(_entity, DeletePermanently: deletePermentatly);
                 }
                 else
                 {
@@ -102,7 +101,7 @@ namespace SecuritySystem.Api.Services
             IPagedList<EmployeeIm> _entity = await _employeeimRepository.GetAllPagedAsync(query =>
             {
                 return query;
-            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
             return _entity;
         }
@@ -176,8 +175,8 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.Id == id);
                         return query;
-                    }, permentatly: deletePermentatly, getOnlyTotalCount: false);
-                    await _employeeimRepository.DeleteAsync(_entity, permentatly: deletePermentatly);
+                    });
+                    await _employeeimRepository.DeleteAsync(_entity, DeletePermanently: deletePermentatly);
                 }
                 else
                 {
@@ -229,7 +228,7 @@ namespace SecuritySystem.Api.Services
             IPagedList<EmployeeTranning> _entity = await _employeetrainingRepository.GetAllPagedAsync(query =>
             {
                 return query;
-            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
             return _entity;
         }
@@ -302,8 +301,8 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.Id == id);
                         return query;
-                    }, permentatly: deletePermentatly, getOnlyTotalCount: false);
-                    await _employeetrainingRepository.DeleteAsync(_entity, permentatly: deletePermentatly);
+                    });
+                    await _employeetrainingRepository.DeleteAsync(_entity, DeletePermanently: deletePermentatly);
                 }
                 else
                 {
@@ -335,7 +334,7 @@ namespace SecuritySystem.Api.Services
             {
                 query = query.Where(x => x.EmployeeGuid == employeeGuid);
                 return query;
-            }, permentatly: false, getOnlyTotalCount: false);
+            });
             return employeetraining;
         }
         #endregion
@@ -370,7 +369,7 @@ namespace SecuritySystem.Api.Services
             IPagedList<EmployeeAccommodationDef> _entity = await _employeeaccomodationdefRepository.GetAllPagedAsync(query =>
             {
                 return query;
-            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
             return _entity;
         }
@@ -437,8 +436,8 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.AccommodationCode == AccommodationCode);
                         return query;
-                    }, permentatly: deletePermentatly, getOnlyTotalCount: false);
-                    await _employeeaccomodationdefRepository.DeleteAsync(_entity, permentatly: deletePermentatly);
+                    });
+                    await _employeeaccomodationdefRepository.DeleteAsync(_entity, DeletePermanently: deletePermentatly);
                 }
                 else
                 {
@@ -487,7 +486,7 @@ namespace SecuritySystem.Api.Services
             IPagedList<EmployeeAccommodation> _entity = await _employeeaccomodationRepository.GetAllPagedAsync(query =>
             {
                 return query;
-            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
             return _entity;
         }
@@ -551,8 +550,8 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.Id == id);
                         return query;
-                    }, permentatly: deletePermentatly, getOnlyTotalCount: false);
-                    await _employeeaccomodationRepository.DeleteAsync(_entity, permentatly: deletePermentatly);
+                    });
+                    await _employeeaccomodationRepository.DeleteAsync(_entity, DeletePermanently: deletePermentatly);
                 }
                 else
                 {
@@ -597,7 +596,7 @@ namespace SecuritySystem.Api.Services
             IPagedList<EmployeeFamilyContact> _entity = await _employeefamilycontactRepository.GetAllPagedAsync(query =>
             {
                 return query;
-            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+            }, pageIndex: 0, pageSize: int.MaxValue, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
             return _entity;
         }
@@ -615,7 +614,7 @@ namespace SecuritySystem.Api.Services
             {
                 query = query.Where(x => x.EmployeeGuid == employeeGuid);
                 return query;
-            }, permentatly: false, getOnlyTotalCount: false);
+            });
             return employeefamilycontact;
         }
         /// <summary>
@@ -678,8 +677,8 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.Id == id);
                         return query;
-                    }, permentatly: deletePermentatly, getOnlyTotalCount: false);
-                    await _employeefamilycontactRepository.DeleteAsync(_entity, permentatly: deletePermentatly);
+                    });
+                    await _employeefamilycontactRepository.DeleteAsync(_entity, DeletePermanently: deletePermentatly);
                 }
                 else
                 {

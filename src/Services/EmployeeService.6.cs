@@ -100,7 +100,7 @@ public partial class EmployeeService : IEmployeeService
                     query = query.Where(x => x.Id == id);
 
                     return query;
-                }, tracking: true), permanent: true);
+                }), DeletePermanently: true);
             }
             else
             {
@@ -220,7 +220,7 @@ public partial class EmployeeService : IEmployeeService
                     query = query.Where(x => x.Id == id);
 
                     return query;
-                }, tracking: true), permanent: true);
+                }), DeletePermanently: true);
             }
             else
             {
@@ -359,7 +359,7 @@ public partial class EmployeeService : IEmployeeService
                     query = query.Where(x => x.Id == id);
 
                     return query;
-                }, tracking: true), permanent: true);
+                }), DeletePermanently: true);
             }
             else
             {
@@ -472,7 +472,7 @@ public partial class EmployeeService : IEmployeeService
                     query = query.Where(x => x.Id == id);
 
                     return query;
-                }, tracking: true), permanent: true);
+                }), DeletePermanently: true);
             }
             else
             {
@@ -585,7 +585,7 @@ public partial class EmployeeService : IEmployeeService
                     query = query.Where(x => x.Id == id);
 
                     return query;
-                }, tracking: true), permanent: true);
+                }), DeletePermanently: true);
             }
             else
             {

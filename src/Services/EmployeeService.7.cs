@@ -3,6 +3,7 @@ using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Factories;
 using SecuritySystem.Api.Models.Employees;
+using SecuritySystem.Api.Models;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -98,9 +99,9 @@ namespace SecuritySystem.Api.Services
                 , pageIndex: 0
                 , pageSize: int.MaxValue
                 , getOnlyTotalCount: false
-                , IncludeDeleted: command.IncludeDeleted
-                , ActiveOnly: command.ActiveOnly
-                , DeletedOnly: command.DeletedOnly
+                , includeDeleted: command.IncludeDeleted
+                , activeOnly: command.ActiveOnly
+                , deletedOnly: command.DeletedOnly
             );
             return siteMasters;
         }
@@ -208,9 +209,9 @@ namespace SecuritySystem.Api.Services
                 , pageIndex: 0
                 , pageSize: int.MaxValue
                 , getOnlyTotalCount: false
-                , IncludeDeleted: command.IncludeDeleted
-                , ActiveOnly: command.ActiveOnly
-                , DeletedOnly: command.DeletedOnly
+                , includeDeleted: command.IncludeDeleted
+                , activeOnly: command.ActiveOnly
+                , deletedOnly: command.DeletedOnly
             );
             return siteAreas;
         }
@@ -313,9 +314,9 @@ namespace SecuritySystem.Api.Services
                 , pageIndex: 0
                 , pageSize: int.MaxValue
                 , getOnlyTotalCount: false
-                , IncludeDeleted: command.IncludeDeleted
-                , ActiveOnly: command.ActiveOnly
-                , DeletedOnly: command.DeletedOnly
+                , includeDeleted: command.IncludeDeleted
+                , activeOnly: command.ActiveOnly
+                , deletedOnly: command.DeletedOnly
             );
             return siteAreas;
         }
@@ -420,9 +421,9 @@ namespace SecuritySystem.Api.Services
                     , pageIndex: 0
                     , pageSize: int.MaxValue
                     , getOnlyTotalCount: false
-                    , IncludeDeleted: command.IncludeDeleted
-                    , ActiveOnly: command.ActiveOnly
-                    , DeletedOnly: command.DeletedOnly
+                    , includeDeleted: command.IncludeDeleted
+                    , activeOnly: command.ActiveOnly
+                    , deletedOnly: command.DeletedOnly
                 );
             return empSiteMaps;
 
@@ -537,9 +538,9 @@ namespace SecuritySystem.Api.Services
                 , pageIndex: 0
                 , pageSize: int.MaxValue
                 , getOnlyTotalCount: false
-                , IncludeDeleted: command.IncludeDeleted
-                , ActiveOnly: command.ActiveOnly
-                , DeletedOnly: command.DeletedOnly
+                , includeDeleted: command.IncludeDeleted
+                , activeOnly: command.ActiveOnly
+                , deletedOnly: command.DeletedOnly
             );
             return adDefItems;
         }

@@ -5,13 +5,11 @@ using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Factories;
 using SecuritySystem.Api.Models.Employees;
-using SecuritySystem.Api.Models.LeaveEncashment;
 using SecuritySystem.Api.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using static SecuritySystem.Api.Common.Constants.Constants;
 
 namespace SecuritySystem.Api.Services
 {
@@ -38,7 +36,7 @@ namespace SecuritySystem.Api.Services
                        query = query.Where(x => x.AditemCode == AditemCode);
                        return query;
                    }, includeDeleted: true);
-                    await _employeeallowancedeductionitemdefRepository.DeleteAsync(item_entity, deletePermentatly: true);
+                    await _employeeallowancedeductionitemdefRepository.DeleteAsync(item_entity, DeletePermanently: true);
                 }
                 else
                 {
@@ -85,8 +83,8 @@ namespace SecuritySystem.Api.Services
                 pageSize: int.MaxValue,
                 getOnlyTotalCount: false,
                 includeDeleted: command.IncludeDeleted,
-                ActiveOnly: command.ActiveOnly,
-                DeletedOnly: command.DeletedOnly);
+                activeOnly: command.ActiveOnly,
+                deletedOnly: command.DeletedOnly);
         }
         public async Task<EmployeeDefaultAllowanceDeductionDef> CreateEmployeeDefaultAllowanceDeductionDefAsync(EmployeeDefaultAllowanceDeductionUpdateRequest model)
         {
@@ -165,7 +163,7 @@ namespace SecuritySystem.Api.Services
                        query = query.Where(x => x.Id == id);
                        return query;
                    }, includeDeleted: true);
-                    await _employeedefaultallowancedeductionRepository.DeleteAsync(item_entity, deletePermentatly: true);
+                    await _employeedefaultallowancedeductionRepository.DeleteAsync(item_entity, DeletePermanently: true);
                 }
                 else
                 {
@@ -209,8 +207,8 @@ namespace SecuritySystem.Api.Services
                 pageSize: int.MaxValue,
                 getOnlyTotalCount: false,
                 includeDeleted: command.IncludeDeleted,
-                ActiveOnly: command.ActiveOnly,
-                DeletedOnly: command.DeletedOnly);
+                activeOnly: command.ActiveOnly,
+                deletedOnly: command.DeletedOnly);
         }
         public async Task<EmployeeRewardPenalty> CreateEmployeeRewardPenaltyAsync(EmployeeRewardPenaltyUpdateRequest model)
         {
@@ -258,7 +256,7 @@ namespace SecuritySystem.Api.Services
                         query = query.Where(x => x.Id == id);
                         return query;
                     }, includeDeleted: true);
-                    await _employeerewardpenaltyRepository.DeleteAsync(rp_entity, deletePermentatly: true);
+                    await _employeerewardpenaltyRepository.DeleteAsync(rp_entity, DeletePermanently: true);
                 }
                 else
                 {
@@ -286,11 +284,10 @@ namespace SecuritySystem.Api.Services
         {
             var getRewards = await _employeerewardpenaltyRepository.GetAllAsync(query =>
             {
-                query = query.Where(x => x.Guid == employeeGuid);
-                query = query.Where(x => x.IsActive == true);
+                query = query.Where(x => x.EmployeeGuid == employeeGuid);
                 return query;
             }
-            , getOnlyTotalCount: false, includeDeleted: false);
+            , includeDeleted: false);
             return getRewards;
         }
         public async Task<EmployeeWagesMaster> GetEmployeeWagesMasterAsync(string WagesDateCode,
@@ -322,8 +319,8 @@ namespace SecuritySystem.Api.Services
                 pageSize: int.MaxValue,
                 getOnlyTotalCount: false,
                 includeDeleted: command.IncludeDeleted,
-                ActiveOnly: command.ActiveOnly,
-                DeletedOnly: command.DeletedOnly);
+                activeOnly: command.ActiveOnly,
+                deletedOnly: command.DeletedOnly);
         }
         public async Task<EmployeeWagesMaster> CreateEmployeeWagesMasterAsync(EmployeeWagesMasterUpdateRequest model)
         {
@@ -364,7 +361,7 @@ namespace SecuritySystem.Api.Services
                         query = query.Where(x => x.WagesDateCode == WagesDateCode);
                         return query;
                     }, includeDeleted: true);
-                    await _employeewagesmasterRepository.DeleteAsync(rp_entity, deletePermentatly: true);
+                    await _employeewagesmasterRepository.DeleteAsync(rp_entity, DeletePermanently: true);
                 }
                 else
                 {
@@ -406,8 +403,8 @@ namespace SecuritySystem.Api.Services
                 pageSize: int.MaxValue,
                 getOnlyTotalCount: false,
                 includeDeleted: command.IncludeDeleted,
-                ActiveOnly: command.ActiveOnly,
-                DeletedOnly: command.DeletedOnly);
+                activeOnly: command.ActiveOnly,
+                deletedOnly: command.DeletedOnly);
         }
         public async Task<EmployeeWagesAllowanceDetail> CreateEmployeeWagesAllowanceDetailAsync(EmployeeWagesAllowanceDetailUpdateRequest model)
         {
@@ -448,7 +445,7 @@ namespace SecuritySystem.Api.Services
                         query = query.Where(x => x.RecId == Recid);
                         return query;
                     }, includeDeleted: true);
-                    await _employeewagesallowanceRepository.DeleteAsync(rp_entity, deletePermentatly: true);
+                    await _employeewagesallowanceRepository.DeleteAsync(rp_entity, DeletePermanently: true);
                 }
                 else
                 {
@@ -476,7 +473,7 @@ namespace SecuritySystem.Api.Services
                 query = query.Where(x => x.EmployeeGuid == employeeGuid);
                 return query;
             }
-            , getOnlyTotalCount: false, includeDeleted: false);
+            , includeDeleted: false);
             return getRewards;
         }
         public async Task<EmployeeWagesDeductionDetail> GetEmployeeWagesDeductionDetailAsync(int Recid,

@@ -1,7 +1,5 @@
 using AutoMapper;
 using BlueSky.Core;
-using BlueSky.Service.Infrastructure.TypeSearch;
-using BlueSky.Service.Services;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
 using SecuritySystem.Api.DataProviders;

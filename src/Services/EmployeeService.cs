@@ -241,7 +241,7 @@ namespace SecuritySystem.Api.Services
 			{
 				// The rDelete flag is passed through unchanged, so how a delete behaves for each
 				// value is decided by the repository, not by this service.
-				await _employeeAttendanceRepository.DeleteAsync(attendance, rDelete: rDelete);
+				await _employeeAttendanceRepository.DeleteAsync(attendance, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{
@@ -290,7 +290,7 @@ namespace SecuritySystem.Api.Services
 			try
 			{
 				// As with attendance, the flag travels to the repository as is.
-				await _employeeSkillRepository.DeleteAsync(skill, rDelete: rDelete);
+				await _employeeSkillRepository.DeleteAsync(skill, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{
@@ -337,7 +337,7 @@ namespace SecuritySystem.Api.Services
 			try
 			{
 				// A delete failure keeps the full exception for the error response.
-				await _employeestatusRepository.DeleteAsync(Status, rDelete: rDelete);
+				await _employeestatusRepository.DeleteAsync(Status, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{
@@ -383,7 +383,7 @@ namespace SecuritySystem.Api.Services
 			{
 				// Whether the settings row is kept or removed depends on rDelete as read by the
 				// repository.
-				await _systemgeneraldefRepository.DeleteAsync(Status, rDelete: rDelete);
+				await _systemgeneraldefRepository.DeleteAsync(Status, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{
@@ -429,7 +429,7 @@ namespace SecuritySystem.Api.Services
 			try
 			{
 				// The flag is forwarded without change.
-				await _payrollRepository.DeleteAsync(payroll, rDelete: rDelete);
+				await _payrollRepository.DeleteAsync(payroll, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{
@@ -511,7 +511,7 @@ namespace SecuritySystem.Api.Services
 			try
 			{
 				// The repository receives the rDelete flag as given.
-				await _overtimecompensationRepository.DeleteAsync(overTimeCompensation, rDelete: rDelete);
+				await _overtimecompensationRepository.DeleteAsync(overTimeCompensation, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{
@@ -556,7 +556,7 @@ namespace SecuritySystem.Api.Services
 			try
 			{
 				// The delete flag passes through untouched.
-				await _insuranceprovidermasterRepository.DeleteAsync(insuranceProvider, rDelete: rDelete);
+				await _insuranceprovidermasterRepository.DeleteAsync(insuranceProvider, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{
@@ -602,7 +602,7 @@ namespace SecuritySystem.Api.Services
 			try
 			{
 				// The repository decides the effect of rDelete.
-				await _insuranceschememasterRepository.DeleteAsync(insurancescheme, rDelete: rDelete);
+				await _insuranceschememasterRepository.DeleteAsync(insurancescheme, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{
@@ -648,7 +648,7 @@ namespace SecuritySystem.Api.Services
 			{
 				// The flag reaches the repository unchanged, and any failure is reported under
 				// DeleteFailed.
-				await _employeeimRepository.DeleteAsync(empim, rDelete: rDelete);
+				await _employeeimRepository.DeleteAsync(empim, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{

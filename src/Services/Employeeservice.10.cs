@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using BlueSky.Core;
-using BlueSky.Service.Services;
 using AutoMapper;
-using SecuritySystem.Api.Constants;
-using SecuritySystem.Api.DateConstants;
 using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Factories;
@@ -357,11 +354,8 @@ namespace SecuritySystem.Api.Services
         {
             var workexperience = await _employeeworkexperienceRepository.GetAllAsync(query =>
             {
-                // The DeletedOnUtc == null filter is applied in the query itself, so soft-deleted
-                // rows are excluded even when includeDeleted is true; ActiveOnly and DeletedOnly
-                // are not passed to the repository.
-                query = query.Where(d => d.EmployeeGuid == employeeGuid)
-                .Where(d => d.DeletedOnUtc == null);
+                // ActiveOnly and DeletedOnly are not passed to the repository.
+                query = query.Where(d => d.EmployeeGuid == employeeGuid);
                 return query;
             }, includeDeleted: includeDeleted);
 
@@ -477,10 +471,8 @@ namespace SecuritySystem.Api.Services
         {
             var licensecertificate = await _employeeLicenseCertificateRepository.GetAllAsync(query =>
             {
-                // Soft-deleted licences are excluded by the query itself regardless of
-                // includeDeleted, and an empty result throws when ThrowException is true.
-                query = query.Where(d => d.EmployeeGuid == employeeGuid)
-                .Where(d => d.DeletedOnUtc == null);
+                // An empty result throws when ThrowException is true.
+                query = query.Where(d => d.EmployeeGuid == employeeGuid);
                 return query;
             }, includeDeleted: includeDeleted);
 

@@ -2,7 +2,6 @@ using AutoMapper;
 using BlueSky.Core;
 using BlueSky.Data;
 
-using SecuritySystem.Api.Data.UnitOfWork;
 
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
@@ -12,6 +11,7 @@ using System.Net.NetworkInformation;
 using Microsoft.AspNetCore.Authentication;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Models.Employees;
+using SecuritySystem.Api.Models;
 
 namespace SecuritySystem.Api.Services
 {

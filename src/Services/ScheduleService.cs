@@ -4,10 +4,10 @@ using SecuritySystem.Api.DataProviders;
 using SecuritySystem.Api.Domain;
 using SecuritySystem.Api.Factories;
 using SecuritySystem.Api.Models.Employees;
+using SecuritySystem.Api.Models;
 using BlueSky.Core.Configuration;
 using BlueSky.Service.Localization;
 using Microsoft.Extensions.Options;
-using SecuritySystem.Api.Extensions;
 
 
 namespace SecuritySystem.Api.Services
@@ -121,7 +121,7 @@ namespace SecuritySystem.Api.Services
         {
             // The filter lambda adds no conditions. With page 0 and size int.MaxValue, every row
             // allowed by the deleted and active flags comes back in one page.
-            var status = await _scheduleroasterruleRepository.GetAllPagedAsync<ScheduleRosterRule>
+            var status = await _scheduleroasterruleRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -129,7 +129,7 @@ namespace SecuritySystem.Api.Services
                     },
                 pageIndex: 0,
                 pageSize: int.MaxValue,
-                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly
+                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly
                 );
             return status;
         }
@@ -180,7 +180,7 @@ namespace SecuritySystem.Api.Services
             // The positional arguments map to getOnlyTotalCount false, includeDeleted true,
             // ActiveOnly false and DeletedOnly false. All rules come back, including inactive and
             // soft-deleted ones, in a single page.
-            var status = await _scheduleroasterruleRepository.GetAllPagedAsync<ScheduleRosterRule>
+            var status = await _scheduleroasterruleRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -304,7 +304,7 @@ namespace SecuritySystem.Api.Services
         }
         public async Task<IPagedList<ScheduleClassDef>> GetAllScheduleClassDefAsync(ScheduleClassDefSearchCommand command)
         {
-            var status = await _employeescheduleclassdefRepository.GetAllPagedAsync<ScheduleClassDef>
+            var status = await _employeescheduleclassdefRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -312,13 +312,13 @@ namespace SecuritySystem.Api.Services
                     },
                 pageIndex: 0,
                 pageSize: int.MaxValue,
-                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly
+                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly
                 );
             return status;
         }
         public async Task<IPagedList<ScheduleClassDef>> GetAllScheduleClassDefSearchAsync(ScheduleClassDefSearchCommand command)
         {
-            var status = await _employeescheduleclassdefRepository.GetAllPagedAsync<ScheduleClassDef>
+            var status = await _employeescheduleclassdefRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -354,7 +354,7 @@ namespace SecuritySystem.Api.Services
                 pageIndex: command.PageIndex,
                 pageSize: command.PageSize,
                 getOnlyTotalCount: false,
-                includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly
+                includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly
                 );
             return status;
         }
@@ -467,7 +467,7 @@ namespace SecuritySystem.Api.Services
         }
         public async Task<IPagedList<ScheduleRosterSequence>> GetAllScheduleRosterSequenceAsync(ScheduleRosterSequenceSearchCommand command)
         {
-            var yearsvilla = await _employeeschedulerostersequenceRepository.GetAllPagedAsync<ScheduleRosterSequence>
+            var yearsvilla = await _employeeschedulerostersequenceRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -475,7 +475,7 @@ namespace SecuritySystem.Api.Services
                     },
                 pageIndex: 0,
                 pageSize: int.MaxValue,
-                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly
+                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly
                 );
             return yearsvilla;
         }
@@ -647,7 +647,7 @@ namespace SecuritySystem.Api.Services
         }
         public async Task<IPagedList<EmployeeRosterPlanning>> GetAllEmployeeRosterPlanningAsync(EmployeeRosterPlanningSearchCommand command)
         {
-            var status = await _employeerosterplanningRepository.GetAllPagedAsync<EmployeeRosterPlanning>
+            var status = await _employeerosterplanningRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -656,7 +656,7 @@ namespace SecuritySystem.Api.Services
                     },
                 pageIndex: 0,
                 pageSize: int.MaxValue,
-                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly
+                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly
                 );
             return status;
         }
@@ -831,7 +831,7 @@ namespace SecuritySystem.Api.Services
         }
         public async Task<IPagedList<EmployeeProofOfIdentityDoc>> GetAllEmployeeProofOfIdentityDocAsync(EmployeeProofOfIdentityDocSearchCommand command)
         {
-            var employeeproofofidentity = await _employeeproofofidentitydocsRepository.GetAllPagedAsync<EmployeeProofOfIdentityDoc>
+            var employeeproofofidentity = await _employeeproofofidentitydocsRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -839,7 +839,7 @@ namespace SecuritySystem.Api.Services
                     },
                 pageIndex: 0,
                 pageSize: int.MaxValue,
-                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly
+                getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly
                 );
             return employeeproofofidentity;
         }

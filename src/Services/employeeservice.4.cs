@@ -19,8 +19,8 @@ namespace SecuritySystem.Api.Services
         public async Task<IPagedList<SystemGeneralDef>> GetAllSystemGeneralDefAsync(SystemGeneralDefSearchCommand command) => await _systemgeneraldefRepository.GetAllPagedAsync(query =>
         {
             return query;
-        }, pageIndex: 0, int.MaxValue, includeProperties: false, includeDeleted: command.IncludeDeleted,
-        ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+        }, pageIndex: 0, int.MaxValue, includeDeleted: command.IncludeDeleted,
+        activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
         public async Task<SystemGeneralDef> CreateSystemGeneralDefAsync(SystemGeneralDefUpdateRequest model)
         {
@@ -79,7 +79,7 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.DefineType == DefineType);
                         return query;
-                    }, ActiveOnly: true), DeletePermenatnly: true);
+                    }, activeOnly: true), DeletePermanently: true);
                 else
                     await SystemGeneralDefDeleteAsync(accodef, deletePermentatly);
             }
@@ -96,7 +96,7 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<Payroll> GetPayrollAsync(int id, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var payroll = await _payrollRepository.GetByIdAsync(id, includeDeleted, ActiveOnly: ActiveOnly, DeletedOnly: DeletedOnly);
+            var payroll = await _payrollRepository.GetByIdAsync(id, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
             if (payroll == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
@@ -111,8 +111,8 @@ namespace SecuritySystem.Api.Services
             query =>
         {
             return query;
-        }, pageIndex: 0, int.MaxValue, includeProperties: false, includeDeleted: command.IncludeDeleted,
-            ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+        }, pageIndex: 0, int.MaxValue, includeDeleted: command.IncludeDeleted,
+            activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
 
         public async Task<Payroll> CreatePayrollAsync(PayrollUpdateRequest model)
@@ -165,7 +165,7 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.Id == id);
                         return query;
-                    }, ActiveOnly: true), DeletePermenatnly: true);
+                    }, activeOnly: true), DeletePermanently: true);
                 else
                     await PayrollDeleteAsync(status, deletePermentatly);
             }
@@ -184,7 +184,7 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<DepartmentDef> GetEmployeeDepartmentAsync(string departmentcode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _employeedepartmentRepository.GetByExpressionFirstOrDefaultAsync(d => d.DepartmentCode == departmentcode, includeDeleted, ActiveOnly: ActiveOnly, DeletedOnly: DeletedOnly);
+            var status = await _employeedepartmentRepository.GetByExpressionFirstOrDefaultAsync(d => d.DepartmentCode == departmentcode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
             if (status == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
@@ -195,8 +195,8 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<IPagedList<DepartmentDef>> GetAllEmployeeDepartmentAsync(EmployeeDepartmentSearchCommandModel command) => await _employeedepartmentRepository.GetAllPagedAsync(
             query => { return query; },
-            pageIndex: 0, int.MaxValue, includeProperties: false, includeDeleted: command.IncludeDeleted,
-            ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+            pageIndex: 0, int.MaxValue, includeDeleted: command.IncludeDeleted,
+            activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
         public async Task<DepartmentDef> CreateEmployeeDepartmentAsync(EmployeeDepartmentUpdateRequestModel model)
         {
@@ -223,7 +223,7 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<DepartmentPositionDef> GetEmployeePositionAsync(string DeparmentCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _employeepositionRepository.GetByExpressionFirstOrDefaultAsync(d => d.DeparmentCode == DeparmentCode, includeDeleted, ActiveOnly: ActiveOnly, DeletedOnly: DeletedOnly);
+            var status = await _employeepositionRepository.GetByExpressionFirstOrDefaultAsync(d => d.DeparmentCode == DeparmentCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
             if (status == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
@@ -234,8 +234,8 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<IPagedList<DepartmentPositionDef>> GetAllEmployeePositionAsync(EmployeePositionSearchCommand command) => await _employeepositionRepository.GetAllPagedAsync(
             query => { return query; },
-                pageIndex: 0, int.MaxValue, includeProperties: false, includeDeleted: command.IncludeDeleted,
-                ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+                pageIndex: 0, int.MaxValue, includeDeleted: command.IncludeDeleted,
+                activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
         public async Task<DepartmentPositionDef> CreateEmployeePositionAsync(EmployeePositionUpdateRequestModel model)
         {
@@ -261,7 +261,7 @@ namespace SecuritySystem.Api.Services
 
         public async Task<OverTimeCompensationDef> GetOTCompensationAsync(string OtcompensationCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _overtimecompensationRepository.GetByExpressionFirstOrDefaultAsync(d => d.OtcompensationCode == OtcompensationCode, includeDeleted, ActiveOnly: ActiveOnly, DeletedOnly: DeletedOnly);
+            var status = await _overtimecompensationRepository.GetByExpressionFirstOrDefaultAsync(d => d.OtcompensationCode == OtcompensationCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
             if (status == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
@@ -273,8 +273,8 @@ namespace SecuritySystem.Api.Services
         public async Task<IPagedList<OverTimeCompensationDef>> GetAllOTCompensationAsync(OverTimeCompensationDefSearchCommand command) => await _overtimecompensationRepository.GetAllPagedAsync(query =>
             {
                 return query;
-            }, pageIndex: 0, int.MaxValue, includeProperties: false, includeDeleted: command.IncludeDeleted,
-                ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+            }, pageIndex: 0, int.MaxValue, includeDeleted: command.IncludeDeleted,
+                activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
         public async Task<OverTimeCompensationDef> CreateOTCompensationAsync(OverTimeCompensationDefUpdateRequest model)
         {
@@ -324,7 +324,7 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.OtcompensationCode == OtcompensationCode);
                         return query;
-                    }, ActiveOnly: true), DeletePermenatnly: true);
+                    }, activeOnly: true), DeletePermanently: true);
                 else
                     await OTCompensationDeleteAsync(oTCompensation, deletePermentatly);
             }
@@ -338,7 +338,7 @@ namespace SecuritySystem.Api.Services
 
         public async Task<InsuranceProviderMaster> GetInsuranceProviderMasterAsync(string InsuranceProviderCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _insuranceprovidermasterRepository.GetByExpressionFirstOrDefaultAsync(d => d.InsuranceProviderCode == InsuranceProviderCode, includeDeleted, ActiveOnly: ActiveOnly, DeletedOnly: DeletedOnly);
+            var status = await _insuranceprovidermasterRepository.GetByExpressionFirstOrDefaultAsync(d => d.InsuranceProviderCode == InsuranceProviderCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
             if (status == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
@@ -350,8 +350,8 @@ namespace SecuritySystem.Api.Services
         public async Task<IPagedList<InsuranceProviderMaster>> GetAllInsuranceProviderMasterAsync(InsuranceProviderMasterSearchCommand command) => await _insuranceprovidermasterRepository.GetAllPagedAsync(query =>
         {
             return query;
-        }, pageIndex: 0, int.MaxValue, includeProperties: false, includeDeleted: command.IncludeDeleted,
-            ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+        }, pageIndex: 0, int.MaxValue, includeDeleted: command.IncludeDeleted,
+            activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
         public async Task<InsuranceProviderMaster> CreateInsuranceProviderMasterAsync(InsuranceProviderMasterUpdateRequest model)
         {
@@ -402,7 +402,7 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.InsuranceProviderCode == InsuranceProviderCode);
                         return query;
-                    }, ActiveOnly: true), DeletePermenatnly: true);
+                    }, activeOnly: true), DeletePermanently: true);
                 else
                     await InsuranceProvideMasterDeleteAsync(insuranceprovider, deletePermentatly);
             }
@@ -419,7 +419,7 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<InsuranceSchmemeMaster> GetInsuranceSchemeMasterAsync(string InsuranceProviderCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _insuranceschememasterRepository.GetByExpressionFirstOrDefaultAsync(d => d.InsuranceProviderCode == InsuranceProviderCode, includeDeleted, ActiveOnly: ActiveOnly, DeletedOnly: DeletedOnly);
+            var status = await _insuranceschememasterRepository.GetByExpressionFirstOrDefaultAsync(d => d.InsuranceProviderCode == InsuranceProviderCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
             if (status == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
@@ -432,8 +432,8 @@ namespace SecuritySystem.Api.Services
             query =>
             {
                 return query;
-            }, pageIndex: 0, int.MaxValue, includeProperties: false, includeDeleted: command.IncludeDeleted,
-                ActiveOnly: command.ActiveOnly, DeletedOnly: command.DeletedOnly);
+            }, pageIndex: 0, int.MaxValue, includeDeleted: command.IncludeDeleted,
+                activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly);
 
 
         public async Task<InsuranceSchmemeMaster> CreateInsuranceSchememasterAsync(InsuranceSchmemeMasterUpdateRequest model)

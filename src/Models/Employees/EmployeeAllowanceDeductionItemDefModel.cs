@@ -1,4 +1,3 @@
-using SecuritySystem.Api.Models.Common.CodeTable;
 
 namespace SecuritySystem.Api.Models.Employees
 {

@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
-using ValtaTec.Service.Models.Media;
+using BlueSky.Service.Models.Media;
 namespace SecuritySystem.Api.Models.Employees
 {
     public class EmployeeEducationModel

@@ -36,7 +36,7 @@ namespace SecuritySystem.Api.Models.Employees
         /// Assigned null! only to satisfy nullable analysis; the reference is null until a picture
         /// model is set.
         /// </summary>
-        public ValtaTec.Service.Models.Media.PictureModel pictureModel { get; set; } = null!;
+        public BlueSky.Service.Models.Media.PictureModel pictureModel { get; set; } = null!;
     }
 
     public partial class EmployeePositionChangeUpdateRequest

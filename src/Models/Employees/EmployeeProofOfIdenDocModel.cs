@@ -1,4 +1,4 @@
-using ValtaTec.Service.Models.Media;
+using BlueSky.Service.Models.Media;
 using System.ComponentModel.DataAnnotations;
 
 namespace SecuritySystem.Api.Models.Employees

@@ -1,4 +1,3 @@
-using BlueSky.Service.Models.Employee;
 using BlueSky.Service.Models.Media;
 
 namespace SecuritySystem.Api.Models.Employees

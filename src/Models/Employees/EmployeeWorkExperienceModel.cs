@@ -1,4 +1,3 @@
-using BlueSky.Service.Models.Company;
 using BlueSky.Service.Models.Media;
 
 namespace SecuritySystem.Api.Models.Employees

@@ -1,5 +1,4 @@
-using ValtaTec.Core;
-using ValtaTec.Data.Entities.Factories;
+using BlueSky.Core;
 
 namespace SecuritySystem.Api.Models.VisitorRegistration
 {

@@ -1,6 +1,4 @@
-using ValtaTec.Core;
-using ValtaTec.Data.Entities;
-using ValtaTec.Data.Entities.Factories;
+using BlueSky.Core;
 using System.ComponentModel.DataAnnotations;
 
 namespace SecuritySystem.Api.Models.VisitorRegistration

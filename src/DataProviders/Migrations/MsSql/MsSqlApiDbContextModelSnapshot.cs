@@ -5,7 +5,6 @@ using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using SecuritySystem.Api;
-using SecuritySystem.Api.DataProviders.MsSqlServer;
 
 #nullable disable
 

@@ -16,5 +16,17 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
         /// remain.
         /// </summary>
         public addlicensetable() { }
+
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+
+        }
     }
 }

@@ -10,6 +10,8 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 {
+    [DbContext(typeof(MsSqlApiDbContext))]
+    [Migration("20230106021512_performancechanges")]
     public partial class performancechanges
     {
         /// <inheritdoc />

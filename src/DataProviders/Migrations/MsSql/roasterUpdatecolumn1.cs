@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 {
     /// <inheritdoc />
-    [DbContext(typeof(MsSqlApiDbContext))]
-    [Migration("20221216070507_roaster_Update_column1")]
     public partial class roasterUpdatecolumn1 : Migration
     {
         /// <inheritdoc />

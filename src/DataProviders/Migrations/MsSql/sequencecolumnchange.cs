@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using SecuritySystem.Api.DataProviders.MsSqlMigrators;
 
 #nullable disable
 
@@ -11,5 +10,16 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
     [Migration("20221216033242_sequencecolumnchange")]
     public partial class sequencecolumnchange : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+
+        }
     }
 }

@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Migrations.Builders;
 using Microsoft.EntityFrameworkCore.Metadata;
-using ValtaTec.Data;
 using SecuritySystem.Api.DataProviders;
 
 #nullable disable

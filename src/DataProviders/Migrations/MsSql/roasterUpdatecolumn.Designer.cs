@@ -1,5 +1,4 @@
 using System;
-using SecuritySystem.Api.Domain;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
@@ -9,87 +8,94 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 {
-    public partial class importutcemployeemaster
+    public partial class roasterUpdatecolumn : Migration
     {
-        /// <inheritdoc />
+      
+        /// <summary>
+        /// This snapshot is the model EF Core compares against when it builds the next migration.
+        /// Editing it changes what that migration adds or drops, so it should match the database as
+        /// left by this migration.
+        /// </summary>
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
-#pragma warning disable 612, 618
-            // The CI_AS collation makes every varchar and nvarchar comparison on the server
-            // case-insensitive, and that includes the code keys. So 'a01' and 'A01' collide as the
-            // same primary key in the database. In memory, .NET compares strings case-sensitively,
-            // so EF Core can track two entities whose keys the server treats as one row.
-            modelBuilder.UseCollation("SQL_Latin1_General_CP1_CI_AS")
+            // With this case-insensitive collation, string keys compare without regard to case.
+            // The codes "a1" and "A1" therefore collide on every primary key and foreign key
+            // below, and trailing spaces are ignored when comparing.
+            modelBuilder
+                .UseCollation("SQL_Latin1_General_CP1_CI_AS")
                 .HasAnnotation("ProductVersion", "7.0.0")
                 .HasAnnotation("Relational:MaxIdentifierLength", 128);
 
-            // Makes SQL Server identity the default generation strategy for numeric keys in this
-            // model.
+            // Every int key marked ValueGeneratedOnAdd below becomes an IDENTITY column starting
+            // at 1 and stepping by 1. The database assigns these values, and any value the caller
+            // sets on insert is not used.
             SqlServerModelBuilderExtensions.UseIdentityColumns(modelBuilder);
 
+            // DepartmentDef is the department lookup that positions and employees refer to by
+            // DepartmentCode.
             modelBuilder.Entity("SecuritySystem.Api.Domain.DepartmentDef", b =>
                 {
-                    // The key is a code of at most 10 non-Unicode characters. Other tables hold it
-                    // in columns of the same type and length.
+                    // DepartmentCode is non-Unicode and at most 10 characters. Every column that
+                    // refers to it uses the same varchar(10) so foreign key comparisons match.
                     b.Property<string>("DepartmentCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Department Code");
 
                     b.Property<string>("DeparmentName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
-                    // The tree parent is stored as a plain code with no FK in this model, so the
-                    // database does not check that the parent exists.
+                    // No foreign key is declared on this column, so the database does not check
+                    // that the parent exists and does not stop cycles. Any tree walk has to guard
+                    // against a missing parent and against loops.
                     b.Property<string>("ParentDepartmentCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Tree structure");
 
-                    // The constraint name is pinned to the name that already exists in the
-                    // database, so migrations do not rename the key.
+                    // This key has its own constraint name. Renaming it here makes the next
+                    // migration drop and recreate the primary key.
                     b.HasKey("DepartmentCode")
                         .HasName("PK_EmployeeDeparmentDef");
 
                     b.ToTable("DepartmentDef", (string)null);
                 });
 
+            // DepartmentPositionDef defines positions inside a department. A position code is
+            // unique only within its department, so the same PositionCode can exist under several
+            // departments.
             modelBuilder.Entity("SecuritySystem.Api.Domain.DepartmentPositionDef", b =>
                 {
                     b.Property<string>("DeparmentCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Deparment Code");
 
                     b.Property<string>("PositionCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Position Code");
 
                     b.Property<string>("PositionName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Position Name");
 
-                    // Position codes are unique only within a department, so every lookup of a
-                    // position needs both codes.
+                    // The key puts the department first. Lookups by position alone cannot seek on
+                    // this key.
                     b.HasKey("DeparmentCode", "PositionCode")
                         .HasName("PK_EmployeeDeparmentPositionDef");
 
                     b.ToTable("DepartmentPositionDef", (string)null);
                 });
 
+            // EmployeeAccommodation records one lodging assignment per row. Several rows per
+            // employee are allowed because the key is a plain identity.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeAccommodation", b =>
                 {
                     b.Property<int>("Id")
@@ -97,19 +103,17 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("int")
                         .HasComment("For Key (baseEntity)");
 
-                    // Identity with seed 1 and step 1. The server assigns the value on insert, and
-                    // EF Core reads it back after SaveChanges.
                     SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("Id"), 1L, 1);
 
+                    // This is an optional link to EmployeeAccommodationDef. A null value means no
+                    // defined accommodation, and the foreign key is not checked.
                     b.Property<string>("AccommodationCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Lookup in EmployeeAccommodationDef");
 
                     b.Property<string>("BedNo")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -118,12 +122,13 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("Floor")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
-                    // Money amounts here are float, so sums can carry binary rounding error.
+                    // Money columns here are float, so sums can drift by small fractions. For
+                    // example, 0.1 + 0.2 gives 0.30000000000000004, so round before comparing or
+                    // displaying.
                     b.Property<double?>("MealCost")
                         .HasColumnType("float")
                         .HasComment("");
@@ -133,7 +138,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("Other Fixed Fee");
 
                     b.Property<string>("OtherCostName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -141,14 +145,14 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float");
 
                     b.Property<string>("RoomNo")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
                     b.HasKey("Id");
 
-                    // This index backs the optional FK to the accommodation definition.
+                    // The indexes on AccommodationCode and EmployeeGuid back the two foreign keys
+                    // declared in the relationship section.
                     b.HasIndex("AccommodationCode");
 
                     b.HasIndex("EmployeeGuid");
@@ -156,25 +160,28 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeAccommodation", (string)null);
                 });
 
+            // EmployeeAccommodationDef is the lodging definition that EmployeeAccommodation rows
+            // point to by AccommodationCode.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeAccommodationDef", b =>
                 {
                     b.Property<string>("AccommodationCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
-                    // AddressId is a plain int with no FK in this model.
+                    // AddressId is a bare int. It has no foreign key in this model, so the address
+                    // it names is not checked by the database.
                     b.Property<int?>("AddressId")
                         .HasColumnType("int")
                         .HasComment("Use Address Service CRecType = ''");
 
+                    // Capacity and OccupiedNum are smallint, so each holds at most 32767. Nothing
+                    // in the model keeps OccupiedNum at or below Capacity.
                     b.Property<short?>("Capacity")
                         .HasColumnType("smallint");
 
                     b.Property<string>("Class")
-                        .HasColumnType("nvarchar(30)")
                         .HasMaxLength(30)
                         .HasColumnType("nvarchar(30)");
 
@@ -187,6 +194,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<short?>("OccupiedNum")
                         .HasColumnType("smallint");
 
+                    // ntext has no length limit here, but it cannot be used in an index or
+                    // compared with the = operator in SQL Server.
                     b.Property<string>("Remarks")
                         .HasColumnType("ntext");
 
@@ -198,24 +207,25 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeAccommodationDef", (string)null);
                 });
 
+            // EmployeeAllowance holds the standing allowances for an employee. It has no
+            // ValueGeneratedOnAdd, so AllowanceId is not an identity column and the caller must
+            // supply a unique value on insert.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeAllowance", b =>
                 {
-                    // AllowanceId has no ValueGeneratedOnAdd, so EF Core expects the caller to
-                    // supply the key on insert. Inserting two rows that both carry 0 collides on
-                    // the key.
                     b.Property<int>("AllowanceId")
                         .HasColumnType("int")
                         .HasComment("For Key (baseEntity)");
 
+                    // This links to EmployeeAllowancesDeductionItemDef, not to an allowance-only
+                    // table. The shared definition table holds both allowances and deductions,
+                    // told apart by ADItemType.
                     b.Property<string>("AllowanceItemCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Allowance Code, Lookup in EmployeeAllowanceDef");
 
                     b.Property<string>("AllowanceItemName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Allowance Name and Detail");
@@ -225,7 +235,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("Allowance in Money Amount");
 
                     b.Property<string>("CurrencyCode")
-                        .HasColumnType("nvarchar(30)")
                         .HasMaxLength(30)
                         .HasColumnType("nvarchar(30)")
                         .HasComment("");
@@ -233,22 +242,27 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<int?>("DisplayOrder")
                         .HasColumnType("int");
 
+                    // EmployeeGuid is nullable here, unlike most employee child tables. A row may
+                    // therefore exist without any employee, and the foreign key is not checked
+                    // when the value is null.
                     b.Property<Guid?>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
-                    // True means Amount is a ceiling and false means a fixed amount per period, as
-                    // the column comment states. Null is also allowed.
+                    // When this is true, Amount is a ceiling on what can be paid out. When it is
+                    // false, Amount is paid in full each period. A null value is neither case, so
+                    // readers must choose a default.
                     b.Property<bool?>("IsReimbursement")
                         .HasColumnType("bit")
                         .HasComment("True - Amount is the Max, false - Amount is fixed for each period");
 
+                    // PayableDate is meaningful only for RecursiveType "O". For example, with
+                    // RecursiveType "M" it is ignored by the meaning stated in its comment.
                     b.Property<DateTime?>("PayableDate")
                         .HasColumnType("datetime")
                         .HasComment("Payable Date for Once");
 
-                    // Five characters are allowed, but the listed codes use one letter.
+                    // The column allows 5 characters, but the listed codes are single letters.
                     b.Property<string>("RecursiveType")
-                        .HasColumnType("varchar(5)")
                         .HasMaxLength(5)
                         .IsUnicode(false)
                         .HasColumnType("varchar(5)")
@@ -263,32 +277,32 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeAllowances", (string)null);
                 });
 
+            // EmployeeAllowancesDeductionItemDef is the shared item definition for both allowances
+            // and deductions. Five tables point to it through ADItemCode.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeAllowancesDeductionItemDef", b =>
                 {
-                    // The property AditemCode maps to the column ADItemCode. Raw SQL must use the
-                    // column name.
+                    // The property is AditemCode, but the column is ADItemCode. Raw SQL must use
+                    // the column name.
                     b.Property<string>("AditemCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("ADItemCode")
-                        .HasComment("Allowance / Deduction Item Code");
+                        .HasComment("Allowance / Deduction Item Code")
+                        .HasColumnName("ADItemCode");
 
                     b.Property<string>("AditemName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasColumnName("ADItemName");
 
-                    // One character: A for allowance, D for deduction.
+                    // This is a single character. By its comment, "A" means allowance and "D"
+                    // means deduction. The model does not restrict the value to those two.
                     b.Property<string>("AditemType")
-                        .HasColumnType("varchar(1)")
                         .HasMaxLength(1)
                         .IsUnicode(false)
                         .HasColumnType("varchar(1)")
-                        .HasColumnName("ADItemType")
-                        .HasComment("A - Allowance, D - Deduction");
+                        .HasComment("A - Allowance, D - Deduction")
+                        .HasColumnName("ADItemType");
 
                     b.Property<int?>("DisplayOrder")
                         .HasColumnType("int");
@@ -297,7 +311,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("bit");
 
                     b.Property<string>("RecursiveType")
-                        .HasColumnType("varchar(5)")
                         .HasMaxLength(5)
                         .IsUnicode(false)
                         .HasColumnType("varchar(5)")
@@ -308,6 +321,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeAllowancesDeductionItemDef", (string)null);
                 });
 
+            // EmployeeAnnualLeaveHistory is the annual leave ledger, one row per employee per
+            // LeaveDate.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeAnnualLeaveHistory", b =>
                 {
                     b.Property<Guid>("EmployeeGuid")
@@ -317,6 +332,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime")
                         .HasComment("Leave Start Date");
 
+                    // DayBalance is stored, not computed. It changes only when written, so a
+                    // change to NoOfDay or AdjustDay needs DayBalance rewritten too.
                     b.Property<double?>("AdjustDay")
                         .HasColumnType("float")
                         .HasComment("Additional Leave Day");
@@ -330,26 +347,28 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("No. of Day");
 
                     b.Property<string>("Remark")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Reason to Adjust Day");
 
-                    // The key is (employee, leave start). Two history rows for the same employee
-                    // need different LeaveDate values, and the time part counts because the type
-                    // is datetime.
+                    // LeaveDate is a datetime in the key. Two entries on the same day with
+                    // different times are allowed, while two entries at the exact same instant
+                    // collide.
                     b.HasKey("EmployeeGuid", "LeaveDate")
                         .HasName("PK_NEW_EmployeeAnnualLeaveBal");
 
                     b.ToTable("EmployeeAnnualLeaveHistory", (string)null);
                 });
 
+            // EmployeeAttendance holds at most one row per employee per calendar day, because
+            // AttendedDate is a date in the key.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeAttendance", b =>
                 {
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
-                    // The date type stores no time, so any time component is discarded on save.
+                    // The date type drops the time part. A shift that crosses midnight still has
+                    // to be filed under one day.
                     b.Property<DateTime>("AttendedDate")
                         .HasColumnType("date");
 
@@ -358,10 +377,11 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("Penality or Award");
 
                     b.Property<string>("AlertRemark")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
+                    // The three check-in/check-out pairs match the three sessions of a
+                    // ScheduleClassDef, whose TimeSession is 1, 2 or 3. Unused pairs stay null.
                     b.Property<DateTime?>("CheckInTime1")
                         .HasColumnType("datetime");
 
@@ -381,7 +401,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("CountableUnit")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -389,6 +408,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<double?>("CountableValue")
                         .HasColumnType("float");
 
+                    // The property is OtcountableValue, but the column is OTCountableValue.
                     b.Property<double?>("OtcountableValue")
                         .HasColumnType("float")
                         .HasColumnName("OTCountableValue");
@@ -397,41 +417,35 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float");
 
                     b.Property<string>("PostPointCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
                     b.Property<string>("Remarks")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
                     b.Property<string>("SclassCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("SClassCode")
-                        .HasComment("");
+                        .HasComment("")
+                        .HasColumnName("SClassCode");
 
                     b.Property<string>("SiteAreaCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
                     b.Property<string>("SiteCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
                     b.Property<string>("Source")
-                        .HasColumnType("varchar(20)")
                         .HasMaxLength(20)
                         .IsUnicode(false)
                         .HasColumnType("varchar(20)")
@@ -440,20 +454,19 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<double?>("WorkHour")
                         .HasColumnType("float");
 
-                    // AttendedDate is a date column, so the key allows exactly one attendance row
-                    // per employee per calendar day. Up to three check-in/check-out pairs hold
-                    // split shifts.
                     b.HasKey("EmployeeGuid", "AttendedDate");
 
                     b.HasIndex("SclassCode");
 
-                    // The column order matches the composite FK to ServiceSitePostPoint, so this
-                    // index serves that join.
+                    // The index column order (SiteCode, SiteAreaCode, PostPointCode) matches the
+                    // composite foreign key to ServiceSitePostPoints.
                     b.HasIndex("SiteCode", "SiteAreaCode", "PostPointCode");
 
                     b.ToTable("EmployeeAttendance", (string)null);
                 });
 
+            // EmployeeDeductionItem holds standing deductions per employee. DeductionId is an
+            // identity, so several deductions per employee are allowed.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeDeductionItem", b =>
                 {
                     b.Property<int>("DeductionId")
@@ -465,25 +478,25 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<double?>("Amount")
                         .HasColumnType("float");
 
+                    // ChargableDate applies to once-only deductions, by its comment.
                     b.Property<DateTime?>("ChargableDate")
                         .HasColumnType("datetime")
                         .HasComment("Payable Date for Once");
 
                     b.Property<string>("CurrencyCode")
-                        .HasColumnType("nvarchar(30)")
                         .HasMaxLength(30)
                         .HasColumnType("nvarchar(30)")
                         .HasComment("");
 
+                    // This refers to EmployeeAllowancesDeductionItemDef through the relationship
+                    // below. The table named in the column comment does not appear in this model.
                     b.Property<string>("DedictionItemCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Lookup in EmployeeDedicationItemDef");
 
                     b.Property<string>("DedictionItemName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -497,7 +510,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("bit");
 
                     b.Property<string>("RecursiveType")
-                        .HasColumnType("varchar(5)")
                         .HasMaxLength(5)
                         .IsUnicode(false)
                         .HasColumnType("varchar(5)")
@@ -512,6 +524,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeDeductionItems", (string)null);
                 });
 
+            // EmployeeDefaultAllowanceDeductionDef groups template allowance and deduction lines
+            // under DefaultSetCode. Nothing in the key stops the same item appearing twice in one
+            // set.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeDefaultAllowanceDeductionDef", b =>
                 {
                     b.Property<int>("Id")
@@ -525,22 +540,23 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float")
                         .HasComment("Allowance/Deduction in Money Amount");
 
+                    // The foreign key points at EmployeeAllowancesDeductionItemDef. The column
+                    // comment names a different table.
                     b.Property<string>("DefaultItemCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Allowance/Deduction Code, Lookup in EmployeeAllowanceDef");
 
+                    // This is "A" or "D" by its comment. The model does not check that it matches
+                    // ADItemType of the referenced item.
                     b.Property<string>("DefaultItemType")
-                        .HasColumnType("varchar(1)")
                         .HasMaxLength(1)
                         .IsUnicode(false)
                         .HasColumnType("varchar(1)")
                         .HasComment("A - Allowance, D - Deduction");
 
                     b.Property<string>("DefaultSetCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -554,7 +570,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("True - Amount is the Max, false - Amount is fixed for each period");
 
                     b.Property<string>("RecursiveType")
-                        .HasColumnType("varchar(5)")
                         .HasMaxLength(5)
                         .IsUnicode(false)
                         .HasColumnType("varchar(5)")
@@ -567,6 +582,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeDefaultAllowanceDeductionDef", (string)null);
                 });
 
+            // EmployeeEducationHistory holds one row per school entry of an employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeEducationHistory", b =>
                 {
                     b.Property<int>("Id")
@@ -576,28 +592,20 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
                     SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("Id"), 1L, 1);
 
-                    b.Property<string>("AddtionalNotes")
-                        .HasColumnType("nvarchar(500)")
-                        .HasMaxLength(500)
-                        .HasColumnType("nvarchar(500)");
-
                     b.Property<string>("CountryCode")
-                        .HasColumnType("varchar(5)")
                         .HasMaxLength(5)
                         .IsUnicode(false)
                         .HasColumnType("varchar(5)")
                         .HasComment("School Country");
 
-                    // The dates are kept as free text up to 50 characters, so they do not sort or
-                    // compare as dates.
+                    // The date range is free text of up to 50 characters, so it cannot be sorted
+                    // or compared as dates in SQL. DisplayOrder is the sort field.
                     b.Property<string>("DateRangeEnd")
-                        .HasColumnType("nvarchar(50)")
                         .HasMaxLength(50)
                         .HasColumnType("nvarchar(50)")
                         .HasComment("Date End");
 
                     b.Property<string>("DateRangeStart")
-                        .HasColumnType("nvarchar(50)")
                         .HasMaxLength(50)
                         .HasColumnType("nvarchar(50)")
                         .HasComment("Date From");
@@ -606,7 +614,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("int");
 
                     b.Property<string>("EducationLevelCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -615,19 +622,19 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
-                    b.Property<string>("FieldofStudy")
-                        .HasColumnType("nvarchar(100)")
-                        .HasMaxLength(100)
-                        .HasColumnType("nvarchar(100)")
-                        .HasComment("Major Subject of Courses");
-
                     b.Property<Guid?>("FileGuid")
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<DateTime?>("FileUploadDate")
                         .HasColumnType("datetime");
 
-                    // This is a non-nullable int, so an education row without a picture stores 0.
+                    b.Property<string>("Major")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)")
+                        .HasComment("Major Subject of Courses");
+
+                    // PictureId is a non-nullable int, so an insert stores 0 when no picture is
+                    // set. There is no foreign key on it.
                     b.Property<int>("PictureId")
                         .HasColumnType("int");
 
@@ -635,7 +642,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("ntext");
 
                     b.Property<string>("SchoolName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("School name");
@@ -647,6 +653,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeEducationHistory", (string)null);
                 });
 
+            // EmployeeFamilyContact holds the emergency and family contacts for an employee. These
+            // rows are cascade-deleted with the employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeFamilyContact", b =>
                 {
                     b.Property<int>("Id")
@@ -657,17 +665,17 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("Id"), 1L, 1);
 
                     b.Property<string>("ContactName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Contact Person Name");
 
+                    // DisplayOrder is smallint here but int in most other tables. Mixing them in
+                    // one query needs a cast for union-type uses.
                     b.Property<short?>("DisplayOrder")
                         .HasColumnType("smallint")
                         .HasComment("Prority / Sorting");
 
                     b.Property<string>("Email")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Email");
@@ -676,20 +684,17 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("Mobile")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
                         .HasComment("Mobile Phone");
 
                     b.Property<string>("Relationship")
-                        .HasColumnType("nvarchar(50)")
                         .HasMaxLength(50)
                         .HasColumnType("nvarchar(50)")
                         .HasComment("Relation with Employee");
 
                     b.Property<string>("Tel")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
@@ -702,10 +707,10 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeFamilyContacts", (string)null);
                 });
 
+            // EmployeeHolidayDayType has a bigint identity key whose column name is lower-case
+            // "id".
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeHolidayDayType", b =>
                 {
-                    // This key is bigint with a lower-case column name, unlike the int Id keys
-                    // elsewhere.
                     b.Property<long>("Id")
                         .ValueGeneratedOnAdd()
                         .HasColumnType("bigint")
@@ -713,12 +718,13 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
                     SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<long>("Id"), 1L, 1);
 
-                    // nchar(10) pads stored values with spaces to 10 characters.
+                    // nchar(10) is fixed length. Shorter values are padded with spaces to 10, so
+                    // "AB" is stored as "AB" plus 8 spaces. Equality under SQL Server ignores the
+                    // trailing spaces, but values read back into C# keep them.
                     b.Property<string>("ApplicableHoliday")
-                        .HasColumnType("nchar(10)")
+                        .IsFixedLength()
                         .HasMaxLength(10)
                         .HasColumnType("nchar(10)")
-                        .IsFixedLength()
                         .HasComment("");
 
                     b.Property<Guid?>("EmployeeGuid")
@@ -731,39 +737,36 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeHolidayDayType", (string)null);
                 });
 
+            // EmployeeIm has no ValueGeneratedOnAdd on Id, so Id is not an identity column and the
+            // caller must assign it.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeIm", b =>
                 {
-                    // No value generation is configured for this Id, so the application must
-                    // supply a unique value before saving.
                     b.Property<int>("Id")
                         .HasColumnType("int")
                         .HasComment("For Key (baseEntity)");
 
                     b.Property<string>("AccountId")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
-                        .HasColumnName("AccountID")
-                        .HasComment("ID for IM");
+                        .HasComment("ID for IM")
+                        .HasColumnName("AccountID");
 
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
+                    // The property is Imsystem, but the column is IMSystem.
                     b.Property<string>("Imsystem")
-                        .HasColumnType("nvarchar(50)")
                         .HasMaxLength(50)
                         .HasColumnType("nvarchar(50)")
-                        .HasColumnName("IMSystem")
-                        .HasComment("Instant Messenging System");
+                        .HasComment("Instant Messenging System")
+                        .HasColumnName("IMSystem");
 
                     b.Property<string>("MappedEmail")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Mapped Email");
 
                     b.Property<string>("MappedMobile")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
@@ -776,6 +779,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeIMs", (string)null);
                 });
 
+            // EmployeeInsurance holds one row per policy or scheme membership of an employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeInsurance", b =>
                 {
                     b.Property<int>("Id")
@@ -797,42 +801,43 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<DateTime?>("ExpiryDate")
                         .HasColumnType("datetime");
 
+                    // This is an optional link to InsuranceProviderMaster. A null value means no
+                    // provider.
                     b.Property<string>("InsuranceProviderCode")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
                         .HasComment("Lookup from InsuranceProviderMaster");
 
+                    // No foreign key covers InsuranceSchemeNo. The scheme table's key is
+                    // (InsuranceProviderCode, InsuranceSchemeNo), so a scheme number is unique
+                    // only together with its provider.
                     b.Property<string>("InsuranceSchemeNo")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)")
                         .HasComment("Lookup from InsuranceSchemeMaster with InsuranceType = 'MPF'");
 
+                    // varchar(10) here, but varchar(20) in InsuranceSchmemeMaster. Values longer
+                    // than 10 characters fit there but not here.
                     b.Property<string>("InsuranceType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("General Definition, 'INSURANCETYPE'");
 
                     b.Property<string>("MemberNo")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
 
                     b.Property<string>("RecursiveType")
-                        .HasColumnType("varchar(5)")
                         .HasMaxLength(5)
                         .IsUnicode(false)
                         .HasColumnType("varchar(5)")
                         .HasComment("M - Monthly, Q - Quarterly, Y - Yearly, O - Once");
 
                     b.Property<string>("ShortDescription")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
@@ -845,6 +850,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeInsurances", (string)null);
                 });
 
+            // EmployeeLeave holds leave entries. The key includes the LeaveId identity, so one
+            // employee may have several leave rows on the same LeaveDate.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeLeave", b =>
                 {
                     b.Property<Guid>("EmployeeGuid")
@@ -854,8 +861,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<DateTime>("LeaveDate")
                         .HasColumnType("datetime");
 
-                    // The database assigns LeaveId on insert even though it is part of a composite
-                    // key. EF Core does not send a value for it.
+                    // LeaveId is an identity inside a composite key, so the database sets it on
+                    // insert. On its own it is already unique across the table.
                     b.Property<int>("LeaveId")
                         .ValueGeneratedOnAdd()
                         .HasColumnType("int");
@@ -871,16 +878,16 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<bool?>("IsAnnualLeave")
                         .HasColumnType("bit");
 
+                    // This links the entry to its EmployeeLeaveApproval. A null value means not
+                    // yet linked, and the foreign key is not checked then.
                     b.Property<Guid?>("LeaveApprovalGuid")
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("LeaveReason")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
                     b.Property<string>("LeaveTypeCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -897,8 +904,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<Guid?>("SubsituteEmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
-                    // LeaveId is an identity column and is also in the key. Rows are unique
-                    // through it alone, but lookups by key must supply all three values.
+                    // The key begins with EmployeeGuid and LeaveDate, so per-employee date range
+                    // queries can seek on it.
                     b.HasKey("EmployeeGuid", "LeaveDate", "LeaveId");
 
                     b.HasIndex("LeaveApprovalGuid");
@@ -908,8 +915,12 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeLeave", (string)null);
                 });
 
+            // EmployeeLeaveApproval records one leave application and its decision, keyed by the
+            // lower-case "guid" property.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeLeaveApproval", b =>
                 {
+                    // No value generation is recorded for this key, so the caller sets the Guid
+                    // before insert.
                     b.Property<Guid>("guid")
                         .HasColumnType("uniqueidentifier");
 
@@ -917,7 +928,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("ApplyReason")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
@@ -931,7 +941,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("Comments")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -943,16 +952,18 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("bit")
                         .HasComment("Is Annual Leave");
 
-                    // This LeaveDate is a date, while EmployeeLeave.LeaveDate is datetime.
-                    // Matching the two drops the time part on this side.
+                    // LeaveDate is date here but datetime in EmployeeLeave. Matching the two needs
+                    // a comparison by day.
                     b.Property<DateTime?>("LeaveDate")
                         .HasColumnType("date");
 
+                    // LeaveId has no foreign key. The link from leave to approval runs the other
+                    // way, through EmployeeLeave.LeaveApprovalGuid.
                     b.Property<int?>("LeaveId")
                         .HasColumnType("int");
 
-                    // The status codes are -2 cancelled, -1 rejected, 0 pending, 1 approved. A
-                    // status is only pending when it is exactly 0, because null is also allowed.
+                    // Status codes: -2 cancelled, -1 rejected, 0 pending, 1 approved. A null value
+                    // is none of these.
                     b.Property<short?>("Status")
                         .HasColumnType("smallint")
                         .HasComment("-2, Cancelled, -1 - Rejected, 0 - Pending for Approval, 1 - Approved");
@@ -964,6 +975,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeLeaveApproval", (string)null);
                 });
 
+            // EmployeeLicenseCertification holds licences and certificates per employee. These
+            // rows are cascade-deleted with the employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeLicenseCertification", b =>
                 {
                     b.Property<int>("Id")
@@ -974,22 +987,15 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("Id"), 1L, 1);
 
                     b.Property<string>("CertName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Certification Name");
 
                     b.Property<string>("CertType")
-                        .HasColumnType("varchar(20)")
                         .HasMaxLength(20)
                         .IsUnicode(false)
                         .HasColumnType("varchar(20)")
                         .HasComment("General Definition, DefineType = 'CERTTYPE'");
-
-                    b.Property<string>("CountryCode")
-                        .HasColumnType("nvarchar(5)")
-                        .HasMaxLength(5)
-                        .HasColumnType("nvarchar(5)");
 
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
@@ -1000,6 +1006,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<Guid?>("FileGuid")
                         .HasColumnType("uniqueidentifier");
 
+                    // The name says UTC, but datetime stores no offset. Writers must convert
+                    // before saving.
                     b.Property<DateTime?>("FileUploadTimeUtc")
                         .HasColumnType("datetime");
 
@@ -1007,16 +1015,11 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("IssueOrganization")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Issue Organization");
 
-                    b.Property<int>("PictureId")
-                        .HasColumnType("int");
-
                     b.Property<string>("Remarks")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
@@ -1027,10 +1030,12 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeLicenseCertifications", (string)null);
                 });
 
+            // EmployeeMaster is the employee record. Most tables in this model refer to it by
+            // EmployeeGuid.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeMaster", b =>
                 {
-                    // The primary key of the employee. Every child table's EmployeeGuid refers to
-                    // this column.
+                    // EmployeeGuid is the primary key. The separate guid property below is a
+                    // second, unrelated column.
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier")
                         .HasComment("Use baseGuidEntity definition in domain class");
@@ -1040,7 +1045,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("No. of Days of Annual Leave");
 
                     b.Property<string>("ApproveComments")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -1048,50 +1052,44 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("ApproveMan")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
 
-                    b.Property<string>("BankAccNo")
-                        .HasColumnType("nvarchar(50)")
+                    // The bank account number is stored as bytes, up to 50 of them, not as text.
+                    // Reading it as a string needs the same conversion that wrote it.
+                    b.Property<byte[]>("BankAccNo")
                         .HasMaxLength(50)
-                        .HasColumnType("nvarchar(50)")
+                        .HasColumnType("varbinary(50)")
                         .HasComment("Bank Account Name");
 
                     b.Property<string>("BankBranchName")
-                        .HasColumnType("nvarchar(50)")
                         .HasMaxLength(50)
                         .HasColumnType("nvarchar(50)")
                         .HasComment("Bank Branch Name");
 
                     b.Property<string>("BankCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Lookup SystemGeneralDef with DefineType = 'BANK'");
 
                     b.Property<string>("BankHolderName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Bank Holder Name");
 
                     b.Property<string>("BankName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Bank Name");
 
                     b.Property<string>("ChiGivenName")
-                        .HasColumnType("nvarchar(20)")
                         .HasMaxLength(20)
                         .HasColumnType("nvarchar(20)")
                         .HasComment("Chinese Given Name");
 
                     b.Property<string>("ChiSurname")
-                        .HasColumnType("nvarchar(20)")
                         .HasMaxLength(20)
                         .HasColumnType("nvarchar(20)")
                         .HasComment("Chinese Surname");
@@ -1101,12 +1099,13 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("Create Time");
 
                     b.Property<string>("CurrencyCode")
-                        .HasColumnType("nvarchar(10)")
                         .HasMaxLength(10)
                         .HasColumnType("nvarchar(10)");
 
+                    // Neither the department code nor the position code has a foreign key here, so
+                    // the database does not check them against DepartmentDef or
+                    // DepartmentPositionDef.
                     b.Property<string>("CurrenetDepartmentCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -1117,7 +1116,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("Current Base Salary");
 
                     b.Property<string>("CurrentPositionCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -1130,6 +1128,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime")
                         .HasComment("Entry Date");
 
+                    // The probation end date can be moved later, by its comment. Treat it as
+                    // current, not as the original value.
                     b.Property<DateTime?>("DateOfProbationEnd")
                         .HasColumnType("datetime")
                         .HasComment("Date of Probation End (Can be extend)");
@@ -1138,35 +1138,26 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime")
                         .HasComment("Leave Date");
 
-                    // The default roster code has no FK here.
+                    // This is an optional link to ScheduleRosterRules by RosterCode.
                     b.Property<string>("DefaultRosterCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
-                    // EmployeeCode is neither a key nor an index here, so the database does not
-                    // enforce its uniqueness.
+                    // EmployeeCode is not a key and has no unique index in this model, so
+                    // duplicates are not blocked by the database.
                     b.Property<string>("EmployeeCode")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)")
                         .HasComment("Always name as 'Code' if the type varchar/navarchar,   name as 'Id' if the type is 'int'");
 
-                    b.Property<string>("EmployeeType")
-                        .HasColumnType("nvarchar(10)")
-                        .HasMaxLength(10)
-                        .HasColumnType("nvarchar(10)");
-
                     b.Property<string>("FirstName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("First Name  (English or Foreign Name in ID Card)");
 
                     b.Property<string>("Gender")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -1176,67 +1167,51 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("bit");
 
                     b.Property<string>("HolidaySet")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Lookup SystemGeneralDef with DefineType = 'HOLIDAYSET'");
 
-                    // This is a non-nullable int, unlike MailAddressId. Every employee row stores
-                    // a value, and it is 0 when the caller never set it.
-                    b.Property<int>("HomeAddressId")
+                    b.Property<int?>("HomeAddressId")
                         .HasColumnType("int")
                         .HasComment("Use framework Address Service with CRecCode = 'HR'");
 
                     b.Property<string>("HomePhone")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
                         .HasComment("Home Phone");
 
-                    // The property names differ from the column names, so raw SQL needs the IDDoc
-                    // spellings.
                     b.Property<DateTime?>("IddocExpiryDate")
                         .HasColumnType("datetime")
-                        .HasColumnName("IDDocExpiryDate")
-                        .HasComment("Expiry Date for the ID Card");
+                        .HasComment("Expiry Date for the ID Card")
+                        .HasColumnName("IDDocExpiryDate");
 
                     b.Property<string>("IddocIssuePlace")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
-                        .HasColumnName("IDDocIssuePlace")
-                        .HasComment("Issue Place of the ID Card, Allow Custom Input (No needed to lookup)");
+                        .HasComment("Issue Place of the ID Card, Allow Custom Input (No needed to lookup)")
+                        .HasColumnName("IDDocIssuePlace");
 
                     b.Property<string>("IddocNo")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
-                        .HasColumnName("IDDocNo")
-                        .HasComment("Any ID Card No   (HKID, USID, Passport, Working VISA)");
+                        .HasComment("Any ID Card No   (HKID, USID, Passport, Working VISA)")
+                        .HasColumnName("IDDocNo");
 
                     b.Property<string>("IddocType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("IDDocType")
-                        .HasComment("Lookup SystemGeneralDef with DefineType = 'IDDOCTYPE'");
-
-                    // ImportTimeUtc is the only field marking imported rows, and it is nullable,
-                    // so rows entered by hand leave it null.
-                    b.Property<DateTime?>("ImportTimeUtc")
-                        .HasColumnType("datetime");
+                        .HasComment("Lookup SystemGeneralDef with DefineType = 'IDDOCTYPE'")
+                        .HasColumnName("IDDocType");
 
                     b.Property<string>("LastName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Last Name  (English or Foreign Name in ID Card)");
 
                     b.Property<string>("LeaveReason")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Leave Reason");
@@ -1246,14 +1221,12 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("Use framework Address Service with CRecCode = 'HR'");
 
                     b.Property<string>("MaritalStatus")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Lookup SystemGeneralDef with DefineType = 'MARITAL'");
 
                     b.Property<string>("MobilePhone")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
@@ -1263,88 +1236,77 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("smallint")
                         .HasComment("No. of Days of Monthly Off day to schedule");
 
-                    // The MPF fields map to upper-case column names.
                     b.Property<DateTime?>("MpfaccountCreationDate")
                         .HasColumnType("datetime")
-                        .HasColumnName("MPFAccountCreationDate")
-                        .HasComment("MPF Account Creation Date");
+                        .HasComment("MPF Account Creation Date")
+                        .HasColumnName("MPFAccountCreationDate");
 
                     b.Property<string>("MpfproviderCode")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
-                        .HasColumnName("MPFProviderCode")
-                        .HasComment("Lookup from InsuranceProviderMaster");
+                        .HasComment("Lookup from InsuranceProviderMaster")
+                        .HasColumnName("MPFProviderCode");
 
                     b.Property<string>("MpfschemeNo")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)")
-                        .HasColumnName("MPFSchemeNo")
-                        .HasComment("Lookup from InsuranceSchemeList with InsuranceType = 'MPF'");
+                        .HasComment("Lookup from InsuranceSchemeList with InsuranceType = 'MPF'")
+                        .HasColumnName("MPFSchemeNo");
 
                     b.Property<string>("NameTitle")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Lookup System General with DefineType = 'NAMETITLE'");
 
                     b.Property<string>("Nationality")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Allow Custom Input (No needed to lookup)");
 
-                    // OtcompensationCode is a plain column with no FK in this model, so the
-                    // database does not check it against OverTimeCompensationDef.
+                    // OTCompensationCode is the only required string on the employee. An insert
+                    // with a null value fails. It refers to OverTimeCompensationDef by comment
+                    // only, with no foreign key declared.
                     b.Property<string>("OtcompensationCode")
-                        .HasColumnType("varchar(10)")
+                        .IsRequired()
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("OTCompensationCode")
-                        .HasComment("Lookup OverTimeCompensationDef");
+                        .HasComment("Lookup OverTimeCompensationDef")
+                        .HasColumnName("OTCompensationCode");
 
                     b.Property<string>("OtherName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Other Name  (English or Foreign Name in ID Card)");
 
                     b.Property<string>("OtherNationalities")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
                     b.Property<string>("PaymentMethod")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
                         .HasComment("Payment Method");
 
                     b.Property<string>("PersonalEmail")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Email should use nvarchar for most case");
 
-                    // PictureId is non-nullable, so a row without a picture stores 0.
-                    b.Property<int>("PictureId")
+                    b.Property<int?>("PictureId")
                         .HasColumnType("int")
                         .HasComment("Photo Picture");
 
                     b.Property<string>("PlaceOfBirth")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Allow Custom Input (No needed to lookup)");
 
                     b.Property<string>("RecuitmentSource")
-                        .HasColumnType("nvarchar(50)")
                         .HasMaxLength(50)
                         .HasColumnType("nvarchar(50)");
 
@@ -1355,79 +1317,78 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float");
 
                     b.Property<string>("SalaryFormula")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
                         .HasComment("Formula for Calculation");
 
                     b.Property<string>("SalaryType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Lookup SystemGeneralDef with DefineType = 'SALARYTYPE'");
 
-                    // StatusId is the only lookup on this table backed by an FK.
+                    // This is an optional link to EmployeeStatusDef. Status ids are chosen by
+                    // hand, not generated.
                     b.Property<int?>("StatusId")
                         .HasColumnType("int")
                         .HasComment("Lookup to EmployeeStatusDef   (** Table Named as Def means definition)");
 
                     b.Property<string>("TaxationCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Taxation Code");
 
                     b.Property<string>("TaxationCountryCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Country lookup SystemGeneralDef  with DefineType = 'COUNTRY'");
 
                     b.Property<string>("UpdateMan")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
 
+                    // Update time is datetime without an offset. Keep all writers on the same
+                    // clock.
                     b.Property<DateTime?>("UpdateTimeUtc")
                         .HasColumnType("datetime")
                         .HasComment("Update Time");
 
                     b.Property<string>("UpdateZone")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
 
                     b.Property<string>("WorkingEmail")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Working Email (Company email)");
 
-                    // This guid is a separate column from the EmployeeGuid key. It is not part of
-                    // the key and is not referenced by any FK in this model.
+                    // guid is a non-nullable Guid that is not the key. With no generation
+                    // recorded, an unset value is saved as Guid.Empty.
                     b.Property<Guid>("guid")
                         .HasColumnType("uniqueidentifier");
 
-                    // The explicit constraint name keeps the existing database PK name. Changing
-                    // it makes the next migration drop and re-create the key.
+                    // The constraint name is PK_EmployeeMasater as it stands in the database.
+                    // Foreign key names elsewhere use both spellings, and each must stay as
+                    // written to match existing constraints.
                     b.HasKey("EmployeeGuid")
                         .HasName("PK_EmployeeMasater");
+
+                    b.HasIndex("DefaultRosterCode");
 
                     b.HasIndex("StatusId");
 
                     b.ToTable("EmployeeMaster", (string)null);
                 });
 
+            // EmployeeOtherDocument has no ValueGeneratedOnAdd on Id, so the caller assigns Id.
+            // EmployeeGuid is optional, yet the link below still cascades on delete.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeOtherDocument", b =>
                 {
-                    // Id is not generated by the database here, so callers assign it. An unset Id
-                    // saves as 0 and only one such row can exist.
                     b.Property<int>("Id")
                         .HasColumnType("int")
                         .HasComment("For Key (baseEntity)");
@@ -1436,12 +1397,10 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("FileDescription")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
                     b.Property<string>("FileGroup")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -1458,10 +1417,12 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeOtherDocuments", (string)null);
                 });
 
+            // EmployeeOverTimeApproval is the overtime application header. EmployeeOverTimeDetails
+            // rows hang off it by OTApplyCode.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeOverTimeApproval", b =>
                 {
+                    // OTApplyCode is a caller-chosen code of up to 10 characters, not generated.
                     b.Property<string>("OtapplyCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -1471,7 +1432,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("ApplyReason")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -1485,18 +1445,16 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("Comment")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
-                    // This uses the same status scale as leave approval: -2 cancelled, -1
-                    // rejected, 0 pending, 1 approved.
+                    // Status codes are the same as for leave approval: -2 cancelled, -1 rejected,
+                    // 0 pending, 1 approved.
                     b.Property<short?>("Status")
                         .HasColumnType("smallint")
                         .HasComment("-2, Cancelled, -1 - Rejected, 0 - Pending for Approval, 1 - Approved");
 
                     b.Property<string>("UpdateMan")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
@@ -1505,7 +1463,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("UpdateZone")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
@@ -1516,10 +1473,11 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeOverTimeApproval", (string)null);
                 });
 
+            // EmployeeOverTimeDetail has a key of (OTApplyCode, EmployeeGuid), so one application
+            // lists each employee at most once, with one time span.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeOverTimeDetail", b =>
                 {
                     b.Property<string>("OtapplyCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -1532,19 +1490,16 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("PostPointCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
                     b.Property<string>("SiteAreaCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
                     b.Property<string>("SiteCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -1552,6 +1507,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<DateTime?>("StartTime")
                         .HasColumnType("datetime");
 
+                    // The key starts with OTApplyCode, so the extra index on EmployeeGuid serves
+                    // lookups by employee.
                     b.HasKey("OtapplyCode", "EmployeeGuid");
 
                     b.HasIndex("EmployeeGuid");
@@ -1559,6 +1516,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeOverTimeDetails", (string)null);
                 });
 
+            // EmployeePerformanceReview scores are plain ints with no range enforced by the model.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeePerformanceReview", b =>
                 {
                     b.Property<int>("Id")
@@ -1585,6 +1543,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<DateTime?>("ReviewDate")
                         .HasColumnType("datetime");
 
+                    // Supervisor is a Guid with no foreign key, so the database does not check it
+                    // against EmployeeMaster.
                     b.Property<Guid?>("Supervisor")
                         .HasColumnType("uniqueidentifier");
 
@@ -1598,6 +1558,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeePerformanceReviews", (string)null);
                 });
 
+            // EmployeePositionChange is the history of department and position moves. It can
+            // optionally be tied to an approval record.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeePositionChange", b =>
                 {
                     b.Property<int>("Id")
@@ -1612,7 +1574,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("Relate to Promotion Approval Record");
 
                     b.Property<string>("DepartmentCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -1634,20 +1595,17 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("int");
 
                     b.Property<string>("PositionChangeType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("General Definition, DefineType = 'POSCHGTYPE'");
 
                     b.Property<string>("PositionCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
                     b.Property<string>("Remarks")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -1657,19 +1615,24 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
                     b.HasIndex("EmployeeGuid");
 
-                    // Index on the composite FK to DepartmentPositionDef.
+                    // This index matches the composite foreign key to DepartmentPositionDef. The
+                    // foreign key is checked only when both DepartmentCode and PositionCode are
+                    // non-null, because SQL Server skips composite foreign key checks that contain
+                    // a null.
                     b.HasIndex("DepartmentCode", "PositionCode");
 
                     b.ToTable("EmployeePositionChanges", (string)null);
                 });
 
+            // EmployeePositionChangeApproval is the approval record that both position changes and
+            // salary changes point to through ApprovalGuid.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeePositionChangeApproval", b =>
                 {
+                    // ApprovalGuid is the key. guid below is a separate non-key column.
                     b.Property<Guid>("ApprovalGuid")
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("ApplicationCode")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)");
@@ -1677,6 +1640,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<DateTime?>("ApplicationDate")
                         .HasColumnType("datetime");
 
+                    // ApplicationMan and ApproveMan are Guids with no foreign key.
                     b.Property<Guid?>("ApplicationMan")
                         .HasColumnType("uniqueidentifier");
 
@@ -1695,17 +1659,17 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<Guid?>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
+                    // The origin and new salary pair record the before and after values. Nothing
+                    // ties them to EmployeeMaster.CurrentBaseSalary.
                     b.Property<double?>("NewBaseSalary")
                         .HasColumnType("float");
 
                     b.Property<string>("NewDepartmentCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
                     b.Property<string>("NewPositionCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -1714,21 +1678,18 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float");
 
                     b.Property<string>("OriginDepartmentCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Original Department Code");
 
                     b.Property<string>("OriginPositionCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Original Department Name");
 
                     b.Property<string>("PromteType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -1741,6 +1702,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<Guid>("guid")
                         .HasColumnType("uniqueidentifier");
 
+                    // The key constraint keeps the name PK_EmployeePromotionApprovals. Renaming it
+                    // would make the next migration rebuild the key.
                     b.HasKey("ApprovalGuid")
                         .HasName("PK_EmployeePromotionApprovals");
 
@@ -1749,6 +1712,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeePositionChangeApprovals", (string)null);
                 });
 
+            // EmployeeProofOfIdentityDoc holds ID document scans per employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeProofOfIdentityDoc", b =>
                 {
                     b.Property<int>("Id")
@@ -1771,27 +1735,25 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("IddocFileName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
-                        .HasColumnName("IDDocFileName")
-                        .HasComment("ID Document File Name");
+                        .HasComment("ID Document File Name")
+                        .HasColumnName("IDDocFileName");
 
                     b.Property<string>("IddocNo")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
-                        .HasColumnName("IDDocNo")
-                        .HasComment("ID Card No");
+                        .HasComment("ID Card No")
+                        .HasColumnName("IDDocNo");
 
                     b.Property<string>("IddocType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("IDDocType")
-                        .HasComment("Lookup SystemGeneralDef with DefineType = 'IDDOCTYPE'");
+                        .HasComment("Lookup SystemGeneralDef with DefineType = 'IDDOCTYPE'")
+                        .HasColumnName("IDDocType");
 
+                    // Nothing in the model limits IsDefault = true to one row per employee.
                     b.Property<bool?>("IsDefault")
                         .HasColumnType("bit")
                         .HasComment("Default ID Card Image");
@@ -1809,6 +1771,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeProofOfIdentityDocs", (string)null);
                 });
 
+            // EmployeeRewardPenalty keeps RewardAmount and PenaltyAmount in separate columns
+            // instead of one signed amount.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeRewardPenalty", b =>
                 {
                     b.Property<int>("Id")
@@ -1841,13 +1805,13 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float")
                         .HasComment("Reward by Money");
 
+                    // The property is RpType, but the column is RP_Type.
                     b.Property<string>("RpType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("RP_Type")
-                        .HasComment("General Definiation, DefineType = 'EM_RP'");
+                        .HasComment("General Definiation, DefineType = 'EM_RP'")
+                        .HasColumnName("RP_Type");
 
                     b.Property<Guid?>("Supervisor")
                         .HasColumnType("uniqueidentifier");
@@ -1859,13 +1823,13 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeRewardPenalty", (string)null);
                 });
 
+            // EmployeeRosterPlanning plans one row per employee per RosterDate. RosterDate is a
+            // datetime, so only the exact instant is unique, not the calendar day.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeRosterPlanning", b =>
                 {
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
-                    // RosterDate is datetime, while attendance uses date. Joining the two needs
-                    // the time part removed.
                     b.Property<DateTime>("RosterDate")
                         .HasColumnType("datetime");
 
@@ -1873,44 +1837,40 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("bit");
 
                     b.Property<string>("PostPointCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
                     b.Property<string>("RosterCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
                     b.Property<string>("SclassCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasColumnName("SClassCode");
 
                     b.Property<string>("SiteAreaCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
+                    // Site, area and post point feed three overlapping foreign keys: to the site
+                    // alone, to (site, area), and to (site, area, post). Each is checked only when
+                    // all of its columns are non-null.
                     b.Property<string>("SiteCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
+                    // guid is not part of the key, and no generation is recorded for it.
                     b.Property<Guid>("guid")
                         .HasColumnType("uniqueidentifier");
 
-                    // The key is one roster row per employee per RosterDate. Because the column is
-                    // datetime, two values on the same day with different times count as different
-                    // rows.
                     b.HasKey("EmployeeGuid", "RosterDate");
 
                     b.HasIndex("RosterCode");
@@ -1922,6 +1882,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeRosterPlanning", (string)null);
                 });
 
+            // EmployeeSalaryChange is the salary history. Each row runs from EffectiveDate to
+            // ValidToDate, and nothing stops ranges for one employee overlapping.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeSalaryChange", b =>
                 {
                     b.Property<int>("Id")
@@ -1939,10 +1901,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float")
                         .HasComment("Base Salary");
 
-                    // varchar(5) here, while other CurrencyCode columns are 10 or 30 characters
-                    // long. Values must fit the shortest column they are copied into.
+                    // CurrencyCode is varchar(5) here but nvarchar(30) or varchar(10) elsewhere.
+                    // Copying values between tables must fit the smallest width.
                     b.Property<string>("CurrencyCode")
-                        .HasColumnType("varchar(5)")
                         .HasMaxLength(5)
                         .IsUnicode(false)
                         .HasColumnType("varchar(5)")
@@ -1956,12 +1917,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("Remarks")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
-                    // This is the end of the salary validity span, paired with EffectiveDate.
-                    // Nothing in the model stops the two from overlapping with another row.
                     b.Property<DateTime?>("ValidToDate")
                         .HasColumnType("datetime")
                         .HasComment("Valid To End Date");
@@ -1975,26 +1933,26 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeSalaryChanges", (string)null);
                 });
 
+            // EmployeeServiceSiteMapping lists the posts an employee may serve. All four key parts
+            // are required, so a site without areas uses the area code "NA", as the area and post
+            // comments say.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeServiceSiteMapping", b =>
                 {
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("SiteCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
                     b.Property<string>("SiteAreaCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
                     b.Property<string>("PostPointCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -2003,17 +1961,17 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<Guid>("guid")
                         .HasColumnType("uniqueidentifier");
 
-                    // The key spans employee plus the three site columns. Each employee/post-point
-                    // assignment exists at most once, and none of the site codes may be null.
+                    // The key leads with EmployeeGuid. The separate index on the site columns
+                    // serves the reverse lookup from a post to its employees.
                     b.HasKey("EmployeeGuid", "SiteCode", "SiteAreaCode", "PostPointCode");
 
-                    // This index serves the composite FK to post points. The key leads with
-                    // EmployeeGuid and cannot serve lookups by site.
                     b.HasIndex("SiteCode", "SiteAreaCode", "PostPointCode");
 
                     b.ToTable("EmployeeServiceSiteMapping", (string)null);
                 });
 
+            // EmployeeSkill is one row per skill. SkillCode may be empty for skills outside the
+            // predefined list.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeSkill", b =>
                 {
                     b.Property<int>("Id")
@@ -2024,7 +1982,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("Id"), 1L, 1);
 
                     b.Property<string>("Description")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -2032,20 +1989,17 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("SkillCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Skill Code for pre-defined skill, can be empty for non-common code");
 
                     b.Property<string>("SkillLevel")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Skill Level in Text");
 
                     b.Property<string>("SkillName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Skill Name");
@@ -2055,7 +2009,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("Score or Rate for this Skill");
 
                     b.Property<string>("SkillType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -2068,10 +2021,10 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeSkills", (string)null);
                 });
 
+            // EmployeeStatusDef has StatusId set by hand, with no identity, so inserts must pick
+            // an unused id.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeStatusDef", b =>
                 {
-                    // StatusId is a caller-chosen key with no identity. New statuses must be given
-                    // an unused number.
                     b.Property<int>("StatusId")
                         .HasColumnType("int")
                         .HasComment("Status Id   (Not use Identity, therefore should use baseCustomKeyEntity)");
@@ -2081,7 +2034,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("For Sorting Use");
 
                     b.Property<string>("StatusName")
-                        .HasColumnType("nvarchar(50)")
                         .HasMaxLength(50)
                         .HasColumnType("nvarchar(50)")
                         .HasComment("Definied Status Name");
@@ -2091,20 +2043,21 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeStatusDef", (string)null);
                 });
 
+            // EmployeeTaxation is keyed by TaxationCode. TaxationPaymentAmount is decimal(18,2),
+            // unlike the float money columns elsewhere, so it keeps exactly two decimals, for
+            // example 12.345 is stored as 12.35 after rounding.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeTaxation", b =>
                 {
-                    // HasMaxLength(10) without IsUnicode(false) gives nvarchar(10). This key is
-                    // Unicode, unlike the varchar code keys elsewhere.
                     b.Property<string>("TaxationCode")
-                        .HasColumnType("nvarchar(10)")
-                        .HasMaxLength(10);
+                        .HasMaxLength(10)
+                        .HasColumnType("nvarchar(10)");
 
+                    // TaxationItemName has a column type but no max length set on the property, so
+                    // EF validation does not enforce the 50-character limit. The database rejects
+                    // longer values.
                     b.Property<string>("TaxationItemName")
                         .HasColumnType("varchar(50)");
 
-                    // decimal(18,2) keeps two decimal places, and SQL Server rounds on conversion:
-                    // 12.345 is stored as 12.35. The other money fields in this model are float
-                    // and are not rounded.
                     b.Property<decimal>("TaxationPaymentAmount")
                         .HasColumnType("decimal(18,2)");
 
@@ -2113,6 +2066,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeTaxations", (string)null);
                 });
 
+            // EmployeeTranning holds training records per employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeTranning", b =>
                 {
                     b.Property<int>("Id")
@@ -2122,26 +2076,25 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
                     SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("Id"), 1L, 1);
 
-                    // The comment gives a range of 0 to 100, but nothing in the model enforces it.
+                    // AttandanceRate is a percentage from 0 to 100 by its comment, not a 0-1
+                    // fraction. The model enforces neither range.
                     b.Property<double?>("AttandanceRate")
                         .HasColumnType("float")
                         .HasComment("AttandanceRate   (0-100)");
 
                     b.Property<string>("CourseCode")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)");
 
                     b.Property<string>("CourseName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
                     b.Property<double?>("Cpt")
                         .HasColumnType("float")
-                        .HasColumnName("CPT")
-                        .HasComment("CPT Point Counting");
+                        .HasComment("CPT Point Counting")
+                        .HasColumnName("CPT");
 
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
@@ -2153,6 +2106,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<DateTime?>("FileUploadDate")
                         .HasColumnType("datetime");
 
+                    // Score is meaningful relative to FullScore. For example, 45 out of 50 is 90
+                    // percent.
                     b.Property<double?>("FullScore")
                         .HasColumnType("float")
                         .HasComment("Full Score");
@@ -2161,7 +2116,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("int");
 
                     b.Property<string>("Remarks")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -2173,7 +2127,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("TrainingType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -2186,17 +2139,20 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeTrannings", (string)null);
                 });
 
+            // EmployeeWagesAllowanceDetail holds the allowance lines of one wage record,
+            // identified by EmployeeGuid and WagesDateCode.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeWagesAllowanceDetail", b =>
                 {
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("WagesDateCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
+                    // RecId is an identity inside the three-part key, so it alone is already
+                    // unique.
                     b.Property<int>("RecId")
                         .ValueGeneratedOnAdd()
                         .HasColumnType("int");
@@ -2207,24 +2163,21 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float");
 
                     b.Property<string>("AllowanceItemCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
                     b.Property<string>("AllowanceItemName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
                     b.Property<string>("CurrencyCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
-                    // RecId is database-generated. Any number of allowance lines can exist per
-                    // employee and wages period, and the full key needs all three values.
+                    // The first two key columns form the foreign key to EmployeeWagesMaster, so a
+                    // detail row needs its wage header to exist first.
                     b.HasKey("EmployeeGuid", "WagesDateCode", "RecId");
 
                     b.HasIndex("AllowanceItemCode");
@@ -2232,13 +2185,14 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeWagesAllowanceDetails", (string)null);
                 });
 
+            // EmployeeWagesDeductionDetail holds the deduction lines of one wage record. Its
+            // layout mirrors the allowance detail.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeWagesDeductionDetail", b =>
                 {
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
                     b.Property<string>("WagesDateCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -2250,7 +2204,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("RecId"), 1L, 1);
 
                     b.Property<string>("CurrencyCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -2259,18 +2212,14 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float");
 
                     b.Property<string>("DeductionItemCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
 
                     b.Property<string>("DeductionItemName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
-                    // RecId is database-generated, so one employee and wages period can hold any
-                    // number of deduction lines.
                     b.HasKey("EmployeeGuid", "WagesDateCode", "RecId");
 
                     b.HasIndex("DeductionItemCode");
@@ -2278,22 +2227,23 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeWagesDeductionDetails", (string)null);
                 });
 
+            // EmployeeWagesMaster is the wage record for one employee and one wage period.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeWagesMaster", b =>
                 {
                     b.Property<Guid>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
-                    // The period code is limited to 10 ASCII characters and forms half of the
-                    // wages key.
+                    // The period code is a string of up to 10 characters. Its comment shows the
+                    // slash-separated form, which sorts correctly as text only if the month keeps
+                    // two digits.
                     b.Property<string>("WagesDateCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("2022/11");
 
-                    // The amounts are float, so a total can differ from the sum of its detail
-                    // lines by small rounding amounts.
+                    // AllowanceAmount and DeductionAmount are stored totals. They are not computed
+                    // from the detail rows, so changing a detail row needs them rewritten.
                     b.Property<double?>("AllowanceAmount")
                         .HasColumnType("float");
 
@@ -2301,7 +2251,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float");
 
                     b.Property<string>("CurrencyCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -2309,8 +2258,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<double?>("DeductionAmount")
                         .HasColumnType("float");
 
-                    // The property name and the column name differ. Queries written in SQL must
-                    // use the column name.
+                    // The property is MfpemployeeAmount, but the column is MFPEmployeeAmount.
                     b.Property<double?>("MfpemployeeAmount")
                         .HasColumnType("float")
                         .HasColumnName("MFPEmployeeAmount");
@@ -2330,6 +2278,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float")
                         .HasComment("");
 
+                    // TotalAmount is stored and no formula is declared, so it stays at whatever
+                    // value was last written.
                     b.Property<double?>("TotalAmount")
                         .HasColumnType("float")
                         .HasComment("");
@@ -2337,14 +2287,15 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<double?>("WorkDayAmount")
                         .HasColumnType("float");
 
-                    // One wages header per employee per WagesDateCode. The detail tables reference
-                    // this pair.
+                    // The key (EmployeeGuid, WagesDateCode) allows one wage record per employee
+                    // per period.
                     b.HasKey("EmployeeGuid", "WagesDateCode")
                         .HasName("PK_EmployeeWageRegis");
 
                     b.ToTable("EmployeeWagesMaster", (string)null);
                 });
 
+            // EmployeeWorkExperiance holds previous jobs per employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeWorkExperiance", b =>
                 {
                     b.Property<int>("Id")
@@ -2355,28 +2306,24 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     SqlServerPropertyBuilderExtensions.UseIdentityColumn(b.Property<int>("Id"), 1L, 1);
 
                     b.Property<string>("CompanyName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Company Name");
 
-                    // Only two characters fit here, while other CountryCode columns allow five.
+                    // CountryCode allows only 2 characters here, against 5 in
+                    // EmployeeEducationHistory.
                     b.Property<string>("CountryCode")
-                        .HasColumnType("varchar(2)")
                         .HasMaxLength(2)
                         .IsUnicode(false)
                         .HasColumnType("varchar(2)")
                         .HasComment("Country Code (Framework)");
 
-                    // The range ends are text, not dates, so any date logic must parse them.
                     b.Property<string>("DateRangeEnd")
-                        .HasColumnType("nvarchar(50)")
                         .HasMaxLength(50)
                         .HasColumnType("nvarchar(50)")
                         .HasComment("Date End");
 
                     b.Property<string>("DateRangeStart")
-                        .HasColumnType("nvarchar(50)")
                         .HasMaxLength(50)
                         .HasColumnType("nvarchar(50)")
                         .HasComment("Date From");
@@ -2394,27 +2341,16 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<DateTime?>("FileUploadTimeUtc")
                         .HasColumnType("datetime");
 
-                    b.Property<string>("JobDescription")
-                        .HasColumnType("nvarchar(500)")
-                        .HasMaxLength(500)
-                        .HasColumnType("nvarchar(500)");
-
                     b.Property<string>("JobTitle")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Job Title / Position");
 
-                    b.Property<int>("PictureId")
-                        .HasColumnType("int");
-
                     b.Property<string>("ReasonOfLeave")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
                     b.Property<string>("Remarks")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)");
 
@@ -2429,15 +2365,18 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("EmployeeWorkExperiances", (string)null);
                 });
 
+            // HolidayDef has a key of (HolidaySet, HolidayDate). Each holiday set lists its own
+            // dates, and EmployeeMaster.HolidaySet picks the set for an employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.HolidayDef", b =>
                 {
                     b.Property<string>("HolidaySet")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Holiday Set");
 
+                    // HolidayDate is datetime. A date saved with a time part will not match a
+                    // lookup by midnight.
                     b.Property<DateTime>("HolidayDate")
                         .HasColumnType("datetime")
                         .HasComment("Holiday Date");
@@ -2447,7 +2386,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("");
 
                     b.Property<string>("HolidayName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Holiday Name");
@@ -2456,42 +2394,38 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("bit")
                         .HasComment("True - Half Day Holiday, False - Full Day Holiday");
 
-                    // This is a multiplier on the salary rate. 1.5 means one and a half times the
-                    // normal rate.
+                    // SalaryRate is a multiplier. For example, 1.5 on a daily pay of 400 gives 600
+                    // for that day.
                     b.Property<double?>("SalaryRate")
                         .HasColumnType("float")
                         .HasComment("SalaryRate - 1, 1.5x, 2.0x");
 
-                    // One holiday entry per holiday set and date. The time part of HolidayDate
-                    // takes part in the key.
                     b.HasKey("HolidaySet", "HolidayDate")
                         .HasName("PK_HolidayDef_1");
 
                     b.ToTable("HolidayDef", (string)null);
                 });
 
+            // InsuranceProviderMaster has a caller-chosen provider code as key. Schemes and
+            // employee insurances refer to it.
             modelBuilder.Entity("SecuritySystem.Api.Domain.InsuranceProviderMaster", b =>
                 {
                     b.Property<string>("InsuranceProviderCode")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)")
                         .HasComment("baseCustomKeyEntity");
 
                     b.Property<string>("AgentCode")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)");
 
                     b.Property<string>("AgentName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
                     b.Property<string>("InsuranceProviderName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Insurance Provider Name");
@@ -2501,34 +2435,31 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("InsuranceProviderMaster", (string)null);
                 });
 
+            // InsuranceSchmemeMaster schemes belong to a provider. The required foreign key has no
+            // cascade, so a provider with schemes cannot be deleted until they are removed.
             modelBuilder.Entity("SecuritySystem.Api.Domain.InsuranceSchmemeMaster", b =>
                 {
                     b.Property<string>("InsuranceProviderCode")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)");
 
                     b.Property<string>("InsuranceSchemeNo")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
 
                     b.Property<string>("AccountOpenFormCode")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
 
                     b.Property<string>("AgentCode")
-                        .HasColumnType("varchar(30)")
                         .HasMaxLength(30)
                         .IsUnicode(false)
                         .HasColumnType("varchar(30)");
 
                     b.Property<string>("AgentName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
@@ -2536,7 +2467,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("InsuranceType")
-                        .HasColumnType("varchar(20)")
                         .HasMaxLength(20)
                         .IsUnicode(false)
                         .HasColumnType("varchar(20)")
@@ -2548,23 +2478,22 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<string>("Remarks")
                         .HasColumnType("ntext");
 
+                    // SchemeNo is a separate column of up to 100 characters, apart from the key
+                    // column InsuranceSchemeNo.
                     b.Property<string>("SchemeNo")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
-                    // Scheme numbers are unique per provider only, so the same scheme number can
-                    // exist under different providers.
                     b.HasKey("InsuranceProviderCode", "InsuranceSchemeNo")
                         .HasName("PK_InsuranceSchmemeMaster_1");
 
                     b.ToTable("InsuranceSchmemeMaster", (string)null);
                 });
 
+            // LeaveTypeDef defines leave types that EmployeeLeave refers to by LeaveTypeCode.
             modelBuilder.Entity("SecuritySystem.Api.Domain.LeaveTypeDef", b =>
                 {
                     b.Property<string>("LeaveTypeCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)");
@@ -2574,10 +2503,11 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("True - Half Day Leave, False - Full Day Leave");
 
                     b.Property<string>("LeaveTypeName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
+                    // SalaryRate is the pay multiplier for the leave day, for example 1 for full
+                    // pay.
                     b.Property<double?>("SalaryRate")
                         .HasColumnType("float")
                         .HasComment("SalaryRate - 1, 1.5x, 2.0x");
@@ -2588,23 +2518,23 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("LeaveTypeDef", (string)null);
                 });
 
+            // OverTimeCompensationDef defines overtime pay rules. EmployeeMaster names one by
+            // OTCompensationCode, with no foreign key.
             modelBuilder.Entity("SecuritySystem.Api.Domain.OverTimeCompensationDef", b =>
                 {
                     b.Property<string>("OtcompensationCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasColumnName("OTCompensationCode");
 
+                    // When ByHour is true, the rates apply per hour rather than per day.
                     b.Property<bool?>("ByHour")
                         .HasColumnType("bit");
 
-                    // This is the only string marked IsRequired in the model, so the column is NOT
-                    // NULL and a compensation definition cannot be saved without a name.
+                    // OTCompensationName is required, so an insert with a null name fails.
                     b.Property<string>("OtcompensationName")
                         .IsRequired()
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasColumnName("OTCompensationName");
@@ -2613,6 +2543,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float")
                         .HasComment("3X");
 
+                    // The rates are multipliers of the normal rate. For example, with SalaryRate
+                    // 1.5 and an hourly pay of 80, one overtime hour is 120. The Sunday and
+                    // holiday rates replace it on those days.
                     b.Property<double?>("SalaryRate")
                         .HasColumnType("float")
                         .HasComment("e.g. 1x 1.5x 2x   1.2X");
@@ -2630,6 +2563,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("OverTimeCompensationDef", (string)null);
                 });
 
+            // Payroll records a payment transaction. EmployeeGuid is optional, so a row can exist
+            // without an employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.Payroll", b =>
                 {
                     b.Property<int>("Id")
@@ -2643,7 +2578,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("");
 
                     b.Property<string>("CurrencyCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -2652,16 +2586,16 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<Guid?>("EmployeeGuid")
                         .HasColumnType("uniqueidentifier");
 
+                    // FileId is an int with no foreign key.
                     b.Property<int?>("FileId")
                         .HasColumnType("int");
 
                     b.Property<string>("FromAccount")
-                        .HasColumnType("varchar(100)")
                         .HasMaxLength(100)
                         .IsUnicode(false)
                         .HasColumnType("varchar(100)");
 
-                    // Pay methods are 0 for automatic payment, 1 for cheque, 2 for cash.
+                    // PayMethod codes: 0 auto payment, 1 cheque, 2 cash.
                     b.Property<short?>("PayMethod")
                         .HasColumnType("smallint")
                         .HasComment("0-AutoPayment, 1-Check, 2-Cash");
@@ -2673,19 +2607,16 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("ntext");
 
                     b.Property<string>("ToAccount")
-                        .HasColumnType("varchar(100)")
                         .HasMaxLength(100)
                         .IsUnicode(false)
                         .HasColumnType("varchar(100)");
 
                     b.Property<string>("TransactionCode")
-                        .HasColumnType("varchar(200)")
                         .HasMaxLength(200)
                         .IsUnicode(false)
                         .HasColumnType("varchar(200)");
 
                     b.Property<string>("UpdateMan")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
@@ -2694,7 +2625,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("datetime");
 
                     b.Property<string>("UpdateZone")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)");
@@ -2706,16 +2636,18 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("Payroll", (string)null);
                 });
 
+            // ScheduleClassDef defines a shift with up to three check-in and check-out sessions.
             modelBuilder.Entity("SecuritySystem.Api.Domain.ScheduleClassDef", b =>
                 {
                     b.Property<string>("SclassCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("SClassCode")
-                        .HasComment("Schedule Class Code");
+                        .HasComment("Schedule Class Code")
+                        .HasColumnName("SClassCode");
 
+                    // The check times are full datetime values, and the date part carries no
+                    // meaning of its own. Compare them by time of day only.
                     b.Property<DateTime?>("CheckInTime1")
                         .HasColumnType("datetime");
 
@@ -2738,67 +2670,60 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("bit");
 
                     b.Property<string>("SclassName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
-                        .HasColumnName("SClassName")
-                        .HasComment("Schedule Class Name");
+                        .HasComment("Schedule Class Name")
+                        .HasColumnName("SClassName");
 
-                    // Status is non-nullable here, unlike most flags in the model. An unset value
-                    // saves as 0.
-                    b.Property<short>("Status")
-                        .HasColumnType("smallint");
+                    b.Property<int?>("StatusId")
+                        .HasColumnType("int");
 
-                    // TimeSession is expected to be 1, 2 or 3, matching the three
-                    // check-in/check-out pairs below it.
+                    // TimeSession is 1, 2 or 3 and says how many check-in/check-out pairs are
+                    // used. For example, 2 means pairs 1 and 2, with pair 3 left null.
                     b.Property<short?>("TimeSession")
                         .HasColumnType("smallint")
                         .HasComment("1 or 2 or 3");
 
                     b.HasKey("SclassCode");
 
+                    // StatusId points at EmployeeStatusDef, the same table used for employee
+                    // status. Its foreign key has no explicit constraint name, so the database
+                    // uses EF's default name.
+                    b.HasIndex("StatusId");
+
                     b.ToTable("ScheduleClassDef", (string)null);
                 });
 
+            // ScheduleRosterRule is a roster: a single class or a class sequence, with flags for
+            // which kinds of day count as work days.
             modelBuilder.Entity("SecuritySystem.Api.Domain.ScheduleRosterRule", b =>
                 {
                     b.Property<string>("RosterCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Roster Code");
 
+                    // When IsClassSequence is true, the roster follows ScheduleRosterSequence
+                    // rows. Otherwise SClassCode gives the single class.
                     b.Property<bool?>("IsClassSequence")
                         .HasColumnType("bit")
                         .HasComment("Multiple Class Sequence");
 
                     b.Property<string>("RosterName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Roster Name");
 
-                    // This column is nvarchar, while ScheduleRosterSequence.SSequenceCode is
-                    // varchar. No FK links the two.
-                    b.Property<string>("SSequenceCode")
-                        .HasColumnType("nvarchar(10)")
-                        .HasMaxLength(10)
-                        .HasColumnType("nvarchar(10)")
-                        .HasColumnName("SSequenceCode");
-
-                    // When set, this code must exist in ScheduleClassDef through the FK defined
-                    // below.
                     b.Property<string>("SclassCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("SClassCode")
-                        .HasComment("Single Class Code");
+                        .HasComment("Single Class Code")
+                        .HasColumnName("SClassCode");
 
-                    // The comments on these three flags do not follow their names. Go by the
-                    // property names.
+                    // The three Work* column comments do not follow the property names. Go by the
+                    // property names, not the comments.
                     b.Property<bool?>("WorkOnHoliday")
                         .HasColumnType("bit")
                         .HasComment("Include Sunday");
@@ -2818,25 +2743,25 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("ScheduleRosterRules", (string)null);
                 });
 
+            // In ScheduleRosterSequence, one row places a class on a day of a sequence. The key
+            // (SSequenceCode, SClassCode) leaves out Day, so a class can appear only once per
+            // sequence.
             modelBuilder.Entity("SecuritySystem.Api.Domain.ScheduleRosterSequence", b =>
                 {
                     b.Property<string>("SSequenceCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("SSequenceCode");
 
                     b.Property<string>("SclassCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("SClassCode")
-                        .HasComment("Schedule Class Code");
+                        .HasComment("Schedule Class Code")
+                        .HasColumnName("SClassCode");
 
-                    // Day is part of the key and not nullable. Every sequence entry needs a day
-                    // number, and 0 is stored if the caller leaves it unset.
+                    // Day is a 1-based position within the sequence, by its comment.
                     b.Property<int>("Day")
                         .HasColumnType("int")
                         .HasComment("e.g. Day 1,2,3,4");
@@ -2849,13 +2774,13 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("bit")
                         .HasComment("Must assign Substitute Person");
 
-                    // This is a non-nullable smallint, so rows without an explicit status store 0.
+                    // Status is a non-nullable smallint, so an unset value is saved as 0.
                     b.Property<short>("Status")
                         .HasColumnType("smallint");
 
-                    // The key allows one row per (sequence, class, day) combination. The same
-                    // class may appear on different days of one sequence.
-                    b.HasKey("SSequenceCode", "SclassCode", "Day")
+                    // The constraint name PK_RosterSequences must stay as written to match the
+                    // database.
+                    b.HasKey("SSequenceCode", "SclassCode")
                         .HasName("PK_RosterSequences");
 
                     b.HasIndex("SclassCode");
@@ -2863,19 +2788,18 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("ScheduleRosterSequence", (string)null);
                 });
 
+            // ServiceSiteArea is an area of a site, keyed by (SiteCode, SiteAreaCode). A site
+            // without areas uses the code "NA", so post points and mappings always have an area to
+            // point to.
             modelBuilder.Entity("SecuritySystem.Api.Domain.ServiceSiteArea", b =>
                 {
                     b.Property<string>("SiteCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
-                    // Areas that do not apply use the code "NA" rather than null, because the
-                    // column is part of the key.
                     b.Property<string>("SiteAreaCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -2888,57 +2812,53 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("int");
 
                     b.Property<string>("SiteAreaName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Site Area Name");
 
                     b.Property<string>("SiteAreaType")
-                        .HasColumnType("varchar(20)")
                         .HasMaxLength(20)
                         .IsUnicode(false)
                         .HasColumnType("varchar(20)")
                         .HasComment("Lookup To General Definition");
 
-                    // A site area is identified by site plus area code. Area codes can repeat
-                    // across sites.
                     b.HasKey("SiteCode", "SiteAreaCode");
 
                     b.ToTable("ServiceSiteAreas", (string)null);
                 });
 
+            // ServiceSiteClassDateEmployeeMapping assigns an employee to a post, class and date.
+            // The six-part key lets one employee hold several posts or classes on the same date,
+            // but not the same one twice.
             modelBuilder.Entity("SecuritySystem.Api.Domain.ServiceSiteClassDateEmployeeMapping", b =>
                 {
                     b.Property<string>("SiteCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
                     b.Property<string>("SiteAreaCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
                     b.Property<string>("PostPointCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
                     b.Property<string>("SclassCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
-                        .HasColumnName("SClassCode")
-                        .HasComment("");
+                        .HasComment("")
+                        .HasColumnName("SClassCode");
 
-                    // Date is a date column and part of the key.
+                    // Date is date-only, so the same post, class and employee cannot be listed
+                    // twice on one day.
                     b.Property<DateTime>("Date")
                         .HasColumnType("date")
                         .HasComment("");
@@ -2947,9 +2867,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("uniqueidentifier")
                         .HasComment("");
 
-                    // The key spans all six columns. An employee can appear only once per post
-                    // point, class and calendar date, but may hold several posts or classes on the
-                    // same day.
                     b.HasKey("SiteCode", "SiteAreaCode", "PostPointCode", "SclassCode", "Date", "EmployeeGuid")
                         .HasName("PK_SiteClassDateEmployee");
 
@@ -2957,11 +2874,15 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
                     b.HasIndex("SclassCode");
 
+                    // This index lists PostPointCode first, matching the column order of the post
+                    // point foreign key declared below.
                     b.HasIndex("PostPointCode", "SiteCode", "SiteAreaCode");
 
                     b.ToTable("ServiceSiteClassDateEmployeeMapping", (string)null);
                 });
 
+            // ServiceSiteFloorplanDocList has no link to a site in this model. DocId is an int
+            // with no foreign key.
             modelBuilder.Entity("SecuritySystem.Api.Domain.ServiceSiteFloorplanDocList", b =>
                 {
                     b.Property<int>("FloorPlanDocListId")
@@ -2974,7 +2895,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("int");
 
                     b.Property<string>("DocName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)");
 
@@ -2984,30 +2904,32 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("ServiceSiteFloorplanDocList", (string)null);
                 });
 
+            // ServiceSiteMaster is the site record. Areas, post points, roster plans and mappings
+            // all hang off SiteCode.
             modelBuilder.Entity("SecuritySystem.Api.Domain.ServiceSiteMaster", b =>
                 {
                     b.Property<string>("SiteCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Site Code");
 
-                    // Active is nullable. A null value is neither true nor false in SQL filters.
+                    // Active is nullable. The intended default of true is noted in the comment but
+                    // not set in the model, so an insert without a value stores null.
                     b.Property<bool?>("Active")
                         .HasColumnType("bit")
-                        .HasComment("Jordan: Default True");
+                        .HasComment("Alex: Default True");
 
                     b.Property<int?>("AddressId")
                         .HasColumnType("int")
                         .HasComment("Address ID");
 
+                    // ClientGuid has no foreign key.
                     b.Property<Guid?>("ClientGuid")
                         .HasColumnType("uniqueidentifier")
                         .HasComment("Client Guid");
 
                     b.Property<string>("ContactNo")
-                        .HasColumnType("varchar(50)")
                         .HasMaxLength(50)
                         .IsUnicode(false)
                         .HasColumnType("varchar(50)")
@@ -3020,13 +2942,11 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("float");
 
                     b.Property<string>("SiteName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Site Name");
 
                     b.Property<string>("SiteType")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -3037,25 +2957,23 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.ToTable("ServiceSiteMaster", (string)null);
                 });
 
+            // ServiceSitePostPoint is a guard post within a site area. "NA" stands for no specific
+            // post, so site- or area-level records can still fill all three key columns.
             modelBuilder.Entity("SecuritySystem.Api.Domain.ServiceSitePostPoint", b =>
                 {
                     b.Property<string>("SiteCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
                     b.Property<string>("SiteAreaCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("");
 
-                    // "NA" stands in for no post point, because a key column cannot be null.
                     b.Property<string>("PostPointCode")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
@@ -3064,6 +2982,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Property<bool?>("Active")
                         .HasColumnType("bit");
 
+                    // PosX and PosY are ints with no unit or range in the model.
                     b.Property<int?>("PosX")
                         .HasColumnType("int");
 
@@ -3071,40 +2990,41 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("int");
 
                     b.Property<string>("PostPointName")
-                        .HasColumnType("nvarchar(100)")
                         .HasMaxLength(100)
                         .HasColumnType("nvarchar(100)")
                         .HasComment("Site Post Name");
 
-                    // Post points are identified by all three codes. The same post code can repeat
-                    // in other areas or sites.
                     b.HasKey("SiteCode", "SiteAreaCode", "PostPointCode");
 
                     b.ToTable("ServiceSitePostPoints", (string)null);
                 });
 
+            // SystemGeneralDef is the general lookup table. DefineType picks the list, such as
+            // "GENDER" or "BANK", and DefineKey the entry. Many code columns above refer to it by
+            // comment only, with no foreign keys.
             modelBuilder.Entity("SecuritySystem.Api.Domain.SystemGeneralDef", b =>
                 {
                     b.Property<string>("DefineType")
-                        .HasColumnType("varchar(20)")
                         .HasMaxLength(20)
                         .IsUnicode(false)
                         .HasColumnType("varchar(20)")
                         .HasComment("Definition Type, can be anything, 'GENDERl, 'MARITAL'..... etc");
 
+                    // DefineKey is at most 10 characters. Columns that hold these keys are sized
+                    // from 10 to 20, so a key that fits here also fits there.
                     b.Property<string>("DefineKey")
-                        .HasColumnType("varchar(10)")
                         .HasMaxLength(10)
                         .IsUnicode(false)
                         .HasColumnType("varchar(10)")
                         .HasComment("Define Key for Definition");
 
+                    // Active is nullable, and its default of true is not set in the model. Readers
+                    // should decide how to treat null.
                     b.Property<bool?>("Active")
                         .HasColumnType("bit")
-                        .HasComment("Is Active for Selection.  Jordan: Default True");
+                        .HasComment("Is Active for Selection.  Alex: Default True");
 
                     b.Property<string>("DefineName")
-                        .HasColumnType("nvarchar(200)")
                         .HasMaxLength(200)
                         .HasColumnType("nvarchar(200)")
                         .HasComment("Display Name");
@@ -3113,44 +3033,43 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasColumnType("int")
                         .HasComment("For Sorting Use");
 
-                    // Definition keys are unique per DefineType only, so every lookup must filter
-                    // on both columns.
                     b.HasKey("DefineType", "DefineKey");
 
                     b.ToTable("SystemGeneralDef", (string)null);
                 });
 
+            // The relationships follow. Any foreign key without OnDelete maps to NO ACTION in the
+            // database, so the parent cannot be deleted while child rows remain.
             modelBuilder.Entity("SecuritySystem.Api.Domain.DepartmentPositionDef", b =>
                 {
-                    // Deleting a department cascades to all of its positions. The position-change
-                    // rows that reference a deleted position have no cascade of their own.
+                    // Deleting a department deletes its positions. Position changes that refer to
+                    // those positions have no cascade, so that delete fails while any remain.
                     b.HasOne("SecuritySystem.Api.Domain.DepartmentDef", "DeparmentCodeNavigation")
                         .WithMany("DepartmentPositionDefs")
                         .HasForeignKey("DeparmentCode")
-                        .HasConstraintName("FK_EmployeeDeparmentPositionDef_EmployeeDeparmentDef")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeDeparmentPositionDef_EmployeeDeparmentDef");
 
                     b.Navigation("DeparmentCodeNavigation");
                 });
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeAccommodation", b =>
                 {
-                    // The accommodation definition is optional. A definition that is still
-                    // referenced cannot be deleted.
+                    // Optional link with no cascade. Deleting an accommodation definition still in
+                    // use fails in the database.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeAccommodationDef", "AccommodationCodeNavigation")
                         .WithMany("EmployeeAccommodations")
                         .HasForeignKey("AccommodationCode")
                         .HasConstraintName("FK_EmployeeAccommodation_EmployeeAccommodationDef");
 
-                    // With Cascade, deleting an employee also deletes that employee's
-                    // accommodation rows in the database.
+                    // Accommodation rows are deleted together with the employee.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeAccommodations")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeHostelInfos_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeHostelInfos_EmployeeMasater");
 
                     b.Navigation("AccommodationCodeNavigation");
 
@@ -3159,16 +3078,13 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeAllowance", b =>
                 {
-                    // This item-definition FK is optional and has no cascade, so an item in use
-                    // blocks its own deletion.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeAllowancesDeductionItemDef", "AllowanceItemCodeNavigation")
                         .WithMany("EmployeeAllowances")
                         .HasForeignKey("AllowanceItemCode")
                         .HasConstraintName("FK_EmployeeAllowances_EmployeeAllowancesDeductionItemDef");
 
-                    // This relationship is optional, because EmployeeGuid is nullable, and has no
-                    // cascade. An allowance row can exist without an employee and stays put when
-                    // its employee is deleted.
+                    // Optional employee link with no cascade. Allowance rows must be removed
+                    // before their employee can be deleted.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeAllowances")
                         .HasForeignKey("EmployeeGuid")
@@ -3181,14 +3097,13 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeAnnualLeaveHistory", b =>
                 {
-                    // No OnDelete is emitted here, so the database FK takes no action. Deleting an
-                    // employee who still has rows of this kind fails until those rows are removed.
-                    // The same holds for every required employee FK below that has no Cascade.
+                    // Required link with no cascade. Leave history blocks deleting the employee
+                    // until it is removed.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeAnnualLeaveHistories")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeAnnualLeaveHistory_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeAnnualLeaveHistory_EmployeeMaster");
 
                     b.Navigation("EmployeeGu");
                 });
@@ -3198,16 +3113,16 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeAttendances")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeAttendance_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeAttendance_EmployeeMaster");
 
                     b.HasOne("SecuritySystem.Api.Domain.ScheduleClassDef", "SclassCodeNavigation")
                         .WithMany("EmployeeAttendances")
                         .HasForeignKey("SclassCode")
                         .HasConstraintName("FK_EmployeeAttendance_ScheduleClassDef");
 
-                    // The composite FK to a post point is optional. If any of the three columns is
-                    // null, the database does not check the reference.
+                    // This composite foreign key is checked only when SiteCode, SiteAreaCode and
+                    // PostPointCode are all non-null. Attendance without a post passes.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSitePostPoint", "ServiceSitePostPoint")
                         .WithMany("EmployeeAttendances")
                         .HasForeignKey("SiteCode", "SiteAreaCode", "PostPointCode")
@@ -3222,18 +3137,18 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeDeductionItem", b =>
                 {
-                    // An optional link to the item definition, with no cascade.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeAllowancesDeductionItemDef", "DedictionItemCodeNavigation")
                         .WithMany("EmployeeDeductionItems")
                         .HasForeignKey("DedictionItemCode")
                         .HasConstraintName("FK_EmployeeDeductionItems_EmployeeAllowancesDeductionItemDef");
 
+                    // Deduction rows cascade with the employee.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeDeductionItems")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeDeductionItems_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeDeductionItems_EmployeeMasater");
 
                     b.Navigation("DedictionItemCodeNavigation");
 
@@ -3242,7 +3157,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeDefaultAllowanceDeductionDef", b =>
                 {
-                    // Defaults reference item definitions optionally, and no cascade applies.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeAllowancesDeductionItemDef", "DefaultItemCodeNavigation")
                         .WithMany("EmployeeDefaultAllowanceDeductionDefs")
                         .HasForeignKey("DefaultItemCode")
@@ -3256,8 +3170,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeEducationHistories")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeEducationHistory_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeEducationHistory_EmployeeMaster");
 
                     b.Navigation("EmployeeGu");
                 });
@@ -3267,16 +3181,15 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeFamilyContacts")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeFamilyContacts_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeFamilyContacts_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeHolidayDayType", b =>
                 {
-                    // This relationship is optional and has no cascade.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeHolidayDayTypes")
                         .HasForeignKey("EmployeeGuid")
@@ -3290,9 +3203,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeIms")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeIMs_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeIMs_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
@@ -3302,12 +3215,10 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeInsurances")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeInsurances_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeInsurances_EmployeeMasater");
 
-                    // The provider is optional. When set, it must exist in
-                    // InsuranceProviderMaster.
                     b.HasOne("SecuritySystem.Api.Domain.InsuranceProviderMaster", "InsuranceProviderCodeNavigation")
                         .WithMany("EmployeeInsurances")
                         .HasForeignKey("InsuranceProviderCode")
@@ -3323,11 +3234,11 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeLeaves")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeLeave_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeLeave_EmployeeMaster");
 
-                    // The link to the approval is optional. A leave row may exist before, or
-                    // without, an approval record.
+                    // An optional link to the approval. Deleting an approval with linked leave
+                    // rows fails, because no cascade is set.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeLeaveApproval", "LeaveApprovalGu")
                         .WithMany("EmployeeLeaves")
                         .HasForeignKey("LeaveApprovalGuid")
@@ -3347,7 +3258,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeLeaveApproval", b =>
                 {
-                    // Approvals may exist without an employee because EmployeeGuid is nullable.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeLeaveApprovals")
                         .HasForeignKey("EmployeeGuid")
@@ -3361,35 +3271,41 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeLicenseCertifications")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeLicenseCertifications_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeLicenseCertifications_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
 
-            // The only FK EmployeeMaster itself carries is the status lookup.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeMaster", b =>
                 {
-                    // StatusId is nullable, so an employee may carry no status. A non-null value
-                    // must exist in EmployeeStatusDef.
+                    // An employee's default roster must exist in ScheduleRosterRules. Deleting a
+                    // roster still named by employees fails.
+                    b.HasOne("SecuritySystem.Api.Domain.ScheduleRosterRule", "DefaultRosterCodeNavigation")
+                        .WithMany("EmployeeMasters")
+                        .HasForeignKey("DefaultRosterCode")
+                        .HasConstraintName("FK_EmployeeMaster_ScheduleRosterRules");
+
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeStatusDef", "Status")
                         .WithMany("EmployeeMasters")
                         .HasForeignKey("StatusId")
                         .HasConstraintName("FK_EmployeeMasater_EmployeeStatusDef");
+
+                    b.Navigation("DefaultRosterCodeNavigation");
 
                     b.Navigation("Status");
                 });
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeOtherDocument", b =>
                 {
-                    // The FK is optional but cascades, so deleting an employee removes their
-                    // linked documents. Rows with a null EmployeeGuid are unaffected.
+                    // This cascade applies even though EmployeeGuid is optional. Rows with a null
+                    // EmployeeGuid are not touched.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeOtherDocuments")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeOtherDocuments_EmployeeMasater")
-                        .OnDelete(DeleteBehavior.Cascade);
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .HasConstraintName("FK_EmployeeOtherDocuments_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
@@ -3399,16 +3315,18 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeOverTimeDetails")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeOverTimeDetails_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeOverTimeDetails_EmployeeMaster");
 
-                    // Deleting an overtime application cascades to its per-employee detail rows.
+                    // Deleting an overtime application deletes its detail rows. The employee link
+                    // does not cascade, so an employee with overtime details cannot be deleted
+                    // first.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeOverTimeApproval", "OtapplyCodeNavigation")
                         .WithMany("EmployeeOverTimeDetails")
                         .HasForeignKey("OtapplyCode")
-                        .HasConstraintName("FK_EmployeeOverTimeDetails_EmployeeOverTimeApproval")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeOverTimeDetails_EmployeeOverTimeApproval");
 
                     b.Navigation("EmployeeGu");
 
@@ -3420,16 +3338,17 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeePerformanceReviews")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeePerformanceReviews_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeePerformanceReviews_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeePositionChange", b =>
                 {
-                    // Position changes may point at an approval record, or at none.
+                    // Position changes and salary changes both point to the same approval table.
+                    // Neither cascades, so an approval in use cannot be deleted.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeePositionChangeApproval", "ApprovalGu")
                         .WithMany("EmployeePositionChanges")
                         .HasForeignKey("ApprovalGuid")
@@ -3438,11 +3357,11 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeePositionChanges")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeePositionChanges_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeePositionChanges_EmployeeMaster");
 
-                    // This optional composite FK is only checked when both DepartmentCode and
-                    // PositionCode are set.
+                    // This composite foreign key to DepartmentPositionDef is checked only when
+                    // both codes are non-null.
                     b.HasOne("SecuritySystem.Api.Domain.DepartmentPositionDef", "DepartmentPositionDef")
                         .WithMany("EmployeePositionChanges")
                         .HasForeignKey("DepartmentCode", "PositionCode")
@@ -3470,9 +3389,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeProofOfIdentityDocs")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeProofOfIdentityDocs_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeProofOfIdentityDocs_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
@@ -3482,9 +3401,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeRewardPenalties")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeRewardPunishments_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeRewardPunishments_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
@@ -3494,11 +3413,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeRosterPlannings")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeRosterPlanning_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeRosterPlanning_EmployeeMaster");
 
-                    // The roster rule link is optional, so a planning row can exist without a
-                    // roster code.
                     b.HasOne("SecuritySystem.Api.Domain.ScheduleRosterRule", "RosterCodeNavigation")
                         .WithMany("EmployeeRosterPlannings")
                         .HasForeignKey("RosterCode")
@@ -3509,16 +3426,14 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasForeignKey("SclassCode")
                         .HasConstraintName("FK_EmployeeRosterPlanning_ScheduleClassDef");
 
-                    // SiteCode alone must exist in ServiceSiteMaster whenever it is set.
+                    // Three overlapping foreign keys share SiteCode. The site-only key applies as
+                    // soon as SiteCode is set, the area key once SiteAreaCode is also set, and the
+                    // post key only when all three are set.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSiteMaster", "SiteCodeNavigation")
                         .WithMany("EmployeeRosterPlannings")
                         .HasForeignKey("SiteCode")
                         .HasConstraintName("FK_EmployeeRosterPlanning_ServiceSiteMaster");
 
-                    // The site FK, this site-area FK and the post-point FK below all share the
-                    // SiteCode column, and the last two share SiteAreaCode. Assigning one
-                    // navigation writes columns the others read, so all three must agree or the
-                    // save violates a constraint.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSiteArea", "Site")
                         .WithMany("EmployeeRosterPlannings")
                         .HasForeignKey("SiteCode", "SiteAreaCode")
@@ -3544,8 +3459,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeSalaryChange", b =>
                 {
-                    // Salary changes reuse the position-change approval table as their optional
-                    // approval link.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeePositionChangeApproval", "ApprovalGu")
                         .WithMany("EmployeeSalaryChanges")
                         .HasForeignKey("ApprovalGuid")
@@ -3554,9 +3467,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeSalaryChanges")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeSalaryChanges_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeSalaryChanges_EmployeeMasater");
 
                     b.Navigation("ApprovalGu");
 
@@ -3568,29 +3481,28 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeServiceSiteMappings")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeServiceSiteMapping_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeServiceSiteMapping_EmployeeMaster");
 
+                    // All three site-level keys are required here, so a mapping must name an
+                    // existing site, area and post, using "NA" where none applies.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSiteMaster", "SiteCodeNavigation")
                         .WithMany("EmployeeServiceSiteMappings")
                         .HasForeignKey("SiteCode")
-                        .HasConstraintName("FK_EmployeeServiceSiteMapping_ServiceSiteMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeServiceSiteMapping_ServiceSiteMaster");
 
-                    // All three site-level FKs are required, so a mapping row must name an
-                    // existing site, site area and post point. The key columns are shared, so the
-                    // three navigations must point into the same site.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSiteArea", "Site")
                         .WithMany("EmployeeServiceSiteMappings")
                         .HasForeignKey("SiteCode", "SiteAreaCode")
-                        .HasConstraintName("FK_EmployeeServiceSiteMapping_ServiceSiteAreas")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeServiceSiteMapping_ServiceSiteAreas");
 
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSitePostPoint", "ServiceSitePostPoint")
                         .WithMany("EmployeeServiceSiteMappings")
                         .HasForeignKey("SiteCode", "SiteAreaCode", "PostPointCode")
-                        .HasConstraintName("FK_EmployeeServiceSiteMapping_ServiceSitePostPoints")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeServiceSiteMapping_ServiceSitePostPoints");
 
                     b.Navigation("EmployeeGu");
 
@@ -3606,9 +3518,9 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeSkills")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeSkills_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeSkills_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
@@ -3618,40 +3530,37 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeTrannings")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeTrannings_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeTrannings_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeWagesAllowanceDetail", b =>
                 {
-                    // The cascade runs from the item definition. Deleting an allowance/deduction
-                    // item definition also deletes every wage allowance detail row that used its
-                    // code, including rows for past periods.
+                    // Deleting an allowance item definition cascades into wage allowance details,
+                    // so past wage lines for that item are deleted along with it.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeAllowancesDeductionItemDef", "AllowanceItemCodeNavigation")
                         .WithMany("EmployeeWagesAllowanceDetails")
                         .HasForeignKey("AllowanceItemCode")
-                        .HasConstraintName("FK_EmployeeWagesAllowanceDetails_EmployeeAllowancesDeductionItemDef")
-                        .OnDelete(DeleteBehavior.Cascade);
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .HasConstraintName("FK_EmployeeWagesAllowanceDetails_EmployeeAllowancesDeductionItemDef");
 
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeWagesAllowanceDetails")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeWagesAllowanceDetails_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeWagesAllowanceDetails_EmployeeMaster");
 
-                    // EmployeeGuid belongs to two foreign keys at once: one to EmployeeMaster and
-                    // one, with WagesDateCode, to EmployeeWagesMaster. A detail row can therefore
-                    // only point at a wages header of the same employee. Deleting that header
-                    // cascades to its allowance details.
+                    // Deleting a wage record deletes its allowance lines. The direct employee link
+                    // does not cascade, so wage records go before the employee.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeWagesMaster", "EmployeeWagesMaster")
                         .WithMany("EmployeeWagesAllowanceDetails")
                         .HasForeignKey("EmployeeGuid", "WagesDateCode")
-                        .HasConstraintName("FK_EmployeeWagesAllowanceDetails_EmployeeWagesMaster")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeWagesAllowanceDetails_EmployeeWagesMaster");
 
                     b.Navigation("AllowanceItemCodeNavigation");
 
@@ -3662,29 +3571,27 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeWagesDeductionDetail", b =>
                 {
-                    // Deleting an item definition cascades here too and removes the matching wage
-                    // deduction detail rows of every period.
+                    // Deleting a deduction item definition cascades into wage deduction details,
+                    // removing past deduction lines for that item.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeAllowancesDeductionItemDef", "DeductionItemCodeNavigation")
                         .WithMany("EmployeeWagesDeductionDetails")
                         .HasForeignKey("DeductionItemCode")
-                        .HasConstraintName("FK_EmployeeWagesDeductionDetails_EmployeeAllowancesDeductionItemDef")
-                        .OnDelete(DeleteBehavior.Cascade);
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .HasConstraintName("FK_EmployeeWagesDeductionDetails_EmployeeAllowancesDeductionItemDef");
 
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeWagesDeductionDetails")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeWagesDeductionDetails_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeWagesDeductionDetails_EmployeeMaster");
 
-                    // This mirrors the allowance side. EmployeeGuid is shared between the employee
-                    // FK and the wages-header FK, and deleting a header row cascades to its
-                    // deduction details.
+                    // Deleting a wage record deletes its deduction lines.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeWagesMaster", "EmployeeWagesMaster")
                         .WithMany("EmployeeWagesDeductionDetails")
                         .HasForeignKey("EmployeeGuid", "WagesDateCode")
-                        .HasConstraintName("FK_EmployeeWagesDeductionDetails_EmployeeWagesMaster")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeWagesDeductionDetails_EmployeeWagesMaster");
 
                     b.Navigation("DeductionItemCodeNavigation");
 
@@ -3695,11 +3602,13 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeWagesMaster", b =>
                 {
+                    // Required with no cascade. An employee with wage records cannot be deleted
+                    // until those records are removed.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeWagesMasters")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeWagesMaster_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeWagesMaster_EmployeeMaster");
 
                     b.Navigation("EmployeeGu");
                 });
@@ -3709,30 +3618,26 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("EmployeeWorkExperiances")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_EmployeeJobHistory_EmployeeMasater")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_EmployeeJobHistory_EmployeeMasater");
 
                     b.Navigation("EmployeeGu");
                 });
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.InsuranceSchmemeMaster", b =>
                 {
-                    // Every scheme must belong to an existing provider. This FK has no cascade, so
-                    // a provider that still has schemes cannot be deleted.
                     b.HasOne("SecuritySystem.Api.Domain.InsuranceProviderMaster", "InsuranceProviderCodeNavigation")
                         .WithMany("InsuranceSchmemeMasters")
                         .HasForeignKey("InsuranceProviderCode")
-                        .HasConstraintName("FK_InsuranceSchmemeMaster_InsuranceProviderMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_InsuranceSchmemeMaster_InsuranceProviderMaster");
 
                     b.Navigation("InsuranceProviderCodeNavigation");
                 });
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.Payroll", b =>
                 {
-                    // Payroll rows may have no employee. With no cascade set, an employee who
-                    // still has payroll rows cannot be deleted.
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("Payrolls")
                         .HasForeignKey("EmployeeGuid")
@@ -3741,9 +3646,19 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Navigation("EmployeeGu");
                 });
 
+            modelBuilder.Entity("SecuritySystem.Api.Domain.ScheduleClassDef", b =>
+                {
+                    // No constraint name is given, so the database uses EF's default foreign key
+                    // name for this link.
+                    b.HasOne("SecuritySystem.Api.Domain.EmployeeStatusDef", "Status")
+                        .WithMany("ScheduleClassDefs")
+                        .HasForeignKey("StatusId");
+
+                    b.Navigation("Status");
+                });
+
             modelBuilder.Entity("SecuritySystem.Api.Domain.ScheduleRosterRule", b =>
                 {
-                    // The single class of a roster rule is optional, and no cascade applies.
                     b.HasOne("SecuritySystem.Api.Domain.ScheduleClassDef", "SclassCodeNavigation")
                         .WithMany("ScheduleRosterRules")
                         .HasForeignKey("SclassCode")
@@ -3754,26 +3669,28 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.ScheduleRosterSequence", b =>
                 {
-                    // Deleting a schedule class cascades to the roster sequence rows that use it.
+                    // Deleting a schedule class deletes its roster sequence rows. Attendance,
+                    // roster plans, roster rules and site mappings that use the class do not
+                    // cascade, so they block that delete.
                     b.HasOne("SecuritySystem.Api.Domain.ScheduleClassDef", "SclassCodeNavigation")
                         .WithMany("ScheduleRosterSequences")
                         .HasForeignKey("SclassCode")
-                        .HasConstraintName("FK_ScheduleRosterSequence_ScheduleClassDef")
                         .OnDelete(DeleteBehavior.Cascade)
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_ScheduleRosterSequence_ScheduleClassDef");
 
                     b.Navigation("SclassCodeNavigation");
                 });
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.ServiceSiteArea", b =>
                 {
-                    // Site areas require their site. A site that still has areas cannot be
-                    // deleted, because this FK has no cascade.
+                    // Required with no cascade. A site with areas cannot be deleted until the
+                    // areas are removed.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSiteMaster", "SiteCodeNavigation")
                         .WithMany("ServiceSiteAreas")
                         .HasForeignKey("SiteCode")
-                        .HasConstraintName("FK_ServiceSiteAreas_ServiceSiteMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_ServiceSiteAreas_ServiceSiteMaster");
 
                     b.Navigation("SiteCodeNavigation");
                 });
@@ -3783,39 +3700,35 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasOne("SecuritySystem.Api.Domain.EmployeeMaster", "EmployeeGu")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
                         .HasForeignKey("EmployeeGuid")
-                        .HasConstraintName("FK_ServiceSiteClassDateEmployeeMapping_EmployeeMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_ServiceSiteClassDateEmployeeMapping_EmployeeMaster");
 
-                    // The class is required and has no cascade, so a class in use by mappings
-                    // cannot be deleted.
                     b.HasOne("SecuritySystem.Api.Domain.ScheduleClassDef", "SclassCodeNavigation")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
                         .HasForeignKey("SclassCode")
-                        .HasConstraintName("FK_SiteClassDateEmployee_ScheduleClassDef")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_SiteClassDateEmployee_ScheduleClassDef");
 
-                    // The site must exist, and no cascade applies, so a site cannot be deleted
-                    // while mappings reference it.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSiteMaster", "SiteCodeNavigation")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
                         .HasForeignKey("SiteCode")
-                        .HasConstraintName("FK_SiteClassDateEmployee_ServiceSiteMaster")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_SiteClassDateEmployee_ServiceSiteMaster");
 
-                    // The site, site-area and post-point FKs reuse the same key columns, so a
-                    // mapping row's site, area and post point must all belong to one existing post
-                    // point.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSiteArea", "Site")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
                         .HasForeignKey("SiteCode", "SiteAreaCode")
-                        .HasConstraintName("FK_SiteClassDateEmployee_ServiceSiteAreas")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_SiteClassDateEmployee_ServiceSiteAreas");
 
+                    // The foreign key columns are listed as (PostPointCode, SiteCode,
+                    // SiteAreaCode) and map in that order onto the key columns of
+                    // ServiceSitePostPoints.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSitePostPoint", "ServiceSitePostPoint")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
                         .HasForeignKey("PostPointCode", "SiteCode", "SiteAreaCode")
-                        .HasConstraintName("FK_SiteClassDateEmployee_ServiceSitePostPoints")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_SiteClassDateEmployee_ServiceSitePostPoints");
 
                     b.Navigation("EmployeeGu");
 
@@ -3830,18 +3743,19 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.ServiceSitePostPoint", b =>
                 {
-                    // Post points require an existing (SiteCode, SiteAreaCode) area, so an area is
-                    // created before its post points.
+                    // Each post point must belong to an existing area. There is no cascade, so an
+                    // area with posts cannot be deleted.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSiteArea", "Site")
                         .WithMany("ServiceSitePostPoints")
                         .HasForeignKey("SiteCode", "SiteAreaCode")
-                        .HasConstraintName("FK_ServiceSitePostPoints_ServiceSiteAreas")
-                        .IsRequired();
+                        .IsRequired()
+                        .HasConstraintName("FK_ServiceSitePostPoints_ServiceSiteAreas");
 
                     b.Navigation("Site");
                 });
 
-            // The inverse collections give navigation in both directions. They add no columns.
+            // The blocks from here on only name the collection side of the relationships already
+            // declared. They add no columns or constraints.
             modelBuilder.Entity("SecuritySystem.Api.Domain.DepartmentDef", b =>
                 {
                     b.Navigation("DepartmentPositionDefs");
@@ -3875,8 +3789,10 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.Navigation("EmployeeLeaves");
                 });
 
-            // The employee's collections are the inverse ends of the FKs above. Loading them
-            // issues separate joins per collection.
+            // EmployeeMaster is the principal for all of these collections. Among them, only
+            // accommodations, deductions, family contacts, IMs, insurances, licences, other
+            // documents, reviews, ID documents, rewards and penalties, salary changes, skills,
+            // trainings and work experience cascade. The rest block deleting the employee.
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeMaster", b =>
                 {
                     b.Navigation("EmployeeAccommodations");
@@ -3957,6 +3873,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeStatusDef", b =>
                 {
                     b.Navigation("EmployeeMasters");
+
+                    b.Navigation("ScheduleClassDefs");
                 });
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.EmployeeWagesMaster", b =>
@@ -3993,6 +3911,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
             modelBuilder.Entity("SecuritySystem.Api.Domain.ScheduleRosterRule", b =>
                 {
+                    b.Navigation("EmployeeMasters");
+
                     b.Navigation("EmployeeRosterPlannings");
                 });
 
@@ -4028,7 +3948,6 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
                     b.Navigation("ServiceSiteClassDateEmployeeMappings");
                 });
-#pragma warning restore 612, 618
         }
     }
 }
