@@ -65,8 +65,8 @@ namespace BlueSky.Core
 
         public void AddError(ErrorModel error) => ErrorList.Add(error);
 
-        /// <summary>The envelope as JSON.</summary>
-        public override string ToString() => JsonSerializer.Serialize(this);
+        /// <summary>The envelope as JSON, named as the API's replies are (camelCase).</summary>
+        public override string ToString() => JsonSerializer.Serialize(this, new JsonSerializerOptions { PropertyNamingPolicy = JsonNamingPolicy.CamelCase });
     }
 
     public class SimpleResponseModel

@@ -29,12 +29,12 @@ public class ApiFactory : WebApplicationFactory<Program>
     }
 
     /// <summary>A token as the sign-in service would issue it.</summary>
-    public static string Token(string loginName, string email, string secret = Secret)
+    public static string Token(string loginName, string email, string secret = Secret, DateTime? expires = null)
     {
         var claims = new List<Claim>();
         if (loginName != null) claims.Add(new Claim(JwtRegisteredClaimNames.UniqueName, loginName));
         if (email != null) claims.Add(new Claim(JwtRegisteredClaimNames.Email, email));
-        var token = new JwtSecurityToken(claims: claims, expires: DateTime.UtcNow.AddHours(1),
+        var token = new JwtSecurityToken(claims: claims, expires: expires ?? DateTime.UtcNow.AddHours(1),
             signingCredentials: new SigningCredentials(new SymmetricSecurityKey(Encoding.UTF8.GetBytes(secret)), SecurityAlgorithms.HmacSha256));
         return new JwtSecurityTokenHandler().WriteToken(token);
     }
