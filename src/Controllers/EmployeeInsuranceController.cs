@@ -110,7 +110,7 @@ namespace SecuritySystem.Api.Controllers
         }
 
         [AllowAnonymous]
-        [HttpPost("InsuranceProviderMaster/update/{insuranceproviderid}")]
+        [HttpPost("InsuranceProviderMaster/update/{InsuranceProviderCode}")]
         public async Task<IActionResult> UpdateInsuranceProviderMaster([FromBody] InsuranceProviderMasterUpdateRequest model, string InsuranceProviderCode)
         {
             var response = new GenericResponseModel<InsuranceProviderMasterModel>();
@@ -119,7 +119,7 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [HttpPost("InsuranceProviderMaster/delete/{insuranceproviderid}")]
+        [HttpPost("InsuranceProviderMaster/delete/{InsuranceProviderCode}")]
         public async Task<IActionResult> DeleteInsuranceProviderMaster(string InsuranceProviderCode, bool deletepermanately)
         {
             var response = new SimpleResponseModel();
@@ -153,7 +153,7 @@ namespace SecuritySystem.Api.Controllers
         }
 
         [AllowAnonymous]
-        [HttpPost("InsuranceSchememaster/update/{insuranceschemeid}")]
+        [HttpPost("InsuranceSchememaster/update/{InsuranceProviderCode}")]
         public async Task<IActionResult> UpdateInsuranceSchemeMaster([FromBody] InsuranceSchmemeMasterUpdateRequest model, string InsuranceProviderCode)
         {
             var response = new GenericResponseModel<InsuranceSchmemeMasterModel>();
@@ -162,7 +162,7 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [HttpPost("InsuranceSchememaster/delete/{insuranceschemeid}")]
+        [HttpPost("InsuranceSchememaster/delete/{InsuranceProviderCode}")]
         public async Task<IActionResult> DeleteInsuranceSchemeMaster(string InsuranceProviderCode, bool deletepermanately)
         {
             var response = new SimpleResponseModel();

@@ -113,7 +113,6 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> CreateEmployeePositionChange([FromBody] EmployeePositionChangeUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeePositionChangeModel>();
-            model.ApprovalGuid = Guid.NewGuid();
             model.FileGuid = Guid.NewGuid();
             model.FileUploadTime = DateTime.UtcNow;
             var result = await _employeesService.CreateEmployeePositionChangeAsync(model);

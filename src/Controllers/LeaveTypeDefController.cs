@@ -138,7 +138,7 @@ public class LeaveTypeDefController : BaseController
     }
 
     [AllowAnonymous]
-    [HttpPost("update/{EmployeeGuid}")]
+    [HttpPost("update/{leaveid}")]
     public async Task<IActionResult> UpdateEmployeeLeave([FromBody] EmployeeLeaveUpdateRequestModel model, int leaveid)
     {
         var response = new GenericResponseModel<EmployeeLeaveModel>();
@@ -152,7 +152,7 @@ public class LeaveTypeDefController : BaseController
     }
 
 
-    [HttpPost("PositionChangeApproval/delete/{EmployeeGuid}")]
+    [HttpPost("PositionChangeApproval/delete/{leaveid}")]
     public async Task<IActionResult> DeleteEmployeeLeave(int leaveid, bool deletepermanately)
     {
         var response = new SimpleResponseModel();
@@ -228,17 +228,14 @@ public class LeaveTypeDefController : BaseController
     #region AnnualHistory
     [AllowAnonymous]
     [HttpPost("AnnualHistory/create")]
-    public async Task<IActionResult> CreateLeaveAnnualHistory([FromBody] EmployeeLeaveApprovalUpdateRequest model)
+    public async Task<IActionResult> CreateLeaveAnnualHistory([FromBody] EmployeeAnnualLeaveHistoryUpdateRequest model)
     {
-        var response = new GenericResponseModel<EmployeeLeaveApprovalModel>();
+        var response = new GenericResponseModel<EmployeeAnnualLeaveHistoryModel>();
 
-        model.guid = Guid.NewGuid();
-        model.ApproveTime = DateTime.Now;
+        EmployeeAnnualLeaveHistory item;
+        item = await _employeesService.CreatEmployeeAnnualLeaveHistoryAsync(model);
 
-        EmployeeLeaveApproval item;
-        item = await _employeesService.CreateEmployeeLeaveApprovalAsync(model);
-
-        response.Data = await _employeesFactory.PrepareEmployeeLeaveApprovalModelAsync(response.Data, item);
+        response.Data = await _employeesFactory.PrepareEmployeeAnnualLeaveHistoryModelAsync(response.Data, item);
 
         if (response.ErrorList.Count > 0)
             return BadRequest(response);

@@ -616,7 +616,7 @@ public partial class EmployeeService : IEmployeeService
     {
         // The repository applies the three filter flags. With the defaults, only active rows that
         // are not soft-deleted are found.
-        var entity = await _employeepositionchangeapprovalRepository.GetByIdAsync(ApprovalId, includeDeleted: includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
+        var entity = await _employeepositionchangeapprovalRepository.SingleOrDefaultAsync(x => x.ApprovalGuid == ApprovalId, includeDeleted: includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
         if (entity == null && ThrowException)
         {
             throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.NotFound, additionalInfo: "not found."));

@@ -45,7 +45,7 @@ namespace SecuritySystem.Api.Services
                     // repository. A soft delete only marks the single record fetched above.
                     var positionChanges = await _employeepositionchangeapprovalRepository.GetAllAsync(query =>
                     {
-                        query = query.Where(x => x.guid == ApprovalId);
+                        query = query.Where(x => x.ApprovalGuid == ApprovalId);
                         return query;
                     });
 

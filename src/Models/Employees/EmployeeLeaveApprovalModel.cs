@@ -18,6 +18,7 @@ namespace SecuritySystem.Api.Models.Employees
 
     public partial class EmployeeLeaveApprovalModel
     {
+        public Guid guid { get; set; }
         public Guid? EmployeeGuid { get; set; }
         public DateTime? LeaveDate { get; set; }
         public int? LeaveId { get; set; }
@@ -33,8 +34,8 @@ namespace SecuritySystem.Api.Models.Employees
     }
 
     /// <summary>
-    /// Unlike the read model, the update request carries a non-nullable guid, so a request that
-    /// omits it binds to Guid.Empty rather than null.
+    /// The update request carries a non-nullable guid, so a request that omits it binds to
+    /// Guid.Empty rather than null.
     /// </summary>
     public class EmployeeLeaveApprovalUpdateRequest
     {
