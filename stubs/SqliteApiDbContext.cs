@@ -2,6 +2,7 @@
 // ("SqliteApiConnection"). SQL Server cannot run on these machines; DatabaseProvider "Sqlite" selects this context.
 using BlueSky.Data.DataProviders;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Diagnostics;
 using Microsoft.Extensions.Configuration;
 using SecuritySystem.Api.Domain;
 
@@ -18,8 +19,13 @@ namespace SecuritySystem.Api.DataProviders
             DatabaseCreator.EnsureCreatedOnce(this);
         }
 
+        /// <summary>
+        /// SQLite cannot enlist in an ambient System.Transactions scope (the repositories' list inserts open
+        /// one, which SQL Server joins); SaveChanges then keeps its own transaction instead of failing.
+        /// </summary>
         protected override void OnConfiguring(DbContextOptionsBuilder options)
-            => options.UseSqlite(Configuration.GetConnectionString("SqliteApiConnection"));
+            => options.UseSqlite(Configuration.GetConnectionString("SqliteApiConnection"))
+                .ConfigureWarnings(w => w.Ignore(RelationalEventId.AmbientTransactionWarning));
 
         /// <summary>
         /// SQLite generates values only for a single-column integer key; the identity columns that sit in
