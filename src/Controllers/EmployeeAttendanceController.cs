@@ -76,7 +76,7 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
         [AllowAnonymous]
-        [HttpPost("update/{id}")]
+        [HttpPost("update/{EmployeeGuid}")]
         public async Task<IActionResult> UpdateEmployeeAttendance([FromBody] EmployeeAttendanceUpdateRequestModel model, Guid EmployeeGuid)
         {
             var response = new GenericResponseModel<EmployeeAttendanceModel>();
@@ -86,7 +86,7 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [HttpPost("delete/{id}")]
+        [HttpPost("delete/{EmployeeGuid}")]
         public async Task<IActionResult> DeleteEmployeeAttendance(Guid EmployeeGuid, bool deletepermanately)
         {
             var response = new SimpleResponseModel();

@@ -177,16 +177,16 @@ namespace SecuritySystem.Api.Services
         }
         public async Task<IPagedList<ScheduleRosterRule>> GetAllScheduleRoasterRuleAsync1(string RosterCode)
         {
-            // The positional arguments map to getOnlyTotalCount false, includeDeleted true,
-            // ActiveOnly false and DeletedOnly false. All rules come back, including inactive and
-            // soft-deleted ones, in a single page.
+            // The positional arguments map to getOnlyTotalCount false, includeDeleted false,
+            // ActiveOnly false and DeletedOnly false. The rules of this RosterCode come back in a
+            // single page.
             var status = await _scheduleroasterruleRepository.GetAllPagedAsync
                 (
                     query =>
                     {
 
-                        return query;
-                    }, 0, int.MaxValue, false, true, false, false
+                        return query.Where(x => x.RosterCode == RosterCode);
+                    }, 0, int.MaxValue, false, false, false, false
 
                 );
             return status;
@@ -399,7 +399,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     }, true, false, false);
 
-                    await _employeescheduleclassdefRepository.DeleteAsync(yearsVila, true);
+                    await _employeescheduleclassdefRepository.DeleteAsync(yearsVila, DeletePermanently: true);
                 }
                 else
                 {
@@ -558,7 +558,7 @@ namespace SecuritySystem.Api.Services
             // This throws Error403 when no row has this SSequenceCode, which stops the update
             // before anything is written.
             var scheduleRosterSequence = await GetScheduleRosterSequenceAsync(SSequenceCode);
-            var scheduleRosterSequenceList = await _employeeschedulerostersequenceRepository.GetAllAsync(null, true, false, false);
+            var scheduleRosterSequenceList = await _employeeschedulerostersequenceRepository.GetAllAsync(query => query.Where(x => x.SSequenceCode == SSequenceCode), true, false, false);
             scheduleRosterSequenceList = await _scheduleFactory.PrepareScheduleRosterSequenceUpdateRequestAsync(scheduleRosterSequenceList, model);
             await ScheduleRosterSequenceUpdateAsync(scheduleRosterSequenceList);
             return scheduleRosterSequenceList;
@@ -578,7 +578,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     }, true, false, false);
 
-                    await _employeeschedulerostersequenceRepository.DeleteAsync(yearsVila, true);
+                    await _employeeschedulerostersequenceRepository.DeleteAsync(yearsVila, DeletePermanently: true);
                 }
                 else
                 {
@@ -671,9 +671,7 @@ namespace SecuritySystem.Api.Services
                                              from er in a.DefaultIfEmpty() //left join
                                              select new SearchEmployeeRosterPlanning
                                              {
-                                                 // The employee name shown comes from the NameTitle
-                                                 // column.
-                                                 EmployeeName = er.NameTitle,
+                                                 EmployeeName = er.FirstName + " " + er.LastName,
                                                  EmployeeCode = er.EmployeeCode,
                                                  Position = er.CurrentPositionCode,
                                                  SiteCode = rpl.SiteCode,
