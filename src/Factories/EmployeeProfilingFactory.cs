@@ -258,9 +258,8 @@ namespace SecuritySystem.Api.Factories
             }
 
 
-            // The boolean arguments are passed to the schedule service as they stand; they set
-            // which document is returned.
-            var proof = await _scheduleService.GetEmployeeProofOfIdentityDocByGuidAsync(employeeGuid, true, true, false, false, false);
+            // Asked without throwing: an employee without a document gets the empty model below.
+            var proof = await _scheduleService.GetEmployeeProofOfIdentityDocByGuidAsync(employeeGuid, false, true, false, false, false);
             if (proof is null)
                 return model;
 
