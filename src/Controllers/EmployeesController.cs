@@ -126,6 +126,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var address = await addressService.CreateAddressByModelAsync(model.AddressDetail);
                 updateEmployee.HomeAddressId = address.Id;
+                await _context.SaveChangesAsync();
             }
 
             await _scheduleService.UpdateEmployeeProofOfIdentityDocbyGuidAsync(model.proofdetail, updateEmployee.EmployeeGuid);
