@@ -271,7 +271,7 @@ namespace SecuritySystem.Api.Services
         }
 
         /// <summary>
-        /// The filter is on the record's Guid field and on IsActive, and deleted rows are always
+        /// The filter is on the record's EmployeeGuid, and deleted rows are always
         /// excluded. The flag parameters are ignored. When nothing matches, the result is an empty
         /// list rather than an exception.
         /// </summary>
