@@ -24,7 +24,7 @@ public class ScheduleSiteTests : IClassFixture<ApiFactory>
     private static JToken Row(JArray rows, string key, string value) => rows.SingleOrDefault(r => (string)r[key] == value);
 
     private async Task Fails(string url, object body, string errorCode)
-        => Assert.Equal(errorCode, (string)(await _c.PostOk(url, body, HttpStatusCode.BadRequest))["ErrorList"][0]["ErrorCode"]);
+        => Assert.Equal(errorCode, (string)(await _c.PostOk(url, body, HttpStatusCode.BadRequest))["errorList"][0]["errorCode"]);
 
     /// <summary>An employee (with an identity document, which the employee view needs); returns its guid.</summary>
     private async Task<string> Employee(string first, string last)
