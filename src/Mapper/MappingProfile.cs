@@ -33,8 +33,7 @@ namespace SecuritySystem.Api.Mapper
             CreateUpdateMap<EmployeeAttendanceUpdateRequestModel, EmployeeAttendance>(nameof(EmployeeAttendance.EmployeeGuid), nameof(EmployeeAttendance.AttendedDate));
             CreateMap<EmployeeAttendance, EmployeeAttendanceModel>();
 
-            // The request carries no StatusId, so the key is never written from the body.
-            CreateMap<EmployeeStatusUpdateRequest, EmployeeStatusDef>();
+            CreateUpdateMap<EmployeeStatusUpdateRequest, EmployeeStatusDef>(nameof(EmployeeStatusDef.StatusId));
             CreateMap<EmployeeStatusDef, EmployeeStatusModel>();
 
             CreateUpdateMap<PayrollUpdateRequest, Payroll>(nameof(Payroll.Id));

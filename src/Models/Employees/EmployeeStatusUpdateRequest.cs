@@ -6,8 +6,10 @@ namespace SecuritySystem.Api.Models.Employees
     public class EmployeeStatusUpdateRequest
     {
         /// <summary>
-        /// Holds no StatusId, so the target status is not named here.
+        /// The StatusId to create (the key is not generated); on update the route names the status.
         /// </summary>
+        public int StatusId { get; set; }
+
         public string StatusName { get; set; }
 
         public int? DisplayOrder { get; set; }
