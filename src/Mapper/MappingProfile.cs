@@ -169,12 +169,21 @@ namespace SecuritySystem.Api.Mapper
             CreateUpdateMap<ScheduleClassDefUpdateRequest, ScheduleClassDef>(nameof(ScheduleClassDef.SclassCode));
             CreateMap<ScheduleClassDef, ScheduleClassDefModel>();
 
-            // Not a member-wise map: ScheduleService builds the rows itself on create (one per
-            // ScheduleRosterSequenceList item, stamped with the request's SSequenceCode) and loads
-            // them on update, then hands that list to the factory. Mapping the request onto the
-            // list therefore returns the list exactly as the service built it.
+            // Applies each ScheduleRosterSequenceList item to the row with the same Day and SclassCode
+            // (the row's key within its sequence): IsHalfDay and MustSubstitute. The service hands in
+            // the rows of one sequence code (loaded on update, built from the same items on create).
             CreateMap<ScheduleRosterSequenceUpdateRequest, IList<ScheduleRosterSequence>>()
-                .ConvertUsing((request, sequences) => sequences ?? new List<ScheduleRosterSequence>());
+                .ConvertUsing((request, sequences) =>
+                {
+                    sequences ??= new List<ScheduleRosterSequence>();
+                    foreach (var item in request.ScheduleRosterSequenceList ?? new List<ScheduleRosterSequence>())
+                        foreach (var row in sequences.Where(r => r.Day == item.Day && r.SclassCode == item.SclassCode))
+                        {
+                            row.IsHalfDay = item.IsHalfDay;
+                            row.MustSubstitute = item.MustSubstitute;
+                        }
+                    return sequences;
+                });
             CreateMap<ScheduleRosterSequence, ScheduleRosterSequenceModel>();
 
             // guid is what the repository finds the row by (GetByIdAsync(Guid)), so it is kept too.

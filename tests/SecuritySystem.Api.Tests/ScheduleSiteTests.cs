@@ -131,8 +131,12 @@ public class ScheduleSiteTests : IClassFixture<ApiFactory>
         await _c.PostOk("api/Schedule/RosterSequence/create", new { SSequenceCode = "SQ3", Day = 1, ScheduleRosterSequenceList = new[] { new { SclassCode = "CS1", Day = 1 } } });
 
         Assert.Equal(new[] { 1, 2 }, ((JArray)await Get("api/Schedule/RosterSequence/Search?SSequenceCode=SQ1")).Select(r => (int)r["day"]).OrderBy(d => d));
-        var updated = (JArray)(await _c.PostOk("api/Schedule/RosterSequence/update/SQ1", twoDays))["data"]["scheduleRosterSequences"];
-        Assert.Equal(new[] { "SQ1", "SQ1" }, updated.Select(r => (string)r["sSequenceCode"]));
+        await _c.PostOk("api/Schedule/RosterSequence/update/SQ1", new { SSequenceCode = "SQ1", Day = 2, ScheduleRosterSequenceList = new[] { new { SclassCode = "CS1", Day = 1, IsHalfDay = true, MustSubstitute = true } } });
+        var rows = await List("api/Schedule/RosterSequence/list", "scheduleRosterSequences");
+        JToken Seq(string code, int day) => rows.Single(r => (string)r["sSequenceCode"] == code && (int)r["day"] == day);
+        Assert.True((bool)Seq("SQ1", 1)["isHalfDay"] && (bool)Seq("SQ1", 1)["mustSubstitute"]);
+        Assert.NotEqual(true, (bool?)Seq("SQ1", 2)["isHalfDay"]);
+        Assert.NotEqual(true, (bool?)Seq("SQ3", 1)["isHalfDay"]);
         await _c.PostOk("api/Schedule/RosterSequence/delete/SQ2");
         await _c.PostOk("api/Schedule/RosterSequence/delete/SQ1?deletepermanately=true");
 
