@@ -175,7 +175,6 @@ namespace SecuritySystem.Api.Mapper
             CreateMap<ScheduleRosterSequenceUpdateRequest, IList<ScheduleRosterSequence>>()
                 .ConvertUsing((request, sequences) =>
                 {
-                    sequences ??= new List<ScheduleRosterSequence>();
                     foreach (var item in request.ScheduleRosterSequenceList ?? new List<ScheduleRosterSequence>())
                         foreach (var row in sequences.Where(r => r.Day == item.Day && r.SclassCode == item.SclassCode))
                         {
