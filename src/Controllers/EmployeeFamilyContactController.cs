@@ -87,7 +87,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateFamilyContact([FromBody] EmployeeFamilyContactUpdateRequest model, int id)
         {
