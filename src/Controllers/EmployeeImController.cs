@@ -47,7 +47,6 @@ namespace SecuritySystem.Api.Controllers
 
         #region EmployeeIm
      
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeIm([FromBody] EmployeeImUpdateRequest model)
         {
@@ -65,7 +64,6 @@ namespace SecuritySystem.Api.Controllers
 
             return Ok(response);
         }
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeIm([FromQuery] EmployeeImSearchCommand command)
         {
@@ -77,7 +75,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateEmployeeIm([FromBody] EmployeeImUpdateRequest model, int id)
         {
