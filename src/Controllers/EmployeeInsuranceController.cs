@@ -41,7 +41,6 @@ namespace SecuritySystem.Api.Controllers
             _webHostEnvironment = webHostEnvironment;
         }
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeInsurance([FromBody] EmployeeInsuranceUpdateRequest model)
         {
@@ -55,7 +54,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeInsurance([FromQuery] EmployeeInsuranceSearchCommand command)
         {
@@ -65,7 +63,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateEmployeeInsurance([FromBody] EmployeeInsuranceUpdateRequest model, int id)
         {
