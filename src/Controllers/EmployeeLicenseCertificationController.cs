@@ -33,7 +33,6 @@ namespace SecuritySystem.Api.Controllers
             _webHostEnvironment = webHostEnvironment;
 
         }
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeLicenseCertificate([FromBody] EmployeeLicenseCertificateUpdateRequest model)
         {
@@ -72,7 +71,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateEmployeeLicenseCertificate([FromBody] EmployeeLicenseCertificateUpdateRequest model, int Id)
         {
