@@ -43,7 +43,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeePerformanceReview([FromBody] EmployeePerformanceUpdateRequest model)
         {
@@ -65,7 +64,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeePerformanceReviewbyGUid([FromQuery] EmployeePerformanceSearchCommand command, Guid employeeGuid)
         {
@@ -75,7 +73,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateEmployeePerformanceReview([FromBody] EmployeePerformanceUpdateRequest model, int id)
         {
