@@ -88,7 +88,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("PositionChangeApproval/update/{ApprovalId}")]
         public async Task<IActionResult> UpdateEmployeePositionChangeApproval([FromBody] EmployeePositionChangeApprovalUpdateRequest model, Guid ApprovalId)
         {
@@ -132,7 +131,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("PositionChange/update/{id}")]
         public async Task<IActionResult> UpdateEmployeePositionChange([FromBody] EmployeePositionChangeUpdateRequest model, int id)
         {
