@@ -43,7 +43,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeProofOfIdentityDoc([FromBody] EmployeeProofOfIdentityDocUpdateRequest model)
         {
@@ -55,7 +54,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeProofOfIdentityDoc([FromQuery] EmployeeProofOfIdentityDocSearchCommand command)
         {
@@ -65,7 +63,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateEmployeeProofOfIdentityDoc([FromBody] EmployeeProofOfIdentityDocUpdateRequest model, int id)
         {
