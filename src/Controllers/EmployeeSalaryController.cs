@@ -60,7 +60,6 @@ namespace SecuritySystem.Api.Controllers
         #region API
 
 
-        [AllowAnonymous]
         [HttpPost("SalaryChange/create")]
         public async Task<IActionResult> CreateEmployeeSalaryChange([FromBody] EmployeeSalaryChangeUpdateRequest model)
         {
@@ -76,7 +75,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("SalaryChange/list")]
         public async Task<IActionResult> ListEmployeeSalaryChange([FromQuery] EmployeeSalaryChangeSearchCommand command)
         {
@@ -89,7 +87,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("SalaryChange/update/{id}")]
         public async Task<IActionResult> UpdateEmployeeSalaryChange([FromBody] EmployeeSalaryChangeUpdateRequest model, int id)
         {
