@@ -89,7 +89,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{skillId}")]
         public async Task<IActionResult> UpdateSkill([FromBody] EmployeeSkillUpdateRequest model, int skillId)
         {
