@@ -78,7 +78,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{StatusId}")]
         public async Task<IActionResult> UpdateStatus([FromBody] EmployeeStatusUpdateRequest model, int StatusId)
         {
