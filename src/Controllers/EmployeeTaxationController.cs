@@ -37,7 +37,6 @@ namespace SecuritySystem.Api.Controllers
             _webHostEnvironment = webHostEnvironment;
         }
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeTaxation(EmployeeTaxationUpdateRequest model)
         {
@@ -54,7 +53,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeTaxation([FromQuery] EmployeeTaxationSearchCommand command)
         {
@@ -65,7 +63,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list/{EmployeeCode}")]
         public async Task<IActionResult> GetEmployeeTaxation(string EmployeeCode)
         {
@@ -76,7 +73,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{TaxationCode}")]
         public async Task<IActionResult> UpdateEmployeeTaxation(EmployeeTaxationUpdateRequest model,string TaxationCode)
         {
