@@ -78,7 +78,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateEmployeeWorkExperience(EmployeeWorkExperienceUpdateRequest model, int Id)
         {
