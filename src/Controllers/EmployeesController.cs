@@ -66,7 +66,6 @@ namespace SecuritySystem.Api.Controllers
 
         #region EmployeeProfiling
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployee([FromBody] EmployeeUpdateRequestModel model)
         {
@@ -102,7 +101,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{employeeGuid}")]
         public async Task<IActionResult> UpdateEmployee([FromBody] EmployeeUpdateRequestModel model, Guid employeeGuid)
         {
@@ -112,7 +110,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("updateemployee/{employeeGuid}")]
         public async Task<IActionResult> UpdateEmployeeAll([FromBody] EmployeeUpdateRequestModel model, Guid employeeGuid)
         {
@@ -138,7 +135,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("employee/list")]
         public async Task<IActionResult> ListEmployees([FromQuery] EmployeeSearchCommand command)
         {
@@ -149,7 +145,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("employee/Search")]
         public async Task<IActionResult> ListEmployeesSearch([FromQuery] EmployeeSearch command)
         {
@@ -160,7 +155,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("staff/Search")]
         public async Task<IActionResult> ListStaffSearch([FromQuery] StaffSearch command)
         {
@@ -172,7 +166,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpGet("employee/{EmployeeGuid}")]
         public async Task<IActionResult> GetEmployee(Guid EmployeeGuid)
         {

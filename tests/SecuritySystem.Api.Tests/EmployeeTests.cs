@@ -34,23 +34,24 @@ public class EmployeeTests : IClassFixture<ApiFactory>
             AddressDetail = new { CRecCode = "HR", Add1 = "1 Queen's Road", CountryCode = "HK", StateProvinceCode = "HKI", CountyCode = "CW" },
             proofdetail = new { IddocNo = "A1234567", IddocType = "HKID" }
         });
-        var lee = await Create(_factory.CreateClient(), new { EmployeeCode = "E002", StatusId = 1, FirstName = "Lee" });
+        var anonymous = await _factory.CreateClient().PostAsJsonAsync($"{Url}/create", new { EmployeeCode = "E002", StatusId = 1, FirstName = "Lee" });
+        Assert.Equal(HttpStatusCode.Unauthorized, anonymous.StatusCode);
+        var lee = await Create(signedIn, new { EmployeeCode = "E002", StatusId = 1, FirstName = "Lee" });
         var wong = await Create(_factory.SignedIn(null, "wong@example.com"), new { EmployeeCode = "E003", StatusId = 1, FirstName = "Wong" });
         string chanGuid = (string)chan["employeeGuid"], leeGuid = (string)lee["employeeGuid"];
         Assert.Equal("tester", UpdateMan(chanGuid));
-        Assert.Null(UpdateMan(leeGuid));
         Assert.Equal("wong@example.com", UpdateMan((string)wong["employeeGuid"]));
 
-        var view = (await _factory.CreateClient().GetOk($"{Url}/employee/{chanGuid}"))["data"];
+        var view = (await signedIn.GetOk($"{Url}/employee/{chanGuid}"))["data"];
         Assert.Equal("1 Queen's Road", (string)view["addressModel"]["add1"]);
         Assert.Equal(new[] { "Hong Kong", "Hong Kong Island", "Central and Western" },
             new[] { "countryName", "stateProvinceName", "countyName" }.Select(n => (string)view["addressModel"]["countryDetail"][n]));
         Assert.Equal("A1234567", (string)view["proofModel"]["iddocNo"]);
-        Assert.Equal(0, (int)(await _factory.CreateClient().GetOk($"{Url}/employee/{leeGuid}"))["data"]["proofModel"]["id"]);
+        Assert.Equal(0, (int)(await signedIn.GetOk($"{Url}/employee/{leeGuid}"))["data"]["proofModel"]["id"]);
 
-        await _factory.CreateClient().PostOk($"{Url}/update/{leeGuid}", new { EmployeeCode = "E002", StatusId = 2, FirstName = "Lee", LastName = "Siu Ming" });
+        await signedIn.PostOk($"{Url}/update/{leeGuid}", new { EmployeeCode = "E002", StatusId = 2, FirstName = "Lee", LastName = "Siu Ming" });
         await signedIn.PostOk($"{Url}/delete/{chanGuid}");
-        var list = (JArray)(await _factory.CreateClient().GetOk($"{Url}/employee/list"))["data"]["employees"];
+        var list = (JArray)(await signedIn.GetOk($"{Url}/employee/list"))["data"]["employees"];
         Assert.DoesNotContain(list, e => (string)e["employeeGuid"] == chanGuid);
         var stored = list.Single(e => (string)e["employeeGuid"] == leeGuid);
         Assert.Equal(("Siu Ming", 2), ((string)stored["lastName"], (int)stored["statusId"]));
@@ -59,7 +60,7 @@ public class EmployeeTests : IClassFixture<ApiFactory>
     [Fact]
     public async Task Updateemployee_links_a_new_address_then_updates_it_and_the_document()
     {
-        var client = _factory.CreateClient();
+        var client = _factory.SignedIn();
         var guid = (string)(await Create(client, new { EmployeeCode = "E010", StatusId = 1, FirstName = "Ho", proofdetail = new { IddocNo = "B1", IddocType = "HKID" } }))["employeeGuid"];
 
         foreach (var (add1, docNo) in new[] { ("9 Nathan Road", "B2"), ("10 Nathan Road", "B3") })
@@ -78,7 +79,7 @@ public class EmployeeTests : IClassFixture<ApiFactory>
     [Fact]
     public async Task Employee_and_staff_search_return_only_the_matching_employees()
     {
-        var client = _factory.CreateClient();
+        var client = _factory.SignedIn();
         var tag = Guid.NewGuid().ToString("N")[..8];
         var guard = (string)(await Create(client, new { EmployeeCode = $"G{tag}", StatusId = 1, FirstName = $"Guard{tag}", EmployeeType = "Guard", CurrenetDepartmentCode = $"OPS{tag}" }))["employeeGuid"];
         await Create(client, new { EmployeeCode = $"S{tag}", StatusId = 2, FirstName = $"Staff{tag}", EmployeeType = "Office", CurrenetDepartmentCode = $"ADM{tag}" });
@@ -93,7 +94,7 @@ public class EmployeeTests : IClassFixture<ApiFactory>
     [Fact]
     public async Task An_unknown_employee_is_refused_as_not_found()
     {
-        var client = _factory.CreateClient();
+        var client = _factory.SignedIn();
         var unknown = Guid.NewGuid();
         foreach (var response in new[] { await client.GetAsync($"{Url}/employee/{unknown}"), await client.PostAsync($"{Url}/update/{unknown}", JsonContent.Create(new { FirstName = "X" })) })
         {
