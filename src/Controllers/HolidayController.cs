@@ -43,7 +43,6 @@ public class HolidayController : BaseController
         _webHostEnvironment = webHostEnvironment;
     }
 
-    [AllowAnonymous]
     [HttpPost("create")]
     public async Task<IActionResult> CreateHolidayDef([FromBody] HolidayDefUpdateRequest model)
     {
@@ -73,7 +72,6 @@ public class HolidayController : BaseController
         return Ok(response);
     }
 
-    [AllowAnonymous]
     [HttpPost("TypeDef/update/{HolidaySet}")]
     public async Task<IActionResult> UpdateHolidayDef([FromBody] HolidayDefUpdateRequest model, string HolidaySet)
     {
