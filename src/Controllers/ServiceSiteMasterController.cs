@@ -61,7 +61,6 @@ namespace SecuritySystem.Api.Controllers
         #region API
 
 
-        [AllowAnonymous]
         [HttpPost("Mapping/create")]
         public async Task<IActionResult> CreateEmployeeServiceSiteMapping([FromBody] EmployeeServiceSiteMappingUpdateRequest model)
         {
@@ -92,7 +91,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("Mapping/update/{EmployeeGuid}")]
         public async Task<IActionResult> UpdateEmployeeServiceSiteMapping([FromBody] EmployeeServiceSiteMappingUpdateRequest model, Guid EmployeeGuid)
         {
@@ -147,7 +145,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("ServiceSiteArea/update/{SiteAreaCode}")]
         public async Task<IActionResult> UpdateServiceSiteArea([FromBody] ServiceSiteAreasUpdateRequest model, string SiteAreaCode)
         {
@@ -203,7 +200,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("ServiceSiteMaster/update/{SiteCode}")]
         public async Task<IActionResult> UpdateServiceSiteMaster([FromBody] ServiceSiteMasterUpdateRequest model, string SiteCode)
         {
