@@ -46,7 +46,6 @@ namespace SecuritySystem.Api.Controllers
             _webHostEnvironment = webHostEnvironment;                       
         }
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateSystemGeneralDef([FromBody] SystemGeneralDefUpdateRequest model)
         {
@@ -104,7 +103,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{DefineType}")]
         public async Task<IActionResult> UpdateSystemGeneralDef([FromBody] SystemGeneralDefUpdateRequest model, string DefineType)
         {
