@@ -51,7 +51,7 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> CreateEmployeeRewardPenalty([FromBody] EmployeeRewardPenaltyUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeRewardPenaltyModel>();
-            model.Supervisor = Guid.NewGuid();
+            model.Supervisor ??= Guid.NewGuid();
             model.FileGuid = Guid.NewGuid();
             model.FileUploadTime = DateTime.Now;
             var temp = await _employeesService.CreateEmployeeRewardPenaltyAsync(model);
@@ -91,7 +91,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("RewardPenalty/update/{id}")]
         public async Task<IActionResult> UpdateEmployeeRewardPenalty([FromBody] EmployeeRewardPenaltyUpdateRequest model, int id)
         {
@@ -157,7 +156,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("Allowance/update/{Recid}")]
         public async Task<IActionResult> UpdateEmployeeWagesAllowance([FromBody] EmployeeWagesAllowanceDetailUpdateRequest model, int Recid)
         {
@@ -279,7 +277,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{WagesDateCode}")]
         public async Task<IActionResult> UpdateEmployeeWagesMaster([FromBody] EmployeeWagesMasterUpdateRequest model, string WagesDateCode)
         {
