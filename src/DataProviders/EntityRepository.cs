@@ -433,7 +433,6 @@ namespace SecuritySystem.Api.DataProviders
             // leaves the tracking fields as the caller set them.
             if (entity is IUpdateTrackingEntity && publishEvent == false)
             {
-                (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                 (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                 (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                 (entity as IUpdateTrackingEntity).UpdateZone = entity.GetType().Name + ": Update";
@@ -466,7 +465,6 @@ namespace SecuritySystem.Api.DataProviders
                 {
                     if (entity is IUpdateTrackingEntity && !publishEvent)
                     {
-                        (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                         (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                         (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                         (entity as IUpdateTrackingEntity).UpdateZone = entity.GetType().Name + ": Update";
@@ -514,7 +512,6 @@ namespace SecuritySystem.Api.DataProviders
                     (entity as ISoftDeletedEntity).Deleted = true;
                     if (entity is IUpdateTrackingEntity)
                     {
-                        (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                         (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                         (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                         (entity as IUpdateTrackingEntity).UpdateZone = entity.GetType().Name + ": Delete";
@@ -528,7 +525,6 @@ namespace SecuritySystem.Api.DataProviders
                     (entity as IStatusControlEntity).Status = -1;
                     if (entity is IUpdateTrackingEntity)
                     {
-                        (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                         (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                         (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                         (entity as IUpdateTrackingEntity).UpdateZone = entity.GetType().Name + ": Delete";
@@ -594,7 +590,6 @@ namespace SecuritySystem.Api.DataProviders
                             (entity as ISoftDeletedEntity).Deleted = true;
                             if (entity is IUpdateTrackingEntity)
                             {
-                                (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                                 (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                                 (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                                 (entity as IUpdateTrackingEntity).UpdateZone = entity.GetType().Name + ": Delete";
@@ -607,7 +602,6 @@ namespace SecuritySystem.Api.DataProviders
                             (entity as IStatusControlEntity).Status = -1;
                             if (entity is IUpdateTrackingEntity)
                             {
-                                (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                                 (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                                 (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                                 (entity as IUpdateTrackingEntity).UpdateZone = entity.GetType().Name + ": Delete";
@@ -668,7 +662,6 @@ namespace SecuritySystem.Api.DataProviders
                 (entity as ISoftDeletedEntity).Deleted = false;
                 if (entity is IUpdateTrackingEntity)
                 {
-                    (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                     (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                     (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                     (entity as IUpdateTrackingEntity).UpdateZone = entity.GetType().Name + ": Undelete";
@@ -683,7 +676,6 @@ namespace SecuritySystem.Api.DataProviders
                 (entity as IStatusControlEntity).Status = 1;
                 if (entity is IUpdateTrackingEntity)
                 {
-                    (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                     (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                     (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                     (entity as IUpdateTrackingEntity).UpdateZone = entity.GetType().Name + ": Undelete";
@@ -710,7 +702,6 @@ namespace SecuritySystem.Api.DataProviders
                 (entity as IActiveFilterEntity).Active = SetActive;
                 if (entity is IUpdateTrackingEntity)
                 {
-                    (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                     (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                     (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                     if (SetActive == true)
@@ -741,7 +732,6 @@ namespace SecuritySystem.Api.DataProviders
 
                 if (entity is IUpdateTrackingEntity)
                 {
-                    (entity as IUpdateTrackingEntity).CreateTimeUtc = DateTime.UtcNow;
                     (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                     (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
                     if (SetActive == true)
@@ -762,6 +752,18 @@ namespace SecuritySystem.Api.DataProviders
 
         #region RawSql
 
+        private object[] ToDbParameters(DataParameter[] parameters)
+        {
+            using var command = _context.Database.GetDbConnection().CreateCommand();
+            return parameters.Select(p =>
+            {
+                var dbParameter = command.CreateParameter();
+                dbParameter.ParameterName = p.Name;
+                dbParameter.Value = p.Value ?? DBNull.Value;
+                return (object)dbParameter;
+            }).ToArray();
+        }
+
         /// <summary>
         /// Get entities using raw SQL queries
         /// </summary>
@@ -772,7 +774,7 @@ namespace SecuritySystem.Api.DataProviders
         {
             // The SQL text is passed as given, so values must travel in parameters, not be joined
             // into sql.
-            return await _context.Set<TEntity>().FromSqlRaw(sql, parameters).ToListAsync();
+            return await _context.Set<TEntity>().FromSqlRaw(sql, ToDbParameters(parameters ?? new DataParameter[0])).ToListAsync();
         }
         #endregion
         /// <summary>
