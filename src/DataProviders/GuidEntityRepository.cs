@@ -373,7 +373,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
         // Audit fields are stamped only when publishEvent is false.
         if (entity is IUpdateTrackingEntity record && !publishEvent)
         {
-            record.CreateTimeUtc = DateTime.UtcNow;
             record.UpdateTimeUtc = DateTime.UtcNow;
             record.UpdateMan = await GetUpdateMan();
             record.UpdateZone = $"{entity.GetType().Name}: Update";
@@ -408,7 +407,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
             // false.
             if (!(entity is IUpdateTrackingEntity record) || publishEvent) continue;
 
-            record.CreateTimeUtc = DateTime.UtcNow;
             record.UpdateTimeUtc = DateTime.UtcNow;
             record.UpdateMan = await GetUpdateMan();
             record.UpdateZone = $"{entity.GetType().Name}: Update";
@@ -456,7 +454,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                 if (entity is IUpdateTrackingEntity record)
                 {
-                    record.CreateTimeUtc = DateTime.UtcNow;
                     record.UpdateTimeUtc = DateTime.UtcNow;
                     record.UpdateMan = await GetUpdateMan();
                     record.UpdateZone = $"{entity.GetType().Name}: Delete";
@@ -472,7 +469,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                 if (entity is IUpdateTrackingEntity record)
                 {
-                    record.CreateTimeUtc = DateTime.UtcNow;
                     record.UpdateTimeUtc = DateTime.UtcNow;
                     record.UpdateMan = await GetUpdateMan();
                     record.UpdateZone = $"{entity.GetType().Name}: Delete";
@@ -539,7 +535,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
                         softDeletedEntity.Deleted = true;
                         if (entity is IUpdateTrackingEntity record)
                         {
-                            record.CreateTimeUtc = DateTime.UtcNow;
                             record.UpdateTimeUtc = DateTime.UtcNow;
                             record.UpdateMan = await GetUpdateMan();
                             record.UpdateZone = $"{entity.GetType().Name}: Delete";
@@ -552,7 +547,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
                         statusControlEntity.Status = -1;
                         if (entity is IUpdateTrackingEntity record)
                         {
-                            record.CreateTimeUtc = DateTime.UtcNow;
                             record.UpdateTimeUtc = DateTime.UtcNow;
                             record.UpdateMan = await GetUpdateMan();
                             record.UpdateZone = $"{entity.GetType().Name}: Delete";
@@ -616,7 +610,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                     if (entity is IUpdateTrackingEntity record)
                     {
-                        record.CreateTimeUtc = DateTime.UtcNow;
                         record.UpdateTimeUtc = DateTime.UtcNow;
                         record.UpdateMan = await GetUpdateMan();
                         record.UpdateZone = $"{entity.GetType().Name}: Undelete";
@@ -633,7 +626,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                     if (entity is IUpdateTrackingEntity record)
                     {
-                        record.CreateTimeUtc = DateTime.UtcNow;
                         record.UpdateTimeUtc = DateTime.UtcNow;
                         record.UpdateMan = await GetUpdateMan();
                         record.UpdateZone = $"{entity.GetType().Name}: Undelete";
@@ -665,7 +657,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                     if (entity is IUpdateTrackingEntity record)
                     {
-                        record.CreateTimeUtc = DateTime.UtcNow;
                         record.UpdateTimeUtc = DateTime.UtcNow;
                         record.UpdateMan = await GetUpdateMan();
                         if (SetActive == true)
@@ -696,7 +687,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
                     }
                     if (entity is IUpdateTrackingEntity record)
                     {
-                        record.CreateTimeUtc = DateTime.UtcNow;
                         record.UpdateTimeUtc = DateTime.UtcNow;
                         record.UpdateMan = await GetUpdateMan();
                         if (SetActive == true)
@@ -723,7 +713,15 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
     public virtual async Task<IList<TEntity>> EntityFromSqlAsync(string sql, params DataParameter[] parameters)
     {
         // Parameters are handed to FromSqlRaw; the SQL must return columns that map to TEntity.
-        return await _context.Set<TEntity>().FromSqlRaw(sql, parameters).ToListAsync();
+        using var command = _context.Database.GetDbConnection().CreateCommand();
+        var dbParameters = parameters.Select(p =>
+        {
+            var dbParameter = command.CreateParameter();
+            dbParameter.ParameterName = p.Name;
+            dbParameter.Value = p.Value ?? DBNull.Value;
+            return dbParameter;
+        }).Cast<object>().ToArray();
+        return await _context.Set<TEntity>().FromSqlRaw(sql, dbParameters).ToListAsync();
     }
 
     /// <summary>
