@@ -2954,8 +2954,8 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
                     b.HasIndex("SclassCode");
 
-                    // The index column order is (post, site, area), matching the column order of
-                    // the post point foreign key declared below.
+                    // The index column order is (post, site, area), which differs from the column
+                    // order of the post point foreign key declared below.
                     b.HasIndex("PostPointCode", "SiteCode", "SiteAreaCode");
 
                     b.ToTable("ServiceSiteClassDateEmployeeMapping");
@@ -3073,8 +3073,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasComment("Site Post Name");
 
                     // A three-part key. Attendance, rosters and mappings refer to it through
-                    // (SiteCode, SiteAreaCode, PostPointCode) in this order, except the class-date
-                    // mapping.
+                    // (SiteCode, SiteAreaCode, PostPointCode) in this order.
                     b.HasKey("SiteCode", "SiteAreaCode", "PostPointCode");
 
                     b.ToTable("ServiceSitePostPoints");
@@ -3786,12 +3785,11 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .IsRequired()
                         .HasConstraintName("FK_SiteClassDateEmployee_ServiceSiteAreas");
 
-                    // The foreign key columns are listed as (post, site, area), in the order
-                    // declared here. Keep this order the same as the matching index on this
-                    // entity.
+                    // The foreign key columns are listed as (site, area, post), in the order
+                    // declared here. Keep this order the same as the key of ServiceSitePostPoints.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSitePostPoint", "ServiceSitePostPoint")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
-                        .HasForeignKey("PostPointCode", "SiteCode", "SiteAreaCode")
+                        .HasForeignKey("SiteCode", "SiteAreaCode", "PostPointCode")
                         .IsRequired()
                         .HasConstraintName("FK_SiteClassDateEmployee_ServiceSitePostPoints");
 
