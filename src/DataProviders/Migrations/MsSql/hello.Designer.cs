@@ -1155,8 +1155,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     b.HasKey("SiteCode", "SiteAreaCode", "PostPointCode", "SclassCode", "Date", "EmployeeGuid").HasName("PK_SiteClassDateEmployee");
                     b.HasIndex("EmployeeGuid");
                     b.HasIndex("SclassCode");
-                    // This index follows the column order PostPointCode, SiteCode, SiteAreaCode,
-                    // which is the order used by the post-point foreign key below.
+                    // This index follows the column order PostPointCode, SiteCode, SiteAreaCode.
                     b.HasIndex("PostPointCode", "SiteCode", "SiteAreaCode");
                     b.ToTable("ServiceSiteClassDateEmployeeMapping");
                 });
@@ -1843,12 +1842,12 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasForeignKey("SiteCode", "SiteAreaCode")
                         .IsRequired()
                         .HasConstraintName("FK_SiteClassDateEmployee_ServiceSiteAreas");
-                    // This foreign key lists its columns as PostPointCode, SiteCode, SiteAreaCode.
+                    // This foreign key lists its columns as SiteCode, SiteAreaCode, PostPointCode.
                     // EF matches them to the principal key by position, so the order here has to
                     // line up with how ServiceSitePostPoints' key is matched.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSitePostPoint", "ServiceSitePostPoint")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
-                        .HasForeignKey("PostPointCode", "SiteCode", "SiteAreaCode")
+                        .HasForeignKey("SiteCode", "SiteAreaCode", "PostPointCode")
                         .IsRequired()
                         .HasConstraintName("FK_SiteClassDateEmployee_ServiceSitePostPoints");
                     b.Navigation("EmployeeGu");
