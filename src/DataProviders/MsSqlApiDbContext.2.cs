@@ -1402,7 +1402,7 @@ namespace SecuritySystem.Api.DataProviders
 
 				entity.HasOne(d => d.ServiceSitePostPoint)
 					.WithMany(p => p.ServiceSiteClassDateEmployeeMappings)
-					.HasForeignKey(d => new { d.PostPointCode, d.SiteCode, d.SiteAreaCode })
+					.HasForeignKey(d => new { d.SiteCode, d.SiteAreaCode, d.PostPointCode })
 					.HasConstraintName("FK_SiteClassDateEmployee_ServiceSitePostPoints")
 					.OnDelete(DeleteBehavior.ClientSetNull);
 			});
