@@ -328,11 +328,20 @@ public partial class EmployeeService : IEmployeeService
     /// <returns>EmployeeInsurance updated</returns>
     public virtual async Task<EmployeeInsurance> UpdateEmployeeInsuranceFromModelAsync(EmployeeInsuranceUpdateRequest model, int id)
     {
-        // Only an active, non-deleted insurance can be updated. Unlike create, this path does not
-        // convert RecursiveType to a short code.
+        // Only an active, non-deleted insurance can be updated. Like create, this path converts
+        // long RecursiveType names to a short code.
         EmployeeInsurance insurance = await GetEmployeeInsuranceAsync(id, UpdateViewCount: false);
 
         insurance = await _employeesFactory.PrepareEmployeeInsuranceFromUpdateModelAsync(insurance, model);
+
+        insurance.RecursiveType = model.RecursiveType?.ToLower() switch
+        {
+            "monthly" => "M",
+            "quarterly" => "Q",
+            "yearly" => "Y",
+            "once" => "O",
+            _ => insurance.RecursiveType
+        };
 
         await EmployeeInsuranceUpdateAsync(insurance);
 

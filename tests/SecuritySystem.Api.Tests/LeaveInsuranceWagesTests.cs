@@ -105,8 +105,9 @@ public class LeaveInsuranceWagesTests : IClassFixture<ApiFactory>
             ids.Add((int)(await _client.PostOk("/api/EmployeeInsurance/create", new { EmployeeGuid = employee, InsuranceProviderCode = code, InsuranceSchemeNo = "S-" + code, RecursiveType = "Monthly", EmployeePayAmount = 100 }))["data"]["id"]);
         var enrolments = await List("/api/EmployeeInsurance/list", "insuranceModels");
         Assert.Equal(new[] { "M", "M" }, enrolments.Select(e => (string)e["recursiveType"]));
-        await _client.PostOk($"/api/EmployeeInsurance/update/{ids[1]}", new { EmployeeGuid = employee, InsuranceProviderCode = "AXA", InsuranceSchemeNo = "S-AXA", RecursiveType = "Y", EmployeePayAmount = 1200 });
-        Assert.Equal(1200, (double)Row(await List("/api/EmployeeInsurance/list", "insuranceModels"), "id", ids[1])["employeePayAmount"]);
+        await _client.PostOk($"/api/EmployeeInsurance/update/{ids[1]}", new { EmployeeGuid = employee, InsuranceProviderCode = "AXA", InsuranceSchemeNo = "S-AXA", RecursiveType = "Yearly", EmployeePayAmount = 1200 });
+        var updated = Row(await List("/api/EmployeeInsurance/list", "insuranceModels"), "id", ids[1]);
+        Assert.Equal((1200, "Y"), ((double)updated["employeePayAmount"], (string)updated["recursiveType"]));
 
         await _client.PostOk($"/api/EmployeeInsurance/delete/{ids[0]}");
         Assert.Equal(new[] { ids[1] }, (await List("/api/EmployeeInsurance/list", "insuranceModels")).Select(e => (int)e["id"]));
