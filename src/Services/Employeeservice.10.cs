@@ -70,10 +70,14 @@ namespace SecuritySystem.Api.Services
                 }
                 else
                 {
-                    // The soft path passes the single row returned by GetHolidayDefAsync, so only
-                    // the first match for HolidaySet is marked deleted even when several rows
-                    // share that set.
-                    await HolidayDefDeleteAsync(AccountOverTime, deletePermentatly);
+                    // The soft path marks every not yet deleted row that shares this HolidaySet.
+                    IList<HolidayDef> activeHolidayDefs = await _employeeholidaydefRepository.GetAllAsync(query =>
+                    {
+                        query = query.Where(x => x.HolidaySet == HolidaySet);
+                        return query;
+                    }, includeDeleted: false);
+                    foreach (var holidayDef in activeHolidayDefs)
+                        await HolidayDefDeleteAsync(holidayDef, deletePermentatly);
                 }
             }
             catch (Exception ex) { throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.InternalServerError, ex)); }
@@ -231,8 +235,8 @@ namespace SecuritySystem.Api.Services
                 if (deletePermentatly)
                 {
                     // Hard delete removes all detail rows with this OtapplyCode, including
-                    // soft-deleted ones, whereas the soft path marks only the single row fetched
-                    // above.
+                    // soft-deleted ones, whereas the soft path marks only the rows not yet
+                    // deleted.
                     IList<EmployeeOverTimeDetail> overTimeDetails = await _employeeovertimedetailRepository.GetAllAsync(query =>
                     {
                         query = query.Where(x => x.OtapplyCode == OtapplyCode);
@@ -244,7 +248,13 @@ namespace SecuritySystem.Api.Services
                 }
                 else
                 {
-                    await EmployeeOverTimeDetailDeleteAsync(employeeovertimeDetail, deletePermentatly);
+                    IList<EmployeeOverTimeDetail> activeOverTimeDetails = await _employeeovertimedetailRepository.GetAllAsync(query =>
+                    {
+                        query = query.Where(x => x.OtapplyCode == OtapplyCode);
+                        return query;
+                    }, includeDeleted: false);
+                    foreach (var overTimeDetail in activeOverTimeDetails)
+                        await EmployeeOverTimeDetailDeleteAsync(overTimeDetail, deletePermentatly);
 
                 }
             }

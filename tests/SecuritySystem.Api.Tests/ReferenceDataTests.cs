@@ -117,6 +117,7 @@ public class ReferenceDataTests : IClassFixture<ApiFactory>
         await _client.PostOk("/api/Holiday/TypeDef/update/SG2025", new { holidayDate = "2025-08-09", holidayName = "National Day SG", isHalfDay = true });
         await Fails("/api/Holiday/TypeDef/update/XX2025", new { holidayDate = "2025-08-09", holidayName = "x" });
         await _client.PostOk("/api/Holiday/create", new { holidaySet = "MO2025", holidayDate = "2025-12-20", holidayName = "Macau Day" });
+        await _client.PostOk("/api/Holiday/create", new { holidaySet = "MO2025", holidayDate = "2025-12-21", holidayName = "Macau Day 2" });
         await _client.PostOk("/api/Holiday/TypeDef/delete/MO2025");
 
         var holidays = await List("/api/Holiday/list", "holidayDef");
@@ -226,6 +227,7 @@ public class ReferenceDataTests : IClassFixture<ApiFactory>
     public async Task Overtime_rules_applications_and_details_are_kept()
     {
         var employee = await Employee("OT1");
+        var other = await Employee("OT2");
         await _client.PostOk("/api/OverTimeCompensation/def/create", new { otcompensationCode = "NORMAL", otcompensationName = "Normal", byHour = true, salaryRate = 1.5 });
         await _client.PostOk("/api/OverTimeCompensation/def/create", new { otcompensationCode = "HOL", otcompensationName = "Holiday", salaryRate = 2.0 });
         await _client.PostOk("/api/OverTimeCompensation/def/update/HOL", new { otcompensationName = "Public holiday", salaryRate = 2.5, sundayRate = 2.0 });
@@ -240,9 +242,11 @@ public class ReferenceDataTests : IClassFixture<ApiFactory>
         await Fails("/api/OverTimeCompensation/Approval/update/NONE", new { applyReason = "x" });
         await _client.PostOk("/api/OverTimeCompensation/Detail/create", new { otapplyCode = "APP1", employeeGuid = employee, postPointCode = "GATE", startTime = "2025-03-01T18:00:00" });
         await _client.PostOk("/api/OverTimeCompensation/Detail/create", new { otapplyCode = "APP2", employeeGuid = employee, postPointCode = "LOBBY" });
+        await _client.PostOk("/api/OverTimeCompensation/Detail/create", new { otapplyCode = "APP2", employeeGuid = other, postPointCode = "LOBBY" });
         await _client.PostOk("/api/OverTimeCompensation/Detail/update/APP1", new { employeeGuid = employee, postPointCode = "GATE", startTime = "2025-03-01T18:00:00", endTime = "2025-03-01T21:00:00" });
         await Fails("/api/OverTimeCompensation/Detail/update/NONE", new { employeeGuid = employee, postPointCode = "x" });
         await _client.PostOk("/api/OverTimeCompensation/Detail/delete/APP2");
+        Assert.DoesNotContain(await List("/api/OverTimeCompensation/Detail/list", "overTimeDetail"), d => (string)d["otapplyCode"] == "APP2");
         await _client.PostOk("/api/OverTimeCompensation/Approval/delete/APP2");
 
         var approvals = await List("/api/OverTimeCompensation/Approval/list", "overTimeApproval");
