@@ -191,7 +191,7 @@ namespace SecuritySystem.Api
 
             app.UseRouting();
 
-            app.UseCors(x => x.SetIsOriginAllowed(origin => true).AllowAnyMethod().AllowAnyHeader().AllowCredentials());
+            app.UseCors(x => x.AllowAnyOrigin().AllowAnyMethod().AllowAnyHeader());
 
             var contentRootPath = env.ContentRootPath;
             var fileProviderPath = Path.Combine(contentRootPath, "Upload");
