@@ -355,11 +355,9 @@ namespace SecuritySystem.Api.DataProviders
                 throw new ArgumentNullException(nameof(entity));
             }
             // The audit fields are stamped only when publishEvent is false; with the default of
-            // true, the entity is saved with whatever audit values it already has. CreateTimeUtc
-            // is also set to now in this branch.
+            // true, the entity is saved with whatever audit values it already has.
             if (entity is IUpdateTrackingEntity e0 && publishEvent == false)
             {
-                e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                 e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                 e0.UpdateMan = (await GetUpdateMan());
                 e0.UpdateZone = entity.GetType().Name + ": Update";
@@ -388,7 +386,6 @@ namespace SecuritySystem.Api.DataProviders
                 {
                     if (entity is IUpdateTrackingEntity e0 && publishEvent == false)
                     {
-                        e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                         e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                         e0.UpdateMan = (await GetUpdateMan());
                         e0.UpdateZone = entity.GetType().Name + ": Update";
@@ -440,7 +437,6 @@ namespace SecuritySystem.Api.DataProviders
                     item.Deleted = true;
                     if (entity is IUpdateTrackingEntity e0)
                     {
-                        e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                         e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                         e0.UpdateMan = (await GetUpdateMan());
                         e0.UpdateZone = entity.GetType().Name + ": Delete";
@@ -456,7 +452,6 @@ namespace SecuritySystem.Api.DataProviders
                     en.Status = -1;
                     if (entity is IUpdateTrackingEntity e0)
                     {
-                        e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                         e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                         e0.UpdateMan = (await GetUpdateMan());
                         e0.UpdateZone = entity.GetType().Name + ": Delete";
@@ -549,7 +544,6 @@ namespace SecuritySystem.Api.DataProviders
                             en.Deleted = true;
                             if (entity is IUpdateTrackingEntity e0)
                             {
-                                e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                                 e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                                 e0.UpdateMan = (await GetUpdateMan());
                                 e0.UpdateZone = entity.GetType().Name + ": Delete";
@@ -563,7 +557,6 @@ namespace SecuritySystem.Api.DataProviders
                             e1.Status = -1;
                             if (entity is IUpdateTrackingEntity e0)
                             {
-                                e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                                 e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                                 e0.UpdateMan = (await GetUpdateMan());
                                 e0.UpdateZone = entity.GetType().Name + ": Delete";
@@ -620,7 +613,6 @@ namespace SecuritySystem.Api.DataProviders
                 en.Deleted = false;
                 if (entity is IUpdateTrackingEntity e0)
                 {
-                    e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                     e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                     e0.UpdateMan = (await GetUpdateMan());
                     e0.UpdateZone = entity.GetType().Name + ": Undelete";
@@ -636,7 +628,6 @@ namespace SecuritySystem.Api.DataProviders
                 e1.Status = 1;
                 if (entity is IUpdateTrackingEntity e0)
                 {
-                    e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                     e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                     e0.UpdateMan = (await GetUpdateMan());
                     e0.UpdateZone = entity.GetType().Name + ": Undelete";
@@ -669,7 +660,6 @@ namespace SecuritySystem.Api.DataProviders
                 item.Active = SetActive;
                 if (entity is IUpdateTrackingEntity e0)
                 {
-                    e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                     e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                     e0.UpdateMan = (await GetUpdateMan());
                     if (SetActive == true)
@@ -698,7 +688,6 @@ namespace SecuritySystem.Api.DataProviders
 
                 if (entity is IUpdateTrackingEntity e0)
                 {
-                    e0.CreateTimeUtc = new DateTime?(DateTime.UtcNow);
                     e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                     e0.UpdateMan = (await GetUpdateMan());
                     if (SetActive == true)
@@ -720,9 +709,17 @@ namespace SecuritySystem.Api.DataProviders
         {
 
 
-            // The parameters are handed to FromSqlRaw as they are. The SQL must return columns
-            // that map onto TEntity, and the result is tracked by the context.
-            return await this._context.Set<TEntity>().FromSqlRaw(sql, parameters).ToListAsync<TEntity>();
+            // The parameters go to FromSqlRaw as the provider's own parameters. The SQL must return
+            // columns that map onto TEntity, and the result is tracked by the context.
+            using var command = this._context.Database.GetDbConnection().CreateCommand();
+            var dbParameters = parameters.Select(p =>
+            {
+                var dbParameter = command.CreateParameter();
+                dbParameter.ParameterName = p.Name;
+                dbParameter.Value = p.Value ?? DBNull.Value;
+                return dbParameter;
+            }).Cast<object>().ToArray();
+            return await this._context.Set<TEntity>().FromSqlRaw(sql, dbParameters).ToListAsync<TEntity>();
 
         }
 
