@@ -3355,7 +3355,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSitePostPoint", "ServiceSitePostPoint")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
-                        .HasForeignKey("PostPointCode", "SiteCode", "SiteAreaCode")
+                        .HasForeignKey("SiteCode", "SiteAreaCode", "PostPointCode")
                         .HasConstraintName("FK_SiteClassDateEmployee_ServiceSitePostPoints")
                         .IsRequired();
 

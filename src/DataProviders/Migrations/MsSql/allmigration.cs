@@ -650,7 +650,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                 var postPointTable = table;
                 postPointTable.ForeignKey(
                     name: "FK_SiteClassDateEmployee_ServiceSitePostPoints",
-                    columns: x => new { x.PostPointCode, x.SiteCode, x.SiteAreaCode },
+                    columns: x => new { x.SiteCode, x.SiteAreaCode, x.PostPointCode },
                     principalTable: "ServiceSitePostPoints",
                     principalColumns: new[] { "SiteCode", "SiteAreaCode", "PostPointCode" },
                     onDelete: ReferentialAction.NoAction);

@@ -3480,13 +3480,12 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                         .HasConstraintName("FK_SiteClassDateEmployee_ServiceSiteAreas")
                         .IsRequired();
 
-                    // The key columns here are listed as PostPointCode, SiteCode, SiteAreaCode,
-                    // while the post point's own key runs SiteCode, SiteAreaCode, PostPointCode.
-                    // Any change to this relationship has to keep the two column lists in step,
+                    // The key columns here are listed as SiteCode, SiteAreaCode, PostPointCode,
+                    // as the post point's own key runs. Any change to this relationship has to keep the two column lists in step,
                     // because EF pairs foreign key and principal key columns by position.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSitePostPoint", "ServiceSitePostPoint")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
-                        .HasForeignKey("PostPointCode", "SiteCode", "SiteAreaCode")
+                        .HasForeignKey("SiteCode", "SiteAreaCode", "PostPointCode")
                         .HasConstraintName("FK_SiteClassDateEmployee_ServiceSitePostPoints")
                         .IsRequired();
 

@@ -3726,7 +3726,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
                     // ServiceSitePostPoints.
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSitePostPoint", "ServiceSitePostPoint")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
-                        .HasForeignKey("PostPointCode", "SiteCode", "SiteAreaCode")
+                        .HasForeignKey("SiteCode", "SiteAreaCode", "PostPointCode")
                         .IsRequired()
                         .HasConstraintName("FK_SiteClassDateEmployee_ServiceSitePostPoints");
 

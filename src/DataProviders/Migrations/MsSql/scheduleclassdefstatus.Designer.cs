@@ -3340,7 +3340,7 @@ namespace SecuritySystem.Api.DataProviders.Migrations.MsSql
 
                     b.HasOne("SecuritySystem.Api.Domain.ServiceSitePostPoint", "ServiceSitePostPoint")
                         .WithMany("ServiceSiteClassDateEmployeeMappings")
-                        .HasForeignKey("PostPointCode", "SiteCode", "SiteAreaCode")
+                        .HasForeignKey("SiteCode", "SiteAreaCode", "PostPointCode")
                         .IsRequired()
                         .HasConstraintName("FK_SiteClassDateEmployee_ServiceSitePostPoints");
 
