@@ -75,13 +75,11 @@ namespace SecuritySystem.Api.Controllers
         /// </summary>
         /// <param name="command"></param>
         /// <returns></returns>
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeAccomodation([FromQuery] EmployeeAccommodationSearchCommand command)
         {
             var response = new GenericResponseModel<EmployeeAccommodationListModel>();
 
-            // Listing is reachable without authentication because of AllowAnonymous above.
             var data = await _employeesService.GetAllEmployeeAccomodationAsync(command);
             response.Data = await _employeesFactory.PrepareEmployeeAccommodationListModelAsync(response.Data, data);
             return Ok(response);

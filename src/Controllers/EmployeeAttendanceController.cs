@@ -46,7 +46,6 @@ namespace SecuritySystem.Api.Controllers
 
       
         #region EmployeeAttendace
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeAttendance([FromBody] EmployeeAttendanceUpdateRequestModel model)
         {
@@ -64,7 +63,6 @@ namespace SecuritySystem.Api.Controllers
 
             return Ok(response);
         }
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeAttendance([FromQuery] EmployeeAttendanceSearchCommand command)
         {
@@ -75,7 +73,6 @@ namespace SecuritySystem.Api.Controllers
 
             return Ok(response);
         }
-        [AllowAnonymous]
         [HttpPost("update/{EmployeeGuid}")]
         public async Task<IActionResult> UpdateEmployeeAttendance([FromBody] EmployeeAttendanceUpdateRequestModel model, Guid EmployeeGuid)
         {

@@ -45,7 +45,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeEducation([FromBody] EmployeeEducationUpdateRequestModel model)
         {
@@ -63,7 +62,6 @@ namespace SecuritySystem.Api.Controllers
 
             return Ok(response);
         }
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeEducation([FromQuery] EmployeeEducationSearchCommand command)
         {
@@ -74,7 +72,6 @@ namespace SecuritySystem.Api.Controllers
 
             return Ok(response);
         }
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeEducationbyGUid([FromQuery] EmployeeEducationSearchCommand command, Guid employeeGuid)
         {

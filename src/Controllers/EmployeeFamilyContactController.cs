@@ -45,7 +45,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeFamilyContact([FromBody] EmployeeFamilyContactUpdateRequest model)
         {
@@ -63,7 +62,6 @@ namespace SecuritySystem.Api.Controllers
 
             return Ok(response);
         }
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeFamilyContact([FromQuery] EmployeeFamilyContactSearchCommand command)
         {
@@ -74,7 +72,6 @@ namespace SecuritySystem.Api.Controllers
 
             return Ok(response);
         }
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeFamilyContactbyGUid([FromQuery] EmployeeFamilyContactSearchCommand command, Guid employeeGuid)
         {

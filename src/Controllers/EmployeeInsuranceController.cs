@@ -82,7 +82,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("InsuranceProviderMaster/create")]
         public async Task<IActionResult> CreateInsuranceProviderMaster([FromBody] InsuranceProviderMasterUpdateRequest model)
         {
@@ -106,7 +105,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("InsuranceProviderMaster/update/{InsuranceProviderCode}")]
         public async Task<IActionResult> UpdateInsuranceProviderMaster([FromBody] InsuranceProviderMasterUpdateRequest model, string InsuranceProviderCode)
         {
@@ -125,7 +123,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("InsuranceSchememaster/create")]
         public async Task<IActionResult> CreateInsuranceSchemeMaster([FromBody] InsuranceSchmemeMasterUpdateRequest model)
         {
@@ -149,7 +146,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("InsuranceSchememaster/update/{InsuranceProviderCode}")]
         public async Task<IActionResult> UpdateInsuranceSchemeMaster([FromBody] InsuranceSchmemeMasterUpdateRequest model, string InsuranceProviderCode)
         {

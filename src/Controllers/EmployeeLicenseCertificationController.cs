@@ -47,7 +47,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeLicenseCertificate([FromQuery] EmployeeLicenseCertificateSearchCommand command)
         {
@@ -59,7 +58,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeLicenseCertificatebyGUid([FromQuery] EmployeeLicenseCertificateSearchCommand command, Guid employeeGuid)
         {

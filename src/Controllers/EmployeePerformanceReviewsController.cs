@@ -54,7 +54,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeePerformanceReview([FromQuery] EmployeePerformanceSearchCommand command)
         {

@@ -43,7 +43,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeePosition([FromBody] EmployeePositionUpdateRequestModel model)
         {
@@ -55,7 +54,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeePosition([FromQuery] EmployeePositionSearchCommand command)
         {
@@ -65,7 +63,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("PositionChangeApproval/create")]
         public async Task<IActionResult> CreateEmployeePositionChangeApproval([FromBody] EmployeePositionChangeApprovalUpdateRequest model)
         {
@@ -78,7 +75,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("PositionChangeApproval/list")]
         public async Task<IActionResult> ListEmployeePositionChangeApproval([FromQuery] EmployeePositionChangeApprovalSearchCommand command)
         {
@@ -107,7 +103,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpPost("PositionChange/create")]
         public async Task<IActionResult> CreateEmployeePositionChange([FromBody] EmployeePositionChangeUpdateRequest model)
         {
@@ -121,7 +116,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("PositionChange/list")]
         public async Task<IActionResult> ListEmployeePositionChange([FromQuery] EmployeePositionChangeSearchCommand command)
         {

@@ -49,7 +49,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
         #region EmployeeSkill
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeSkill([FromBody] EmployeeSkillUpdateRequest model)
         {
@@ -66,7 +65,6 @@ namespace SecuritySystem.Api.Controllers
             }
             return Ok(response);
         }
-        [AllowAnonymous]
 
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeSkill([FromQuery] EmployeeSkillSearchCommand command)
@@ -78,7 +76,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeSkillbyGUid([FromQuery] EmployeeSkillSearchCommand command, Guid employeeGuid)
         {

@@ -49,7 +49,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
         #region EmployeeStatus
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeStatus([FromBody] EmployeeStatusUpdateRequest model)
         {

@@ -37,7 +37,6 @@ namespace SecuritySystem.Api.Controllers
             _webHostEnvironment = webHostEnvironment;
         }
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeTraining(EmployeeTrainingUpdateRequest model)
         {
@@ -57,7 +56,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeTraining([FromQuery] EmployeeTrainingSearchCommand command)
         {
@@ -68,7 +66,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeTrainningbyGUid([FromQuery] EmployeeTrainingSearchCommand command, Guid employeeGuid)
         {

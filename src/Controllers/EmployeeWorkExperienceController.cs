@@ -37,7 +37,6 @@ namespace SecuritySystem.Api.Controllers
             _webHostEnvironment = webHostEnvironment;
         }
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeWorkExperience(EmployeeWorkExperienceUpdateRequest model)
         {
@@ -57,7 +56,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeWorkExperiencebyGUid([FromQuery] EmployeeWorkExperienceSearchCommand command, Guid employeeGuid)
         {
@@ -67,7 +65,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeWorkExperience([FromQuery] EmployeeWorkExperienceSearchCommand command)
         {

@@ -49,7 +49,6 @@ public class LeaveTypeDefController : BaseController
 
     #region TypeDef
 
-    [AllowAnonymous]
     [HttpPost("TypeDef/create")]
     public async Task<IActionResult> CreateLeaveTypeDef([FromBody] LeaveTypeDefUpdateRequest model)
     {
@@ -79,7 +78,6 @@ public class LeaveTypeDefController : BaseController
         return Ok(response);
     }
 
-    [AllowAnonymous]
     [HttpPost("TypeDef/update/{LeaveTypeCode}")]
     public async Task<IActionResult> UpdateLeaveTypeDef([FromBody] LeaveTypeDefUpdateRequest model, string LeaveTypeCode)
     {
@@ -107,7 +105,6 @@ public class LeaveTypeDefController : BaseController
 
     #endregion
     #region Leave
-    [AllowAnonymous]
     [HttpPost("create")]
     public async Task<IActionResult> CreateEmployeeLeave([FromBody] EmployeeLeaveUpdateRequestModel model)
     {
@@ -124,7 +121,6 @@ public class LeaveTypeDefController : BaseController
             return Ok(response);
     }
 
-    [AllowAnonymous]
     [HttpGet("list")]
     public async Task<IActionResult> ListEmployeeLeave([FromQuery] EmployeeLeaveSearchCommandModel command)
     {
@@ -137,7 +133,6 @@ public class LeaveTypeDefController : BaseController
         return Ok(response);
     }
 
-    [AllowAnonymous]
     [HttpPost("update/{leaveid}")]
     public async Task<IActionResult> UpdateEmployeeLeave([FromBody] EmployeeLeaveUpdateRequestModel model, int leaveid)
     {
@@ -165,7 +160,6 @@ public class LeaveTypeDefController : BaseController
 
     #endregion
     #region Aprroval
-    [AllowAnonymous]
     [HttpPost("Aprroval/create")]
     public async Task<IActionResult> CreateLeaveAprroval([FromBody] EmployeeLeaveApprovalUpdateRequest model)
     {
@@ -185,7 +179,6 @@ public class LeaveTypeDefController : BaseController
             return Ok(response);
     }
 
-    [AllowAnonymous]
     [HttpGet("Aprroval/list")]
     public async Task<IActionResult> ListLeaveAprroval([FromQuery] EmployeeLeaveApprovalSearchCommand command)
     {
@@ -198,7 +191,6 @@ public class LeaveTypeDefController : BaseController
         return Ok(response);
     }
 
-    [AllowAnonymous]
     [HttpPost("Aprroval/update/{EmployeeGuid}")]
     public async Task<IActionResult> UpdateLeaveAprroval([FromBody] EmployeeLeaveApprovalUpdateRequest model, Guid EmployeeGuid)
     {
@@ -226,7 +218,6 @@ public class LeaveTypeDefController : BaseController
 
     #endregion
     #region AnnualHistory
-    [AllowAnonymous]
     [HttpPost("AnnualHistory/create")]
     public async Task<IActionResult> CreateLeaveAnnualHistory([FromBody] EmployeeAnnualLeaveHistoryUpdateRequest model)
     {
@@ -243,7 +234,6 @@ public class LeaveTypeDefController : BaseController
             return Ok(response);
     }
 
-    [AllowAnonymous]
     [HttpGet("AnnualHistory/list")]
     public async Task<IActionResult> ListLeaveAnnualHistory([FromQuery] EmployeeAnnualLeaveHistorySearchCommand command)
     {
@@ -256,7 +246,6 @@ public class LeaveTypeDefController : BaseController
         return Ok(response);
     }
 
-    [AllowAnonymous]
     [HttpPost("AnnualHistory/update/{EmployeeGuid}")]
     public async Task<IActionResult> UpdateAnnualHistory([FromBody] EmployeeAnnualLeaveHistoryUpdateRequest model, Guid EmployeeGuid)
     {

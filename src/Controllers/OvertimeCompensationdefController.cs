@@ -25,7 +25,6 @@ namespace SecuritySystem.Api.Controllers
 
         #region OverTimeApproval
 
-        [AllowAnonymous]
         [HttpPost("Approval/create")]
         public async Task<IActionResult> CreateOTApproval([FromBody] EmployeeOverTimeApprovalUpdateRequest model)
         {
@@ -38,7 +37,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpGet("Approval/list")]
         public async Task<IActionResult> ListOTApproval([FromQuery] EmployeeOverTimeApprovalSearchCommand command)
         {
@@ -50,7 +48,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpPost("Approval/update/{OtapplyCode}")]
         public async Task<IActionResult> UpdateOTApproval([FromBody] EmployeeOverTimeApprovalUpdateRequest model, string OtapplyCode)
         {
@@ -83,7 +80,6 @@ namespace SecuritySystem.Api.Controllers
 
         }
         #region OTCompensationdef
-        [AllowAnonymous]
         [HttpPost("def/create")]
         public async Task<IActionResult> CreateOTCompensation([FromBody] OverTimeCompensationDefUpdateRequest model)
         {
@@ -108,7 +104,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpPost("def/update/{OtcompensationCode}")]
         public async Task<IActionResult> UpdateOTCompensation([FromBody] OverTimeCompensationDefUpdateRequest model, string OtcompensationCode)
         {
@@ -130,7 +125,6 @@ namespace SecuritySystem.Api.Controllers
         #endregion
         
         #region OverTimeDetail
-        [AllowAnonymous]
         [HttpPost("Detail/create")]
         public async Task<IActionResult> CreateOTDetail([FromBody] EmployeeOverTimeDetailUpdateRequest model)
         {
@@ -143,7 +137,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpGet("Detail/list")]
         public async Task<IActionResult> ListOTDetail([FromQuery] EmployeeOverTimeDetailSearchCommand command)
         {
@@ -155,7 +148,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpPost("Detail/update/{OtapplyCode}")]
         public async Task<IActionResult> UpdateOTDetail([FromBody] EmployeeOverTimeDetailUpdateRequest model, string OtapplyCode)
         {

@@ -44,7 +44,6 @@ namespace SecuritySystem.Api.Controllers
 
         #region methods EmployeeRosterPlanning
             [HttpPost("RosterPlanning/create")]
-            [AllowAnonymous]
             public async Task<IActionResult> CreateRosterPlanning([FromBody] EmployeeRosterPlanningUpdateRequest model)
             {
                 var response = new GenericResponseModel<EmployeeRosterPlanningModel>();
@@ -60,7 +59,6 @@ namespace SecuritySystem.Api.Controllers
             }
 
             [HttpGet("RosterPlanning/list")]
-            [AllowAnonymous]
             public async Task<IActionResult> ListRosterPlanning([FromQuery] EmployeeRosterPlanningSearchCommand command)
             {
                var response = new GenericResponseModel<EmployeeRosterPlanningListModel>();
@@ -72,7 +70,6 @@ namespace SecuritySystem.Api.Controllers
             }
 
             [HttpGet("RosterPlanning/Search")]
-            [AllowAnonymous]
             public async Task<IActionResult> SearchListRosterPlanning([FromQuery] SearchEmployeeRosterPlanning command)
             {
             
@@ -82,7 +79,6 @@ namespace SecuritySystem.Api.Controllers
             }
 
             [HttpPost("RosterPlanning/update/{EmployeeGuid}")]
-            [AllowAnonymous]
             public async Task<IActionResult> UpdateRosterPlanning([FromBody] EmployeeRosterPlanningUpdateRequest model, Guid EmployeeGuid)
             {
                 var response = new GenericResponseModel<EmployeeRosterPlanningModel>();
@@ -128,7 +124,6 @@ namespace SecuritySystem.Api.Controllers
 
         #region method ScheduleClassDef
         [HttpPost("ClassDef/create")]
-        [AllowAnonymous]
         public async Task<IActionResult> CreateScheduleClassDef([FromBody] ScheduleClassDefUpdateRequest model)
         {
             var response = new GenericResponseModel<ScheduleClassDefModel>();
@@ -157,7 +152,6 @@ namespace SecuritySystem.Api.Controllers
 
             [HttpPost("ClassDef/update/{SclassCode}")]
     
-            [AllowAnonymous]
             public async Task<IActionResult> UpdateScheduleClassDef([FromBody] ScheduleClassDefUpdateRequest model, string SclassCode)
             {
                 var response = new GenericResponseModel<ScheduleClassDefModel>();
@@ -196,7 +190,6 @@ namespace SecuritySystem.Api.Controllers
 
         #region methods ScheduleRoasterRule
         [HttpPost("RosterRule/create")]
-            [AllowAnonymous]
             public async Task<IActionResult> CreateScheduleRosterRule([FromBody] ScheduleRosterRuleUpdateRequest model)
             {
                 var response = new GenericResponseModel<ScheduleRosterRuleModel>();
@@ -246,7 +239,6 @@ namespace SecuritySystem.Api.Controllers
            }
 
            [HttpPost("RosterRule/update/{RosterCode}")]
-           [AllowAnonymous]
            public async Task<IActionResult> UpdateScheduleRosterRule([FromBody] ScheduleRosterRuleUpdateRequest model, string RosterCode)
            {
             var response = new GenericResponseModel<ScheduleRosterRuleModel>();
@@ -276,7 +268,6 @@ namespace SecuritySystem.Api.Controllers
         #region methodd ScheduleRoasterSequence
 
         [HttpPost("RosterSequence/create")]
-        [AllowAnonymous]
         public async Task<IActionResult> CreateScheduleRosterSequence([FromBody] ScheduleRosterSequenceUpdateRequest model)
            {
             var response = new GenericResponseModel<ScheduleRosterSequenceListModel>();
@@ -294,7 +285,6 @@ namespace SecuritySystem.Api.Controllers
              }
 
         [HttpPost("RosterSequence/update/{SSequenceCode}")] 
-        [AllowAnonymous]
         public async Task<IActionResult> UpdateScheduleRosterSequence([FromBody] ScheduleRosterSequenceUpdateRequest model, string SSequenceCode)
            
             {

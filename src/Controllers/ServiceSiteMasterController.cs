@@ -78,7 +78,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("Mapping/list")]
         public async Task<IActionResult> ListEmployeeServiceSiteMapping([FromQuery] EmployeeServiceSiteMappingSearchCommand command)
         {
@@ -116,7 +115,6 @@ namespace SecuritySystem.Api.Controllers
         }
         #region Site Area Methods
 
-        [AllowAnonymous]
         [HttpPost("ServiceSiteArea/create")]
         public async Task<IActionResult> CreateServiceSiteArea([FromBody] ServiceSiteAreasUpdateRequest model)
         {
@@ -171,7 +169,6 @@ namespace SecuritySystem.Api.Controllers
         #endregion
 
         #region Site Master Methods
-        [AllowAnonymous]
         [HttpPost("ServiceSiteMaster/create")]
         public async Task<IActionResult> CreateServiceSiteMaster([FromBody] ServiceSiteMasterUpdateRequest model)
         {
@@ -226,7 +223,6 @@ namespace SecuritySystem.Api.Controllers
         #endregion
 
         #region Post Point Methods
-        [AllowAnonymous]
         [HttpPost("ServiceSitePostPoint/create")]
         public async Task<IActionResult> CreateServiceSitePostPoint([FromBody] ServiceSitePostPointUpdateRequest model)
         {
@@ -255,7 +251,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("ServiceSitePostPoint/update/{PostPointCode}")]
         public async Task<IActionResult> UpdateServiceSitePostPoint([FromBody] ServiceSitePostPointUpdateRequest model, string PostPointCode)
         {

@@ -46,7 +46,6 @@ namespace SecuritySystem.Api.Controllers
 
         #region RewardPenalty
 
-        [AllowAnonymous]
         [HttpPost("RewardPenalty/create")]
         public async Task<IActionResult> CreateEmployeeRewardPenalty([FromBody] EmployeeRewardPenaltyUpdateRequest model)
         {
@@ -65,7 +64,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpGet("RewardPenalty/list")]
         public async Task<IActionResult> ListEmployeeRewardPenalty([FromQuery] EmployeeRewardPenaltySearchCommand command)
         {
@@ -78,7 +76,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeRewardPenaltybyGUid([FromQuery] EmployeeRewardPenaltySearchCommand command, Guid employeeGuid)
         {
@@ -116,7 +113,6 @@ namespace SecuritySystem.Api.Controllers
 
         #region EmployeeWagesAllowance
 
-        [AllowAnonymous]
         [HttpPost("Allowance/create")]
         public async Task<IActionResult> CreateEmployeeWagesAllowance([FromBody] EmployeeWagesAllowanceDetailUpdateRequest model)
         {
@@ -132,7 +128,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpGet("Allowance/list")]
         public async Task<IActionResult> ListEmployeeWagesAllowance([FromQuery] EmployeeWagesAllowanceDetailSearchCommand command)
         {
@@ -144,7 +139,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("Allowance/list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeWagesAllowancebyGUid([FromQuery] EmployeeWagesAllowanceDetailSearchCommand command, Guid employeeGuid)
         {
@@ -181,7 +175,6 @@ namespace SecuritySystem.Api.Controllers
 
         #region EmployeeWagesDeductionDetail
 
-        [AllowAnonymous]
         [HttpPost("Deduction/create")]
         public async Task<IActionResult> CreateEmployeeWagesDeduction([FromBody] EmployeeWagesDeductionDetailUpdateRequest model)
         {
@@ -197,7 +190,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpGet("Deduction/list")]
         public async Task<IActionResult> ListEmployeeWagesDeduction([FromQuery] EmployeeWagesDeductionDetailSearchCommand command)
         {
@@ -210,7 +202,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("Deduction/list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeWagesDeductionebyGUid([FromQuery] EmployeeWagesDeductionDetailSearchCommand command, Guid employeeGuid)
         {
@@ -223,7 +214,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("Deduction/update/{id}")]
         public async Task<IActionResult> UpdateEmployeeWagesDeduction([FromBody] EmployeeWagesDeductionDetailUpdateRequest model, int id)
         {
@@ -248,7 +238,6 @@ namespace SecuritySystem.Api.Controllers
         #endregion
 
         #region EmployeeWagesMaster
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeWagesMaster([FromBody] EmployeeWagesMasterUpdateRequest model)
         {
@@ -264,7 +253,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeWagesMaster([FromQuery] EmployeeWagesMasterSearchCommand command)
         {
