@@ -33,7 +33,7 @@ public class ReferenceDataTests : IClassFixture<ApiFactory>
         Assert.Contains(text, reply);
     }
 
-    /// <summary>An employee through api/employees/create (given an identity document: without one its reply fails, J1).</summary>
+    /// <summary>An employee through api/employees/create (given an identity document: without one its reply fails).</summary>
     private async Task<string> Employee(string code)
         => (string)(await _client.PostOk("/api/employees/create", new { employeeCode = code, statusId = 1, firstName = code, proofdetail = new { iddocNo = code } }))["data"]["employeeGuid"];
 

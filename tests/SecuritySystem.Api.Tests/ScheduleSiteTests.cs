@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SecuritySystem.Api.Tests;
 
-/// <summary>Client sites, guard assignments, shifts, roster patterns, roster planning and attendance (J7–J11).</summary>
+/// <summary>Client sites, guard assignments, shifts, roster patterns, roster planning and attendance.</summary>
 public class ScheduleSiteTests : IClassFixture<ApiFactory>
 {
     private readonly HttpClient _c;
