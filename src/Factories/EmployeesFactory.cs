@@ -828,174 +828,174 @@ namespace SecuritySystem.Api.Factories
             return await Task.FromResult(model);
         }
 
-        public async Task<EmployeeAllowanceDeductionItemDefListModel> PrepareEmployeeAllowancesDeductionItemDefListModelAsync(EmployeeAllowanceDeductionItemDefListModel models, IList<EmployeeAllowancesDeductionItemDef> accodef)
+        public async Task<EmployeeAllowanceDeductionItemDefListModel> PrepareEmployeeAllowancesDeductionItemDefListModelAsync(EmployeeAllowanceDeductionItemDefListModel models, IList<EmployeeAllowancesDeductionItemDef> itemDefs)
         {
             if (models == null)
                 models = new EmployeeAllowanceDeductionItemDefListModel();
 
-            foreach (var item in accodef)
-                models.allowanceDeductionItemdef.Add(await PrepareEmployeeAllowancesDeductionItemDefModelAsync(model: null, accodef: item));
+            foreach (var item in itemDefs)
+                models.allowanceDeductionItemdef.Add(await PrepareEmployeeAllowancesDeductionItemDefModelAsync(model: null, itemDef: item));
 
             return await Task.FromResult(models);
         }
 
-        public async Task<EmployeeAllowancesDeductionItemDef> PrepareEmployeeAllowancesDeductionItemDefUpdateRequestAsync(EmployeeAllowancesDeductionItemDef accodef, EmployeeAllowanceDeductionItemDefUpdateRequest model)
+        public async Task<EmployeeAllowancesDeductionItemDef> PrepareEmployeeAllowancesDeductionItemDefUpdateRequestAsync(EmployeeAllowancesDeductionItemDef itemDef, EmployeeAllowanceDeductionItemDefUpdateRequest model)
         {
-            if (accodef == null)
-                accodef = new EmployeeAllowancesDeductionItemDef();
+            if (itemDef == null)
+                itemDef = new EmployeeAllowancesDeductionItemDef();
 
-            accodef = await Task.FromResult(_mapper.Map(model, accodef));
+            itemDef = await Task.FromResult(_mapper.Map(model, itemDef));
 
-            return accodef;
+            return itemDef;
         }
 
-        public async Task<EmployeeAllowanceDeductionItemDefModel> PrepareEmployeeAllowancesDeductionItemDefModelAsync(EmployeeAllowanceDeductionItemDefModel model, EmployeeAllowancesDeductionItemDef accodef)
+        public async Task<EmployeeAllowanceDeductionItemDefModel> PrepareEmployeeAllowancesDeductionItemDefModelAsync(EmployeeAllowanceDeductionItemDefModel model, EmployeeAllowancesDeductionItemDef itemDef)
         {
-            model = _mapper.Map<EmployeeAllowanceDeductionItemDefModel>(accodef);
+            model = _mapper.Map<EmployeeAllowanceDeductionItemDefModel>(itemDef);
 
             return await Task.FromResult(model);
         }
 
-        public async Task<EmployeeDefaultAllowanceDeductionLIstModel> PrepareEEmployeeDefaultAllowanceDeductionLIstModelAsync(EmployeeDefaultAllowanceDeductionLIstModel models, IList<EmployeeDefaultAllowanceDeductionDef> accodef)
+        public async Task<EmployeeDefaultAllowanceDeductionLIstModel> PrepareEEmployeeDefaultAllowanceDeductionLIstModelAsync(EmployeeDefaultAllowanceDeductionLIstModel models, IList<EmployeeDefaultAllowanceDeductionDef> defaultAllowanceDeductions)
         {
             if (models == null)
                 models = new EmployeeDefaultAllowanceDeductionLIstModel();
 
-            foreach (var item in accodef)
-                models.allowanceDeduction.Add(await PrepareEmployeeDefaultAllowanceDeductionModelAsync(model: null, accodef: item));
+            foreach (var item in defaultAllowanceDeductions)
+                models.allowanceDeduction.Add(await PrepareEmployeeDefaultAllowanceDeductionModelAsync(model: null, defaultAllowanceDeduction: item));
 
             return await Task.FromResult(models);
         }
 
-        public async Task<EmployeeDefaultAllowanceDeductionDef> PrepareEmployeeDefaultAllowanceDeductionDefUpdateRequestAsync(EmployeeDefaultAllowanceDeductionDef accodef, EmployeeDefaultAllowanceDeductionUpdateRequest model)
+        public async Task<EmployeeDefaultAllowanceDeductionDef> PrepareEmployeeDefaultAllowanceDeductionDefUpdateRequestAsync(EmployeeDefaultAllowanceDeductionDef defaultAllowanceDeduction, EmployeeDefaultAllowanceDeductionUpdateRequest model)
         {
-            if (accodef == null)
-                accodef = new EmployeeDefaultAllowanceDeductionDef();
+            if (defaultAllowanceDeduction == null)
+                defaultAllowanceDeduction = new EmployeeDefaultAllowanceDeductionDef();
 
-            accodef = await Task.FromResult(_mapper.Map(model, accodef));
+            defaultAllowanceDeduction = await Task.FromResult(_mapper.Map(model, defaultAllowanceDeduction));
 
-            return accodef;
+            return defaultAllowanceDeduction;
         }
 
-        public async Task<EmployeeDefaultAllowanceDeductionModel> PrepareEmployeeDefaultAllowanceDeductionModelAsync(EmployeeDefaultAllowanceDeductionModel model, EmployeeDefaultAllowanceDeductionDef accodef)
+        public async Task<EmployeeDefaultAllowanceDeductionModel> PrepareEmployeeDefaultAllowanceDeductionModelAsync(EmployeeDefaultAllowanceDeductionModel model, EmployeeDefaultAllowanceDeductionDef defaultAllowanceDeduction)
         {
-            model = _mapper.Map<EmployeeDefaultAllowanceDeductionModel>(accodef);
+            model = _mapper.Map<EmployeeDefaultAllowanceDeductionModel>(defaultAllowanceDeduction);
 
             return await Task.FromResult(model);
         }
 
-        public async Task<EmployeeRewardPenaltyListModel> PrepareEmployeeRewardPenaltyLIstModelAsync(EmployeeRewardPenaltyListModel models, IList<EmployeeRewardPenalty> accodef)
+        public async Task<EmployeeRewardPenaltyListModel> PrepareEmployeeRewardPenaltyLIstModelAsync(EmployeeRewardPenaltyListModel models, IList<EmployeeRewardPenalty> rewardPenalties)
         {
             if (models == null)
                 models = new EmployeeRewardPenaltyListModel();
 
-            foreach (var item in accodef)
-                models.rewardPenalty.Add(await PrepareEmployeeRewardPenaltyModelAsync(model: null, accodef: item));
+            foreach (var item in rewardPenalties)
+                models.rewardPenalty.Add(await PrepareEmployeeRewardPenaltyModelAsync(model: null, rewardPenalty: item));
 
             return await Task.FromResult(models);
         }
 
-        public async Task<EmployeeRewardPenalty> PrepareEmployeeRewardPenaltyUpdateRequestAsync(EmployeeRewardPenalty accodef, EmployeeRewardPenaltyUpdateRequest model)
+        public async Task<EmployeeRewardPenalty> PrepareEmployeeRewardPenaltyUpdateRequestAsync(EmployeeRewardPenalty rewardPenalty, EmployeeRewardPenaltyUpdateRequest model)
         {
-            if (accodef == null)
-                accodef = new EmployeeRewardPenalty();
+            if (rewardPenalty == null)
+                rewardPenalty = new EmployeeRewardPenalty();
 
-            accodef = await Task.FromResult(_mapper.Map(model, accodef));
+            rewardPenalty = await Task.FromResult(_mapper.Map(model, rewardPenalty));
 
-            return accodef;
+            return rewardPenalty;
         }
 
-        public async Task<EmployeeRewardPenaltyModel> PrepareEmployeeRewardPenaltyModelAsync(EmployeeRewardPenaltyModel model, EmployeeRewardPenalty accodef)
+        public async Task<EmployeeRewardPenaltyModel> PrepareEmployeeRewardPenaltyModelAsync(EmployeeRewardPenaltyModel model, EmployeeRewardPenalty rewardPenalty)
         {
-            model = _mapper.Map<EmployeeRewardPenaltyModel>(accodef);
+            model = _mapper.Map<EmployeeRewardPenaltyModel>(rewardPenalty);
 
             return await Task.FromResult(model);
         }
 
-        public async Task<EmployeeWagesMasterListModel> PrepareEmployeeWagesMasterLIstModelAsync(EmployeeWagesMasterListModel models, IList<EmployeeWagesMaster> accodef)
+        public async Task<EmployeeWagesMasterListModel> PrepareEmployeeWagesMasterLIstModelAsync(EmployeeWagesMasterListModel models, IList<EmployeeWagesMaster> wagesMasters)
         {
             if (models == null)
                 models = new EmployeeWagesMasterListModel();
 
-            foreach (var item in accodef)
-                models.wagesMaster.Add(await PrepareEmployeeWagesMasterModelAsync(model: null, accodef: item));
+            foreach (var item in wagesMasters)
+                models.wagesMaster.Add(await PrepareEmployeeWagesMasterModelAsync(model: null, wagesMaster: item));
 
             return await Task.FromResult(models);
         }
 
-        public async Task<EmployeeWagesMaster> PrepareEmployeeWagesMasterUpdateRequestAsync(EmployeeWagesMaster accodef, EmployeeWagesMasterUpdateRequest model)
+        public async Task<EmployeeWagesMaster> PrepareEmployeeWagesMasterUpdateRequestAsync(EmployeeWagesMaster wagesMaster, EmployeeWagesMasterUpdateRequest model)
         {
-            if (accodef == null)
-                accodef = new EmployeeWagesMaster();
+            if (wagesMaster == null)
+                wagesMaster = new EmployeeWagesMaster();
 
-            accodef = await Task.FromResult(_mapper.Map(model, accodef));
+            wagesMaster = await Task.FromResult(_mapper.Map(model, wagesMaster));
 
-            return accodef;
+            return wagesMaster;
         }
 
-        public async Task<EmployeeWagesMasterModel> PrepareEmployeeWagesMasterModelAsync(EmployeeWagesMasterModel model, EmployeeWagesMaster accodef)
+        public async Task<EmployeeWagesMasterModel> PrepareEmployeeWagesMasterModelAsync(EmployeeWagesMasterModel model, EmployeeWagesMaster wagesMaster)
         {
-            model = _mapper.Map<EmployeeWagesMasterModel>(accodef);
+            model = _mapper.Map<EmployeeWagesMasterModel>(wagesMaster);
 
             return await Task.FromResult(model);
         }
 
-        public async Task<EmployeeWagesAllowanceDetailListModel> PrepareEmployeeWagesAllowanceDetailListModelAsync(EmployeeWagesAllowanceDetailListModel models, IList<EmployeeWagesAllowanceDetail> accodef)
+        public async Task<EmployeeWagesAllowanceDetailListModel> PrepareEmployeeWagesAllowanceDetailListModelAsync(EmployeeWagesAllowanceDetailListModel models, IList<EmployeeWagesAllowanceDetail> wagesAllowances)
         {
             if (models == null)
                 models = new EmployeeWagesAllowanceDetailListModel();
 
-            foreach (var item in accodef)
-                models.wagesAllowance.Add(await PrepareEmployeeWagesAllowanceDetailModelAsync(model: null, accodef: item));
+            foreach (var item in wagesAllowances)
+                models.wagesAllowance.Add(await PrepareEmployeeWagesAllowanceDetailModelAsync(model: null, wagesAllowance: item));
 
             return await Task.FromResult(models);
         }
 
-        public async Task<EmployeeWagesAllowanceDetail> PrepareEmployeeWagesAllowanceDetailUpdateRequestAsync(EmployeeWagesAllowanceDetail accodef, EmployeeWagesAllowanceDetailUpdateRequest model)
+        public async Task<EmployeeWagesAllowanceDetail> PrepareEmployeeWagesAllowanceDetailUpdateRequestAsync(EmployeeWagesAllowanceDetail wagesAllowance, EmployeeWagesAllowanceDetailUpdateRequest model)
         {
-            if (accodef == null)
-                accodef = new EmployeeWagesAllowanceDetail();
+            if (wagesAllowance == null)
+                wagesAllowance = new EmployeeWagesAllowanceDetail();
 
-            accodef = await Task.FromResult(_mapper.Map(model, accodef));
+            wagesAllowance = await Task.FromResult(_mapper.Map(model, wagesAllowance));
 
-            return accodef;
+            return wagesAllowance;
         }
 
-        public async Task<EmployeeWagesAllowanceDetailModel> PrepareEmployeeWagesAllowanceDetailModelAsync(EmployeeWagesAllowanceDetailModel model, EmployeeWagesAllowanceDetail accodef)
+        public async Task<EmployeeWagesAllowanceDetailModel> PrepareEmployeeWagesAllowanceDetailModelAsync(EmployeeWagesAllowanceDetailModel model, EmployeeWagesAllowanceDetail wagesAllowance)
         {
             // The caller's model is replaced here, and RecId is then set on the new instance.
-            model = _mapper.Map<EmployeeWagesAllowanceDetailModel>(accodef);
+            model = _mapper.Map<EmployeeWagesAllowanceDetailModel>(wagesAllowance);
             // RecId is copied by hand after mapping, so the model always carries the stored
             // record's RecId whatever the mapping profile does with that member.
-            model.RecId = accodef.RecId;
+            model.RecId = wagesAllowance.RecId;
 
             return await Task.FromResult(model);
         }
 
-        public async Task<EmployeeWagesDeductionDetailListModel> PrepareEmployeeWagesDeductionDetailLIstModelAsync(EmployeeWagesDeductionDetailListModel models, IList<EmployeeWagesDeductionDetail> accodef)
+        public async Task<EmployeeWagesDeductionDetailListModel> PrepareEmployeeWagesDeductionDetailLIstModelAsync(EmployeeWagesDeductionDetailListModel models, IList<EmployeeWagesDeductionDetail> wagesDeductions)
         {
             if (models == null)
                 models = new EmployeeWagesDeductionDetailListModel();
 
-            foreach (var item in accodef)
-                models.wagesDeduction.Add(await PrepareEmployeeWagesDeductionDetailModelAsync(model: null, accodef: item));
+            foreach (var item in wagesDeductions)
+                models.wagesDeduction.Add(await PrepareEmployeeWagesDeductionDetailModelAsync(model: null, wagesDeduction: item));
 
             return await Task.FromResult(models);
         }
 
-        public async Task<EmployeeWagesDeductionDetail> PrepareEmployeeWagesDeductionDetailUpdateRequestAsync(EmployeeWagesDeductionDetail accodef, EmployeeWagesDeductionDetailUpdateRequest model)
+        public async Task<EmployeeWagesDeductionDetail> PrepareEmployeeWagesDeductionDetailUpdateRequestAsync(EmployeeWagesDeductionDetail wagesDeduction, EmployeeWagesDeductionDetailUpdateRequest model)
         {
-            if (accodef == null)
-                accodef = new EmployeeWagesDeductionDetail();
+            if (wagesDeduction == null)
+                wagesDeduction = new EmployeeWagesDeductionDetail();
 
-            accodef = await Task.FromResult(_mapper.Map(model, accodef));
+            wagesDeduction = await Task.FromResult(_mapper.Map(model, wagesDeduction));
 
-            return accodef;
+            return wagesDeduction;
         }
 
-        public async Task<EmployeeWagesDeductionDetailModel> PrepareEmployeeWagesDeductionDetailModelAsync(EmployeeWagesDeductionDetailModel model, EmployeeWagesDeductionDetail accodef)
+        public async Task<EmployeeWagesDeductionDetailModel> PrepareEmployeeWagesDeductionDetailModelAsync(EmployeeWagesDeductionDetailModel model, EmployeeWagesDeductionDetail wagesDeduction)
         {
-            model = _mapper.Map<EmployeeWagesDeductionDetailModel>(accodef);
+            model = _mapper.Map<EmployeeWagesDeductionDetailModel>(wagesDeduction);
 
             return await Task.FromResult(model);
         }

@@ -20,19 +20,19 @@ namespace SecuritySystem.Api.Factories
         /// filter settings can travel with it.
         /// </summary>
         Task<EmployeeAttendanceListModel> PrepareEmployeeAttendanceListModelAsync(EmployeeAttendanceListModel models,
-            IList<EmployeeAttendance> employeeSites);
+            IList<EmployeeAttendance> attendances);
 
         /// <summary>
         /// Applies an attendance update request onto an existing attendance record and yields the
         /// record type. Await it before saving, because the fields may not be copied yet while the
         /// task is running.
         /// </summary>
-        Task<EmployeeAttendance> PrepareEmployeeAttendanceFromUpdateModelAsync(EmployeeAttendance employeeSite, EmployeeAttendanceUpdateRequestModel model);
+        Task<EmployeeAttendance> PrepareEmployeeAttendanceFromUpdateModelAsync(EmployeeAttendance attendance, EmployeeAttendanceUpdateRequestModel model);
         /// <summary>
         /// Fills a single attendance model from one stored record. The model is passed in rather
         /// than created here, so the caller decides its starting state.
         /// </summary>
-        Task<EmployeeAttendanceModel> PrepareEmployeeAttendanceModelAsync(EmployeeAttendanceModel model, EmployeeAttendance employeeSite);
+        Task<EmployeeAttendanceModel> PrepareEmployeeAttendanceModelAsync(EmployeeAttendanceModel model, EmployeeAttendance attendance);
         #endregion
         #region System General Def
 
@@ -223,10 +223,9 @@ namespace SecuritySystem.Api.Factories
 
         Task<EmployeeFamilyContact> PrepareEmployeeFamilyContactUpdateRequestAsync(EmployeeFamilyContact familyContact, EmployeeFamilyContactUpdateRequest model);
         /// <summary>
-        /// Returns one family contact model. The record parameter is named accomodation but has the
-        /// type EmployeeFamilyContact.
+        /// Returns one family contact model.
         /// </summary>
-        Task<EmployeeFamilyContactModel> PrepareEmployeeFamilyContactModelAsync(EmployeeFamilyContactModel model, EmployeeFamilyContact accomodation);
+        Task<EmployeeFamilyContactModel> PrepareEmployeeFamilyContactModelAsync(EmployeeFamilyContactModel model, EmployeeFamilyContact familyContact);
 
         #endregion
 
@@ -289,7 +288,7 @@ namespace SecuritySystem.Api.Factories
         /// whatever its name says.
         /// </summary>
         Task<EmployeePositionChangeListModel> PrepareEmployeePositionChangeListModelAsync(EmployeePositionChangeListModel models,
-            IList<EmployeePositionChange> employeeInsurances);
+            IList<EmployeePositionChange> positionChanges);
         Task<EmployeePositionChange> PrepareEmployeePositionChangeFromUpdateModelAsync(EmployeePositionChange positionChange, EmployeePositionChangeUpdateRequest model);
         Task<EmployeePositionChangeModel> PrepareEmployeePositionChangeModelAsync(EmployeePositionChangeModel model, EmployeePositionChange positionChange);
         #endregion
@@ -364,10 +363,10 @@ namespace SecuritySystem.Api.Factories
         /// model types use Allowance.
         /// </summary>
         Task<EmployeeAllowanceDeductionItemDefListModel> PrepareEmployeeAllowancesDeductionItemDefListModelAsync(EmployeeAllowanceDeductionItemDefListModel models,
-            IList<EmployeeAllowancesDeductionItemDef> accodef);
+            IList<EmployeeAllowancesDeductionItemDef> itemDefs);
 
-        Task<EmployeeAllowancesDeductionItemDef> PrepareEmployeeAllowancesDeductionItemDefUpdateRequestAsync(EmployeeAllowancesDeductionItemDef accodef, EmployeeAllowanceDeductionItemDefUpdateRequest model);
-        Task<EmployeeAllowanceDeductionItemDefModel> PrepareEmployeeAllowancesDeductionItemDefModelAsync(EmployeeAllowanceDeductionItemDefModel model, EmployeeAllowancesDeductionItemDef accodef);
+        Task<EmployeeAllowancesDeductionItemDef> PrepareEmployeeAllowancesDeductionItemDefUpdateRequestAsync(EmployeeAllowancesDeductionItemDef itemDef, EmployeeAllowanceDeductionItemDefUpdateRequest model);
+        Task<EmployeeAllowanceDeductionItemDefModel> PrepareEmployeeAllowancesDeductionItemDefModelAsync(EmployeeAllowanceDeductionItemDefModel model, EmployeeAllowancesDeductionItemDef itemDef);
 
         #endregion
 
@@ -378,10 +377,10 @@ namespace SecuritySystem.Api.Factories
         /// implementations.
         /// </summary>
         Task<EmployeeDefaultAllowanceDeductionLIstModel> PrepareEEmployeeDefaultAllowanceDeductionLIstModelAsync(EmployeeDefaultAllowanceDeductionLIstModel models,
-            IList<EmployeeDefaultAllowanceDeductionDef> accodef);
+            IList<EmployeeDefaultAllowanceDeductionDef> defaultAllowanceDeductions);
 
-        Task<EmployeeDefaultAllowanceDeductionDef> PrepareEmployeeDefaultAllowanceDeductionDefUpdateRequestAsync(EmployeeDefaultAllowanceDeductionDef accodef, EmployeeDefaultAllowanceDeductionUpdateRequest model);
-        Task<EmployeeDefaultAllowanceDeductionModel> PrepareEmployeeDefaultAllowanceDeductionModelAsync(EmployeeDefaultAllowanceDeductionModel model, EmployeeDefaultAllowanceDeductionDef accodef);
+        Task<EmployeeDefaultAllowanceDeductionDef> PrepareEmployeeDefaultAllowanceDeductionDefUpdateRequestAsync(EmployeeDefaultAllowanceDeductionDef defaultAllowanceDeduction, EmployeeDefaultAllowanceDeductionUpdateRequest model);
+        Task<EmployeeDefaultAllowanceDeductionModel> PrepareEmployeeDefaultAllowanceDeductionModelAsync(EmployeeDefaultAllowanceDeductionModel model, EmployeeDefaultAllowanceDeductionDef defaultAllowanceDeduction);
 
         #endregion
 
@@ -395,10 +394,10 @@ namespace SecuritySystem.Api.Factories
         /// Rewards and penalties list mapping. The method name uses LIst.
         /// </summary>
         Task<EmployeeRewardPenaltyListModel> PrepareEmployeeRewardPenaltyLIstModelAsync(EmployeeRewardPenaltyListModel models,
-            IList<EmployeeRewardPenalty> accodef);
+            IList<EmployeeRewardPenalty> rewardPenalties);
 
-        Task<EmployeeRewardPenalty> PrepareEmployeeRewardPenaltyUpdateRequestAsync(EmployeeRewardPenalty accodef, EmployeeRewardPenaltyUpdateRequest model);
-        Task<EmployeeRewardPenaltyModel> PrepareEmployeeRewardPenaltyModelAsync(EmployeeRewardPenaltyModel model, EmployeeRewardPenalty accodef);
+        Task<EmployeeRewardPenalty> PrepareEmployeeRewardPenaltyUpdateRequestAsync(EmployeeRewardPenalty rewardPenalty, EmployeeRewardPenaltyUpdateRequest model);
+        Task<EmployeeRewardPenaltyModel> PrepareEmployeeRewardPenaltyModelAsync(EmployeeRewardPenaltyModel model, EmployeeRewardPenalty rewardPenalty);
 
         #endregion
 
@@ -409,10 +408,10 @@ namespace SecuritySystem.Api.Factories
         /// per-item lines.
         /// </summary>
         Task<EmployeeWagesMasterListModel> PrepareEmployeeWagesMasterLIstModelAsync(EmployeeWagesMasterListModel models,
-            IList<EmployeeWagesMaster> accodef);
+            IList<EmployeeWagesMaster> wagesMasters);
 
-        Task<EmployeeWagesMaster> PrepareEmployeeWagesMasterUpdateRequestAsync(EmployeeWagesMaster accodef, EmployeeWagesMasterUpdateRequest model);
-        Task<EmployeeWagesMasterModel> PrepareEmployeeWagesMasterModelAsync(EmployeeWagesMasterModel model, EmployeeWagesMaster accodef);
+        Task<EmployeeWagesMaster> PrepareEmployeeWagesMasterUpdateRequestAsync(EmployeeWagesMaster wagesMaster, EmployeeWagesMasterUpdateRequest model);
+        Task<EmployeeWagesMasterModel> PrepareEmployeeWagesMasterModelAsync(EmployeeWagesMasterModel model, EmployeeWagesMaster wagesMaster);
 
         #endregion
 
@@ -422,10 +421,10 @@ namespace SecuritySystem.Api.Factories
         /// Allowance line items belonging to wages.
         /// </summary>
         Task<EmployeeWagesAllowanceDetailListModel> PrepareEmployeeWagesAllowanceDetailListModelAsync(EmployeeWagesAllowanceDetailListModel models,
-            IList<EmployeeWagesAllowanceDetail> accodef);
+            IList<EmployeeWagesAllowanceDetail> wagesAllowances);
 
-        Task<EmployeeWagesAllowanceDetail> PrepareEmployeeWagesAllowanceDetailUpdateRequestAsync(EmployeeWagesAllowanceDetail accodef, EmployeeWagesAllowanceDetailUpdateRequest model);
-        Task<EmployeeWagesAllowanceDetailModel> PrepareEmployeeWagesAllowanceDetailModelAsync(EmployeeWagesAllowanceDetailModel model, EmployeeWagesAllowanceDetail accodef);
+        Task<EmployeeWagesAllowanceDetail> PrepareEmployeeWagesAllowanceDetailUpdateRequestAsync(EmployeeWagesAllowanceDetail wagesAllowance, EmployeeWagesAllowanceDetailUpdateRequest model);
+        Task<EmployeeWagesAllowanceDetailModel> PrepareEmployeeWagesAllowanceDetailModelAsync(EmployeeWagesAllowanceDetailModel model, EmployeeWagesAllowanceDetail wagesAllowance);
 
         #endregion
 
@@ -435,10 +434,10 @@ namespace SecuritySystem.Api.Factories
         /// Deduction line items belonging to wages. The method name uses LIst.
         /// </summary>
         Task<EmployeeWagesDeductionDetailListModel> PrepareEmployeeWagesDeductionDetailLIstModelAsync(EmployeeWagesDeductionDetailListModel models,
-            IList<EmployeeWagesDeductionDetail> accodef);
+            IList<EmployeeWagesDeductionDetail> wagesDeductions);
 
-        Task<EmployeeWagesDeductionDetail> PrepareEmployeeWagesDeductionDetailUpdateRequestAsync(EmployeeWagesDeductionDetail accodef, EmployeeWagesDeductionDetailUpdateRequest model);
-        Task<EmployeeWagesDeductionDetailModel> PrepareEmployeeWagesDeductionDetailModelAsync(EmployeeWagesDeductionDetailModel model, EmployeeWagesDeductionDetail accodef);
+        Task<EmployeeWagesDeductionDetail> PrepareEmployeeWagesDeductionDetailUpdateRequestAsync(EmployeeWagesDeductionDetail wagesDeduction, EmployeeWagesDeductionDetailUpdateRequest model);
+        Task<EmployeeWagesDeductionDetailModel> PrepareEmployeeWagesDeductionDetailModelAsync(EmployeeWagesDeductionDetailModel model, EmployeeWagesDeductionDetail wagesDeduction);
 
         #endregion
 
