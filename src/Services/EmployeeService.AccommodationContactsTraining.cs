@@ -625,14 +625,14 @@ namespace SecuritySystem.Api.Services
         public async Task<EmployeeFamilyContact> CreateEmployeeFamilyContactAsync(EmployeeFamilyContactUpdateRequest model)
         {
             // The factory receives null and its returned contact is inserted.
-            EmployeeFamilyContact accommodation = null;
+            EmployeeFamilyContact familyContact = null;
 
             try
             {
-                accommodation = await _employeesFactory.PrepareEmployeeFamilyContactUpdateRequestAsync(accommodation, model);
+                familyContact = await _employeesFactory.PrepareEmployeeFamilyContactUpdateRequestAsync(familyContact, model);
 
-                await EmployeeFamilyContactInsertAsync(accommodation);
-                return accommodation;
+                await EmployeeFamilyContactInsertAsync(familyContact);
+                return familyContact;
             }
             catch (Exception ex)
             {
@@ -649,12 +649,12 @@ namespace SecuritySystem.Api.Services
         public async Task<EmployeeFamilyContact> UpdateEmployeeFamilyContactFromModelAsync(EmployeeFamilyContactUpdateRequest model, int id)
         {
             // A missing or inactive id throws NotFound outside any try.
-            var accommodation = await GetEmployeeFamilyContactAsync(id);
+            var familyContact = await GetEmployeeFamilyContactAsync(id);
 
-            accommodation = await _employeesFactory.PrepareEmployeeFamilyContactUpdateRequestAsync(accommodation, model);
+            familyContact = await _employeesFactory.PrepareEmployeeFamilyContactUpdateRequestAsync(familyContact, model);
 
-            await EmployeeFamilyContactUpdateAsync(accommodation);
-            return accommodation;
+            await EmployeeFamilyContactUpdateAsync(familyContact);
+            return familyContact;
         }
 
         /// <summary>

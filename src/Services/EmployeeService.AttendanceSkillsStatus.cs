@@ -52,11 +52,11 @@ namespace SecuritySystem.Api.Services
         /// <summary>
         /// Wraps any repository failure as insertException so callers see one AppException type.
         /// </summary>
-        private async Task EmployeeAnnualLeaveHistoryInsertAsync(EmployeeAnnualLeaveHistory leaveApproval)
+        private async Task EmployeeAnnualLeaveHistoryInsertAsync(EmployeeAnnualLeaveHistory annualLeaveHistory)
         {
             try
             {
-                await _employeeannualleavehistoryRepository.InsertAsync(leaveApproval);
+                await _employeeannualleavehistoryRepository.InsertAsync(annualLeaveHistory);
             }
             catch (Exception ex)
             {
@@ -68,11 +68,11 @@ namespace SecuritySystem.Api.Services
         /// Reports ErrorCode.unKnown with ex.Message rather than a dedicated update code; callers
         /// matching on codes must expect unKnown here.
         /// </summary>
-        private async Task EmployeeAnnualLeaveHistoryUpdateAsync(EmployeeAnnualLeaveHistory leaveApproval)
+        private async Task EmployeeAnnualLeaveHistoryUpdateAsync(EmployeeAnnualLeaveHistory annualLeaveHistory)
         {
             try
             {
-                await _employeeannualleavehistoryRepository.UpdateAsync(leaveApproval);
+                await _employeeannualleavehistoryRepository.UpdateAsync(annualLeaveHistory);
             }
             catch (Exception ex)
             {
@@ -84,11 +84,11 @@ namespace SecuritySystem.Api.Services
         /// <summary>
         /// rDelete goes straight to the repository; this wrapper adds no checks of its own.
         /// </summary>
-        private async Task EmployeeAnnualLeaveHistoryDeleteAsync(EmployeeAnnualLeaveHistory leaveApproval, bool rDelete)
+        private async Task EmployeeAnnualLeaveHistoryDeleteAsync(EmployeeAnnualLeaveHistory annualLeaveHistory, bool rDelete)
         {
             try
             {
-                await _employeeannualleavehistoryRepository.DeleteAsync(leaveApproval, DeletePermanently: rDelete);
+                await _employeeannualleavehistoryRepository.DeleteAsync(annualLeaveHistory, DeletePermanently: rDelete);
             }
             catch (Exception ex)
             {
@@ -413,16 +413,16 @@ namespace SecuritySystem.Api.Services
         public async Task<EmployeeAttendance> GetEmployeeAttendanceAsync(Guid EmployeeGuid, bool ThrowException = true,
            bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var Status = await _employeeAttendanceRepository.GetByExpressionFirstOrDefaultAsync(d=>d.EmployeeGuid==EmployeeGuid, includeDeleted, ActiveOnly, DeletedOnly);
+            var attendance = await _employeeAttendanceRepository.GetByExpressionFirstOrDefaultAsync(d=>d.EmployeeGuid==EmployeeGuid, includeDeleted, ActiveOnly, DeletedOnly);
 
             // With ThrowException false, a missing row returns null and the caller must check for
             // it.
-            if (Status == null && ThrowException)
+            if (attendance == null && ThrowException)
             {
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.notFound, null, null, "not found."));
             }
 
-            return Status;
+            return attendance;
         }
 
         public async Task<IPagedList<EmployeeAttendance>> GetAllEmployeeAttendanceAsync(EmployeeAttendanceSearchCommand command)
@@ -430,12 +430,12 @@ namespace SecuritySystem.Api.Services
 
             // Page index 0 with page size int.MaxValue returns every matching row as a single
             // page; only the deleted and active flags from the command filter the result.
-            var Status = await _employeeAttendanceRepository.GetAllPagedAsync(query =>
+            var attendances = await _employeeAttendanceRepository.GetAllPagedAsync(query =>
             {
                 return query;
             }, 0, int.MaxValue, false, command.IncludeDeleted, command.ActiveOnly, command.DeletedOnly);
 
-            return Status;
+            return attendances;
 
         }
 
@@ -468,10 +468,10 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<EmployeeAttendance> UpdateEmployeeAttendanceFromModelAsync(EmployeeAttendanceUpdateRequestModel model, Guid EmployeeGuid)
         {
-            EmployeeAttendance skill = await GetEmployeeAttendanceAsync(EmployeeGuid);
-            skill = await _employeesFactory.PrepareEmployeeAttendanceFromUpdateModelAsync(skill, model);
-            await EmployeeAttendanceUpdateAsync(skill);
-            return skill;
+            EmployeeAttendance attendance = await GetEmployeeAttendanceAsync(EmployeeGuid);
+            attendance = await _employeesFactory.PrepareEmployeeAttendanceFromUpdateModelAsync(attendance, model);
+            await EmployeeAttendanceUpdateAsync(attendance);
+            return attendance;
         }
 
         public async Task DeleteEmployeeAttendanceAsync(Guid EmployeeGuid, bool deletePermentatly)
@@ -481,7 +481,7 @@ namespace SecuritySystem.Api.Services
             {
                 // ActiveOnly is false so inactive rows can still be deleted; a missing row throws
                 // notFound before anything is removed.
-                var skill = await GetEmployeeAttendanceAsync(EmployeeGuid, true, false);
+                var attendance = await GetEmployeeAttendanceAsync(EmployeeGuid, true, false);
 
                 if (deletePermentatly)
                 {
@@ -497,7 +497,7 @@ namespace SecuritySystem.Api.Services
                     return;
                 }
 
-                await EmployeeSkillDeleteAsync(skill, deletePermentatly);
+                await EmployeeAttendanceDeleteAsync(attendance, deletePermentatly);
             }
             catch (Exception ex)
             {
@@ -514,14 +514,14 @@ namespace SecuritySystem.Api.Services
         public async Task<EmployeeSkill> GetEmployeeSkillAsync(int SkillId, bool ThrowException = true,
            bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var Status = await _employeeSkillRepository.GetByIdAsync(SkillId, includeDeleted, ActiveOnly, DeletedOnly);
+            var skill = await _employeeSkillRepository.GetByIdAsync(SkillId, includeDeleted, ActiveOnly, DeletedOnly);
 
-            if (Status == null && ThrowException)
+            if (skill == null && ThrowException)
             {
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.notFound, null, null, "not found."));
             }
 
-            return Status;
+            return skill;
         }
 
         public async Task<IPagedList<EmployeeSkill>> GetAllEmployeeSkillAsync(EmployeeSkillSearchCommand command)
@@ -529,12 +529,12 @@ namespace SecuritySystem.Api.Services
 
             // Returns all skills as one page; the command supplies only the deleted and active
             // flags.
-            var Status = await _employeeSkillRepository.GetAllPagedAsync(query =>
+            var skills = await _employeeSkillRepository.GetAllPagedAsync(query =>
             {
                 return query;
             }, 0, int.MaxValue, false, command.IncludeDeleted, command.ActiveOnly, command.DeletedOnly);
 
-            return Status;
+            return skills;
         }
 
         /// <summary>
@@ -730,14 +730,14 @@ namespace SecuritySystem.Api.Services
         public async Task<SystemGeneralDef> GetSystemGeneralDefAsync(string DefineType, bool ThrowException = true,
            bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var Status = await _systemgeneraldefRepository.GetByExpressionFirstOrDefaultAsync(d => d.DefineType == DefineType, includeDeleted, ActiveOnly, DeletedOnly);
+            var systemGeneralDef = await _systemgeneraldefRepository.GetByExpressionFirstOrDefaultAsync(d => d.DefineType == DefineType, includeDeleted, ActiveOnly, DeletedOnly);
 
-            if (Status == null && ThrowException)
+            if (systemGeneralDef == null && ThrowException)
             {
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.notFound, null, null, "not found."));
             }
 
-            return Status;
+            return systemGeneralDef;
         }
 
         /// <summary>
@@ -746,15 +746,15 @@ namespace SecuritySystem.Api.Services
         public async Task<IList<SystemGeneralDef>> GetSystemGeneralDefqAsync(string DefineType, bool ThrowException = true,
           bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var Status = await _systemgeneraldefRepository.GetByExpressionAsync(d => d.DefineType == DefineType, includeDeleted, ActiveOnly, DeletedOnly);
+            var systemGeneralDefs = await _systemgeneraldefRepository.GetByExpressionAsync(d => d.DefineType == DefineType, includeDeleted, ActiveOnly, DeletedOnly);
 
             // Only a null result throws; an empty list is returned as it is.
-            if (Status == null && ThrowException)
+            if (systemGeneralDefs == null && ThrowException)
             {
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.notFound, null, null, "not found."));
             }
 
-            return Status;
+            return systemGeneralDefs;
         }
 
         #endregion employee systemgeneraldef

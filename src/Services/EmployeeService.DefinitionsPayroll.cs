@@ -26,17 +26,17 @@ namespace SecuritySystem.Api.Services
         {
             // This stays null until the factory returns. Any failure in preparing or inserting is
             // reported as CHANGES_NOT_SAVED.
-            SystemGeneralDef aaccodef = null;
+            SystemGeneralDef systemGeneralDef = null;
 
             try
             {
                 // The factory receives null here, so it has to build a new entity from the model
                 // rather than copy onto an existing one.
-                aaccodef = await _employeesFactory.PrepareSystemGeneralDefUpdateRequestAsync(aaccodef, model);
+                systemGeneralDef = await _employeesFactory.PrepareSystemGeneralDefUpdateRequestAsync(systemGeneralDef, model);
 
-                await SystemGeneralDefInsertAsync(aaccodef);
+                await SystemGeneralDefInsertAsync(systemGeneralDef);
 
-                return aaccodef;
+                return systemGeneralDef;
             }
             catch (Exception ex)
             {
@@ -51,15 +51,15 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<SystemGeneralDef> UpdateSystemGeneralDefFromModelAsync(SystemGeneralDefUpdateRequest model, string DefineType)
         {
-            var accodef = await GetSystemGeneralDefAsync(DefineType, ThrowException: true);
+            var systemGeneralDef = await GetSystemGeneralDefAsync(DefineType, ThrowException: true);
 
             // The factory receives the tracked entity and its result replaces the local reference.
             // Whatever it returns is what gets saved.
-            accodef = await _employeesFactory.PrepareSystemGeneralDefUpdateRequestAsync(accodef, model);
+            systemGeneralDef = await _employeesFactory.PrepareSystemGeneralDefUpdateRequestAsync(systemGeneralDef, model);
 
-            await SystemGeneralDefUpdateAsync(accodef);
+            await SystemGeneralDefUpdateAsync(systemGeneralDef);
 
-            return accodef;
+            return systemGeneralDef;
         }
 
         public async Task DeleteSystemGeneralDefAsync(string DefineType, bool deletePermentatly)
@@ -69,7 +69,7 @@ namespace SecuritySystem.Api.Services
                 // The lookup runs first so that a missing code fails before anything is deleted.
                 // Because it sits inside the try, its KEY_NOT_FOUND error reaches the caller
                 // wrapped as CHANGES_NOT_SAVED, with the original exception attached.
-                var accodef = await GetSystemGeneralDefAsync(DefineType, ThrowException: true, ActiveOnly:false);
+                var systemGeneralDef = await GetSystemGeneralDefAsync(DefineType, ThrowException: true, ActiveOnly:false);
 
                 // A permanent delete removes every row whose DefineType matches, not only the
                 // entity found above. A soft delete goes through SystemGeneralDefDeleteAsync with
@@ -81,7 +81,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     }, activeOnly: true), DeletePermanently: true);
                 else
-                    await SystemGeneralDefDeleteAsync(accodef, deletePermentatly);
+                    await SystemGeneralDefDeleteAsync(systemGeneralDef, deletePermentatly);
             }
             catch (Exception ex)
             {
@@ -140,15 +140,15 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<Payroll> UpdatePayrollFromModelAsync(PayrollUpdateRequest model, int id)
         {
-            var status = await GetPayrollAsync(id, ThrowException: true);
+            var payroll = await GetPayrollAsync(id, ThrowException: true);
 
             // The loaded payroll is handed to the factory, and whatever it returns is saved and
             // returned.
-            status = await _employeesFactory.PreparePayrollUpdateRequestAsync(status, model);
+            payroll = await _employeesFactory.PreparePayrollUpdateRequestAsync(payroll, model);
 
-            await PayrollUpdateAsync(status);
+            await PayrollUpdateAsync(payroll);
 
-            return status;
+            return payroll;
         }
         public async Task DeletePayrollAsync(int id, bool deletePermentatly)
         {
@@ -156,7 +156,7 @@ namespace SecuritySystem.Api.Services
             {
                 // ActiveOnly is false here, so inactive payrolls can be deleted too. A missing id
                 // still throws, and the catch below re-wraps that error as CHANGES_NOT_SAVED.
-                var status = await GetPayrollAsync(id, ThrowException: true, ActiveOnly: false);
+                var payroll = await GetPayrollAsync(id, ThrowException: true, ActiveOnly: false);
 
                 // On the permanent path the rows are fetched again by id and removed in bulk. On
                 // the soft path only the already loaded entity is passed on.
@@ -167,7 +167,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     }, activeOnly: true), DeletePermanently: true);
                 else
-                    await PayrollDeleteAsync(status, deletePermentatly);
+                    await PayrollDeleteAsync(payroll, deletePermentatly);
             }
             catch (Exception ex)
             {
@@ -184,11 +184,11 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<DepartmentDef> GetEmployeeDepartmentAsync(string departmentcode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _employeedepartmentRepository.GetByExpressionFirstOrDefaultAsync(d => d.DepartmentCode == departmentcode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
+            var department = await _employeedepartmentRepository.GetByExpressionFirstOrDefaultAsync(d => d.DepartmentCode == departmentcode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
-            if (status == null && ThrowException)
+            if (department == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
-            return status;
+            return department;
         }
         /// <summary>
         /// The whole department list is returned in a single page with no extra filtering.
@@ -223,11 +223,11 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<DepartmentPositionDef> GetEmployeePositionAsync(string DeparmentCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _employeepositionRepository.GetByExpressionFirstOrDefaultAsync(d => d.DeparmentCode == DeparmentCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
+            var position = await _employeepositionRepository.GetByExpressionFirstOrDefaultAsync(d => d.DeparmentCode == DeparmentCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
-            if (status == null && ThrowException)
+            if (position == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
-            return status;
+            return position;
         }
         /// <summary>
         /// Every position that passes the flag filters is returned in one page.
@@ -261,11 +261,11 @@ namespace SecuritySystem.Api.Services
 
         public async Task<OverTimeCompensationDef> GetOTCompensationAsync(string OtcompensationCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _overtimecompensationRepository.GetByExpressionFirstOrDefaultAsync(d => d.OtcompensationCode == OtcompensationCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
+            var overTimeCompensation = await _overtimecompensationRepository.GetByExpressionFirstOrDefaultAsync(d => d.OtcompensationCode == OtcompensationCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
-            if (status == null && ThrowException)
+            if (overTimeCompensation == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
-            return status;
+            return overTimeCompensation;
         }
         /// <summary>
         /// All compensation definitions that pass the flags are returned at once.
@@ -338,11 +338,11 @@ namespace SecuritySystem.Api.Services
 
         public async Task<InsuranceProviderMaster> GetInsuranceProviderMasterAsync(string InsuranceProviderCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _insuranceprovidermasterRepository.GetByExpressionFirstOrDefaultAsync(d => d.InsuranceProviderCode == InsuranceProviderCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
+            var insuranceProvider = await _insuranceprovidermasterRepository.GetByExpressionFirstOrDefaultAsync(d => d.InsuranceProviderCode == InsuranceProviderCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
-            if (status == null && ThrowException)
+            if (insuranceProvider == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
-            return status;
+            return insuranceProvider;
         }
         /// <summary>
         /// All providers that pass the flags come back in a single page.
@@ -419,11 +419,11 @@ namespace SecuritySystem.Api.Services
         /// </summary>
         public async Task<InsuranceSchmemeMaster> GetInsuranceSchemeMasterAsync(string InsuranceProviderCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var status = await _insuranceschememasterRepository.GetByExpressionFirstOrDefaultAsync(d => d.InsuranceProviderCode == InsuranceProviderCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
+            var insuranceScheme = await _insuranceschememasterRepository.GetByExpressionFirstOrDefaultAsync(d => d.InsuranceProviderCode == InsuranceProviderCode, includeDeleted, activeOnly: ActiveOnly, deletedOnly: DeletedOnly);
 
-            if (status == null && ThrowException)
+            if (insuranceScheme == null && ThrowException)
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.KEY_NOT_FOUND, null, null, "not found."));
-            return status;
+            return insuranceScheme;
         }
         /// <summary>
         /// All schemes that pass the flags come back in a single page.

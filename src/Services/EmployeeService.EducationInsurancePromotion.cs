@@ -64,15 +64,15 @@ public partial class EmployeeService : IEmployeeService
     {
         // The default filters apply here, so only an active, non-deleted review can be updated.
         // Update has no try/catch, so a NotFound AppException reaches the caller unchanged.
-        EmployeePerformanceReview accommodation = await GetEmployeePerformanceReviewAsync(id, UpdateViewCount: false);
+        EmployeePerformanceReview performanceReview = await GetEmployeePerformanceReviewAsync(id, UpdateViewCount: false);
 
         // The factory's return value replaces the loaded instance, and that returned object is the
         // one passed to the update.
-        accommodation = await _employeesFactory.PrepareEmployeePerformanceUpdateRequestAsync(accommodation, model);
+        performanceReview = await _employeesFactory.PrepareEmployeePerformanceUpdateRequestAsync(performanceReview, model);
 
-        await EmployeePerformanceReviewUpdateAsync(accommodation);
+        await EmployeePerformanceReviewUpdateAsync(performanceReview);
 
-        return accommodation;
+        return performanceReview;
     }
 
     /// <summary>

@@ -22,13 +22,13 @@ namespace SecuritySystem.Api.Services
 
             // The factory receives null here, which is how it is asked to build a new entity
             // rather than map onto an existing one.
-            HolidayDef AccountOverTime = null;
+            HolidayDef holidayDef = null;
 
             try
             {
-                AccountOverTime = await _employeesFactory.PrepareHolidayDefUpdateRequestAsync(AccountOverTime, model);
-                await HolidayDefInsertAsync(AccountOverTime);
-                return AccountOverTime;
+                holidayDef = await _employeesFactory.PrepareHolidayDefUpdateRequestAsync(holidayDef, model);
+                await HolidayDefInsertAsync(holidayDef);
+                return holidayDef;
             }
             catch (Exception ex)
             {
@@ -43,10 +43,10 @@ namespace SecuritySystem.Api.Services
         {
             // Only active, non-deleted records can be updated; a missing or inactive set surfaces
             // as ObjectNotFound, because this method has no catch that would rewrap it.
-            var AccountOverTime = await GetHolidayDefAsync(HolidaySet,true,true,false,false,false);
-            AccountOverTime = await _employeesFactory.PrepareHolidayDefUpdateRequestAsync(AccountOverTime, model);
-            await HolidayDefUpdateAsync(AccountOverTime);
-            return AccountOverTime;
+            var holidayDef = await GetHolidayDefAsync(HolidaySet,true,true,false,false,false);
+            holidayDef = await _employeesFactory.PrepareHolidayDefUpdateRequestAsync(holidayDef, model);
+            await HolidayDefUpdateAsync(holidayDef);
+            return holidayDef;
         }
 
         public async Task DeleteHolidayDefAsync(string HolidaySet, bool deletePermentatly)
@@ -56,16 +56,16 @@ namespace SecuritySystem.Api.Services
                 // The lookup runs with ActiveOnly false so inactive holiday sets can still be
                 // deleted; it throws ObjectNotFound when no row matches, and that error is then
                 // rewrapped as InternalServerError by the catch below.
-                var AccountOverTime = await GetHolidayDefAsync(HolidaySet, true, false, false, false, false);
+                var holidayDef = await GetHolidayDefAsync(HolidaySet, true, false, false, false, false);
                 if (deletePermentatly)
                 {
-                    IList<HolidayDef> AccountOverTimeObj = await _employeeholidaydefRepository.GetAllAsync(query =>
+                    IList<HolidayDef> holidayDefs = await _employeeholidaydefRepository.GetAllAsync(query =>
                     {
                         query = query.Where(x => x.HolidaySet == HolidaySet);
                         return query;
 
                     }, true);
-                    await _employeeholidaydefRepository.DeleteAsync(AccountOverTimeObj, true);
+                    await _employeeholidaydefRepository.DeleteAsync(holidayDefs, true);
 
                 }
                 else
@@ -76,8 +76,8 @@ namespace SecuritySystem.Api.Services
                         query = query.Where(x => x.HolidaySet == HolidaySet);
                         return query;
                     }, includeDeleted: false);
-                    foreach (var holidayDef in activeHolidayDefs)
-                        await HolidayDefDeleteAsync(holidayDef, deletePermentatly);
+                    foreach (var activeHolidayDef in activeHolidayDefs)
+                        await HolidayDefDeleteAsync(activeHolidayDef, deletePermentatly);
                 }
             }
             catch (Exception ex) { throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.InternalServerError, ex)); }
@@ -91,13 +91,13 @@ namespace SecuritySystem.Api.Services
         {
             // Lookup by OtapplyCode returns the first match only; UpdateViewCount is accepted but
             // not used in this method.
-            var workexperience = await _employeeovertimeapprovalRepository.GetByExpressionFirstOrDefaultAsync(d => d.OtapplyCode == OtapplyCode, includeDeleted, ActiveOnly, DeletedOnly);
+            var overTimeApproval = await _employeeovertimeapprovalRepository.GetByExpressionFirstOrDefaultAsync(d => d.OtapplyCode == OtapplyCode, includeDeleted, ActiveOnly, DeletedOnly);
 
-            if (workexperience == null && ThrowException)
+            if (overTimeApproval == null && ThrowException)
             {
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.ObjectNotFound, null, null, "not found."));
             }
-            return workexperience;
+            return overTimeApproval;
         }
 
         public async Task<IPagedList<EmployeeOverTimeApproval>> GetAllEmployeeOverTimeApprovalAsync(EmployeeOverTimeApprovalSearchCommand command)
@@ -105,12 +105,12 @@ namespace SecuritySystem.Api.Services
             // Paging runs from index 0 with int.MaxValue as the page size, so every row passing
             // the deleted/active filters is returned in one page and the search command supplies
             // only those flags.
-            var workexperience = await _employeeovertimeapprovalRepository.GetAllPagedAsync(query =>
+            var overTimeApprovals = await _employeeovertimeapprovalRepository.GetAllPagedAsync(query =>
             {
                 return query;
             }, 0, int.MaxValue, false, command.IncludeDeleted, command.ActiveOnly, command.DeletedOnly);
 
-            return workexperience;
+            return overTimeApprovals;
         }
 
         public async Task<EmployeeOverTimeApproval> CreateEmployeeOverTimeApprovalAsync(EmployeeOverTimeApprovalUpdateRequest model)
@@ -136,10 +136,10 @@ namespace SecuritySystem.Api.Services
         {
             // Update requires an active, non-deleted approval; ObjectNotFound reaches the caller
             // unchanged.
-            var workexperience = await GetEmployeeOverTimeApprovalAsync(OtapplyCode, true, true, false, false, false);
-            workexperience = await _employeesFactory.PrepareEmployeeOverTimeApprovalUpdateRequestAsync(workexperience, model);
-            await EmployeeOverTimeApprovalUpdateAsync(workexperience);
-            return workexperience;
+            var overTimeApproval = await GetEmployeeOverTimeApprovalAsync(OtapplyCode, true, true, false, false, false);
+            overTimeApproval = await _employeesFactory.PrepareEmployeeOverTimeApprovalUpdateRequestAsync(overTimeApproval, model);
+            await EmployeeOverTimeApprovalUpdateAsync(overTimeApproval);
+            return overTimeApproval;
         }
 
         public async Task DeleteEmployeeOverTimeApprovalAsync(string OtapplyCode, bool deletePermentatly)
@@ -148,7 +148,7 @@ namespace SecuritySystem.Api.Services
             {
                 // ActiveOnly is false so inactive approvals can be deleted; the not-found error
                 // thrown here is caught below and reported as InternalServerError.
-                var workexperience = await GetEmployeeOverTimeApprovalAsync(OtapplyCode, true, false, false, false, false);
+                var overTimeApproval = await GetEmployeeOverTimeApprovalAsync(OtapplyCode, true, false, false, false, false);
                 if (deletePermentatly)
                 {
                     // As with holiday sets, hard delete removes every approval row sharing this
@@ -165,7 +165,7 @@ namespace SecuritySystem.Api.Services
                 }
                 else
                 {
-                    await EmployeeOverTimeApprovalDeleteAsync(workexperience, deletePermentatly);
+                    await EmployeeOverTimeApprovalDeleteAsync(overTimeApproval, deletePermentatly);
 
                 }
             }

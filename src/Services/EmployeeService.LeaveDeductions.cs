@@ -36,13 +36,13 @@ namespace SecuritySystem.Api.Services
         {
             // Starts as null so the factory builds a new entity from the model instead of updating
             // an existing one.
-            EmployeeWagesDeductionDetail? wagesmaster = null;
+            EmployeeWagesDeductionDetail? wagesDeduction = null;
 
             try
             {
-                wagesmaster = await _employeesFactory.PrepareEmployeeWagesDeductionDetailUpdateRequestAsync(wagesmaster, model);
-                await EmployeeWagesDeductionDetailInsertAsync(wagesmaster);
-                return wagesmaster;
+                wagesDeduction = await _employeesFactory.PrepareEmployeeWagesDeductionDetailUpdateRequestAsync(wagesDeduction, model);
+                await EmployeeWagesDeductionDetailInsertAsync(wagesDeduction);
+                return wagesDeduction;
             }
             catch (Exception ex)
             {
@@ -65,10 +65,10 @@ namespace SecuritySystem.Api.Services
 
             // Throws ERR_NOT_EXISTS when no active record has this Recid, so inactive records
             // cannot be updated through this path.
-            EmployeeWagesDeductionDetail wagesmaster = await GetEmployeeWagesDeductionDetailAsync(Recid);
-            wagesmaster = await _employeesFactory.PrepareEmployeeWagesDeductionDetailUpdateRequestAsync(wagesmaster, model);
-            await EmployeeWagesDeductionDetailUpdateAsync(wagesmaster);
-            return wagesmaster;
+            EmployeeWagesDeductionDetail wagesDeduction = await GetEmployeeWagesDeductionDetailAsync(Recid);
+            wagesDeduction = await _employeesFactory.PrepareEmployeeWagesDeductionDetailUpdateRequestAsync(wagesDeduction, model);
+            await EmployeeWagesDeductionDetailUpdateAsync(wagesDeduction);
+            return wagesDeduction;
         }
 
         public async Task DeleteEmployeeWagesDeductionDetailAsync(int Recid, bool deletePermentatly)
@@ -79,24 +79,24 @@ namespace SecuritySystem.Api.Services
                 // ActiveOnly is passed as false, so an inactive record can still be deleted; a
                 // missing one throws ERR_NOT_EXISTS here, which the catch below rewraps as
                 // DATA_SERVER_ERROR.
-                var wagesmaster = await GetEmployeeWagesDeductionDetailAsync(Recid, true, false);
+                var wagesDeduction = await GetEmployeeWagesDeductionDetailAsync(Recid, true, false);
                 if (deletePermentatly)
                 {
                     // Permanent delete reloads every row matching RecId and removes them all,
                     // rather than the single record found above, so duplicate rows sharing the id
                     // are removed together.
-                    var wagesmasters = await _employeewagesdeductionRepository
+                    var wagesDeductions = await _employeewagesdeductionRepository
                   .GetAllAsync(query =>
                   {
                       query = query.Where(x => x.RecId == Recid);
                       return query;
                   });
-                    await _employeewagesdeductionRepository.DeleteAsync(wagesmasters);
+                    await _employeewagesdeductionRepository.DeleteAsync(wagesDeductions);
                     return;
                 }
                 // Reached only when deletePermentatly is false, so the flag passed here is always
                 // false.
-                await EmployeeWagesDeductionDetailDeleteAsync(wagesmaster!,deletePermentatly);
+                await EmployeeWagesDeductionDetailDeleteAsync(wagesDeduction!,deletePermentatly);
             }
             catch (Exception ex)
             {
@@ -165,10 +165,10 @@ namespace SecuritySystem.Api.Services
         {
             // Default flags apply, so only an active, non-deleted leave can be updated, and a
             // missing one throws ERR_NOT_EXISTS unwrapped.
-            var accodef = await GetEmployeeLeaveAsync(leaveid);
-            accodef = await _employeesFactory.PrepareEmployeeLeaveUpdateRequestModelAsync(accodef, model);
-            await EmployeeLeaveUpdateAsync(accodef!);
-            return accodef!;
+            var leave = await GetEmployeeLeaveAsync(leaveid);
+            leave = await _employeesFactory.PrepareEmployeeLeaveUpdateRequestModelAsync(leave, model);
+            await EmployeeLeaveUpdateAsync(leave!);
+            return leave!;
         }
 
         public async Task DeleteEmployeeLeaveAsync(int leaveid, bool deletePermentatly)
@@ -179,21 +179,21 @@ namespace SecuritySystem.Api.Services
                 // ActiveOnly is false so inactive leave records can be deleted; a missing leave id
                 // throws, and that not-found error is rewrapped by the catch below as
                 // DATA_SERVER_ERROR.
-                var LeaveDef = await GetEmployeeLeaveAsync(leaveid, true, false);
+                var leave = await GetEmployeeLeaveAsync(leaveid, true, false);
                 if (deletePermentatly)
                 {
                     // Removes every row with this LeaveId, not only the first match returned by
                     // the lookup above.
-                    var Defs = await _employeeLeaveRepository
+                    var leaves = await _employeeLeaveRepository
                   .GetAllAsync(query =>
                   {
                       query = query.Where(x => x.LeaveId == leaveid);
                       return query;
                   });
-                    await _employeeLeaveRepository.DeleteAsync(Defs);
+                    await _employeeLeaveRepository.DeleteAsync(leaves);
                     return;
                 }
-                await EmployeeLeaveDeleteAsync(LeaveDef!, deletePermentatly);
+                await EmployeeLeaveDeleteAsync(leave!, deletePermentatly);
             }
             catch (Exception ex)
             {
@@ -241,13 +241,13 @@ namespace SecuritySystem.Api.Services
         public async Task<LeaveTypeDef> CreateLeaveTypeDefAsync(LeaveTypeDefUpdateRequest model)
         {
             // A null starting value makes the factory create a new leave type from the model.
-            LeaveTypeDef? accodef = null;
+            LeaveTypeDef? leaveTypeDef = null;
 
             try
             {
-                accodef = await _employeesFactory.PrepareLeaveTypeDefUpdateRequestAsync(accodef, model);
-                await LeaveTypeDefInsertAsync(accodef);
-                return accodef;
+                leaveTypeDef = await _employeesFactory.PrepareLeaveTypeDefUpdateRequestAsync(leaveTypeDef, model);
+                await LeaveTypeDefInsertAsync(leaveTypeDef);
+                return leaveTypeDef;
             }
             catch (Exception ex)
             {
@@ -259,10 +259,10 @@ namespace SecuritySystem.Api.Services
         {
             // Throws ERR_NOT_EXISTS for a missing or inactive code before the factory runs, so the
             // null-forgiving uses below hold.
-            var accodef = await GetLeaveTypeDefAsync(LeaveTypeCode);
-            accodef = await _employeesFactory.PrepareLeaveTypeDefUpdateRequestAsync(accodef, model);
-            await LeaveTypeDefUpdateAsync(accodef!);
-            return accodef!;
+            var leaveTypeDef = await GetLeaveTypeDefAsync(LeaveTypeCode);
+            leaveTypeDef = await _employeesFactory.PrepareLeaveTypeDefUpdateRequestAsync(leaveTypeDef, model);
+            await LeaveTypeDefUpdateAsync(leaveTypeDef!);
+            return leaveTypeDef!;
         }
 
         public async Task DeleteLeaveTypeDefAsync(string LeaveTypeCode, bool deletePermentatly)
@@ -332,13 +332,13 @@ namespace SecuritySystem.Api.Services
 
         public async Task<EmployeeLeaveApproval> CreateEmployeeLeaveApprovalAsync(EmployeeLeaveApprovalUpdateRequest model)
         {
-            EmployeeLeaveApproval? employee = null;
+            EmployeeLeaveApproval? leaveApproval = null;
 
             try
             {
-                employee = await _employeesFactory.PrepareEmployeeLeaveApprovalUpdateRequestAsync(employee, model);
-                await EmployeeLeaveApprovalInsertAsync(employee);
-                return employee;
+                leaveApproval = await _employeesFactory.PrepareEmployeeLeaveApprovalUpdateRequestAsync(leaveApproval, model);
+                await EmployeeLeaveApprovalInsertAsync(leaveApproval);
+                return leaveApproval;
             }
             catch (Exception ex)
             {
@@ -350,10 +350,10 @@ namespace SecuritySystem.Api.Services
         {
             // Throws for a missing or inactive approval, so the factory always receives an
             // existing entity here.
-            var employee = await GetEmployeeLeaveApprovalAsync(EmployeeGuid);
-            employee = await _employeesFactory.PrepareEmployeeLeaveApprovalUpdateRequestAsync(employee, model);
-            await EmployeeLeaveApprovalUpdateAsync(employee!);
-            return employee!;
+            var leaveApproval = await GetEmployeeLeaveApprovalAsync(EmployeeGuid);
+            leaveApproval = await _employeesFactory.PrepareEmployeeLeaveApprovalUpdateRequestAsync(leaveApproval, model);
+            await EmployeeLeaveApprovalUpdateAsync(leaveApproval!);
+            return leaveApproval!;
         }
 
         public async Task DeleteEmployeeLeaveApprovalAsync(Guid employeeGuid, bool deletePermentatly)
@@ -363,21 +363,21 @@ namespace SecuritySystem.Api.Services
 
                 // A missing approval throws here, and the error reaches the caller as
                 // DATA_SERVER_ERROR through the catch below.
-                var employee = await GetEmployeeLeaveApprovalAsync(employeeGuid, true, false);
+                var leaveApproval = await GetEmployeeLeaveApprovalAsync(employeeGuid, true, false);
                 if (deletePermentatly)
                 {
                     // The lookup above goes by id through GetByIdAsync, but this removes every row
                     // whose guid field equals the given value.
-                    var employees = await _employeeleaveapprovalRepository
+                    var leaveApprovals = await _employeeleaveapprovalRepository
                   .GetAllAsync(query =>
                   {
                       query = query.Where(x => x.guid == employeeGuid);
                       return query;
                   });
-                    await _employeeleaveapprovalRepository.DeleteAsync(employees);
+                    await _employeeleaveapprovalRepository.DeleteAsync(leaveApprovals);
                     return;
                 }
-                await EmployeeLeaveApprovalDeleteAsync(employee!, deletePermentatly);
+                await EmployeeLeaveApprovalDeleteAsync(leaveApproval!, deletePermentatly);
             }
             catch (Exception ex)
             {
@@ -427,13 +427,13 @@ namespace SecuritySystem.Api.Services
 
         public async Task<EmployeeAnnualLeaveHistory> CreatEmployeeAnnualLeaveHistoryAsync(EmployeeAnnualLeaveHistoryUpdateRequest model)
         {
-            EmployeeAnnualLeaveHistory? employee = null;
+            EmployeeAnnualLeaveHistory? annualLeaveHistory = null;
 
             try
             {
-                employee = await _employeesFactory.PrepareEmployeeAnnualLeaveHistoryUpdateRequestAsync(employee, model);
-                await EmployeeAnnualLeaveHistoryInsertAsync(employee);
-                return employee;
+                annualLeaveHistory = await _employeesFactory.PrepareEmployeeAnnualLeaveHistoryUpdateRequestAsync(annualLeaveHistory, model);
+                await EmployeeAnnualLeaveHistoryInsertAsync(annualLeaveHistory);
+                return annualLeaveHistory;
             }
             catch (Exception ex)
             {
@@ -445,10 +445,10 @@ namespace SecuritySystem.Api.Services
         {
             // Updates the first history row found for the employee; any other rows for that
             // employee are left unchanged.
-            var employee = await GetEmployeeAnnualLeaveHistoryAsync(EmployeeGuid);
-            employee= await _employeesFactory.PrepareEmployeeAnnualLeaveHistoryUpdateRequestAsync(employee, model);
-            await EmployeeAnnualLeaveHistoryUpdateAsync(employee!);
-            return employee!;
+            var annualLeaveHistory = await GetEmployeeAnnualLeaveHistoryAsync(EmployeeGuid);
+            annualLeaveHistory= await _employeesFactory.PrepareEmployeeAnnualLeaveHistoryUpdateRequestAsync(annualLeaveHistory, model);
+            await EmployeeAnnualLeaveHistoryUpdateAsync(annualLeaveHistory!);
+            return annualLeaveHistory!;
         }
 
         public async Task DeleteEmployeeAnnualLeaveHistoryAsync(Guid EmployeeGuid, bool deletePermentatly)
@@ -458,23 +458,23 @@ namespace SecuritySystem.Api.Services
 
                 // History is keyed by EmployeeGuid and one employee can have several rows; the
                 // lookup returns only the first match.
-                var employee = await GetEmployeeAnnualLeaveHistoryAsync(EmployeeGuid, true, false);
+                var annualLeaveHistory = await GetEmployeeAnnualLeaveHistoryAsync(EmployeeGuid, true, false);
                 if (deletePermentatly)
                 {
                     // Permanent delete removes every history row for the employee, not only the
                     // row found above, so the whole history goes.
-                    var employees = await _employeeannualleavehistoryRepository
+                    var annualLeaveHistories = await _employeeannualleavehistoryRepository
                   .GetAllAsync(query =>
                   {
                       query = query.Where(x => x.EmployeeGuid == EmployeeGuid);
                       return query;
                   });
-                    await _employeeannualleavehistoryRepository.DeleteAsync(employees);
+                    await _employeeannualleavehistoryRepository.DeleteAsync(annualLeaveHistories);
                     return;
                 }
                 // Soft delete touches only the first matching history row; any other rows for the
                 // same employee stay.
-                await EmployeeAnnualLeaveHistoryDeleteAsync(employee!, deletePermentatly);
+                await EmployeeAnnualLeaveHistoryDeleteAsync(annualLeaveHistory!, deletePermentatly);
             }
             catch (Exception ex)
             {

@@ -916,14 +916,13 @@ public partial class EmployeeService : IEmployeeService
 	#region Employee Leave Type Def
 
 	/// <summary>
-	/// Leave type definitions use _employeeleavetypedefRepository. The parameter is named leave but
-	/// holds a LeaveTypeDef.
+	/// Leave type definitions use _employeeleavetypedefRepository.
 	/// </summary>
-	private async Task LeaveTypeDefInsertAsync(LeaveTypeDef leave)
+	private async Task LeaveTypeDefInsertAsync(LeaveTypeDef leaveTypeDef)
 	{
 		try
 		{
-			await _employeeleavetypedefRepository.InsertAsync(leave, true);
+			await _employeeleavetypedefRepository.InsertAsync(leaveTypeDef, true);
 		}
 		catch (Exception dbEx)
 		{
@@ -931,11 +930,11 @@ public partial class EmployeeService : IEmployeeService
 		}
 	}
 
-	private async Task LeaveTypeDefUpdateAsync(LeaveTypeDef leave)
+	private async Task LeaveTypeDefUpdateAsync(LeaveTypeDef leaveTypeDef)
 	{
 		try
 		{
-			await _employeeleavetypedefRepository.UpdateAsync(leave, true);
+			await _employeeleavetypedefRepository.UpdateAsync(leaveTypeDef, true);
 		}
 		catch (Exception dbEx)
 		{
@@ -943,11 +942,11 @@ public partial class EmployeeService : IEmployeeService
 		}
 	}
 
-	private async Task LeaveTypeDefDeleteAsync(LeaveTypeDef leave, bool rDelete)
+	private async Task LeaveTypeDefDeleteAsync(LeaveTypeDef leaveTypeDef, bool rDelete)
 	{
 		try
 		{
-			await _employeeleavetypedefRepository.DeleteAsync(leave, true, rDelete);
+			await _employeeleavetypedefRepository.DeleteAsync(leaveTypeDef, true, rDelete);
 		}
 		catch (Exception dbEx)
 		{

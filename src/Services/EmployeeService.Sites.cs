@@ -307,7 +307,7 @@ namespace SecuritySystem.Api.Services
         public async Task<IPagedList<ServiceSitePostPoint>> GetAllServiceSitePostPointsAsync(ServiceSitePostPointSearchCommand command)
         {
             // Every post point is returned in one page, filtered only by the command's flags.
-            var siteAreas = await _employeeservicesitepostpointRepository.GetAllPagedAsync(query =>
+            var postPoints = await _employeeservicesitepostpointRepository.GetAllPagedAsync(query =>
             {
                 return query;
             }
@@ -318,7 +318,7 @@ namespace SecuritySystem.Api.Services
                 , activeOnly: command.ActiveOnly
                 , deletedOnly: command.DeletedOnly
             );
-            return siteAreas;
+            return postPoints;
         }
 
         public async Task<ServiceSitePostPoint> CreateServiceSitePostPointsAsync(ServiceSitePostPointUpdateRequest model)
@@ -518,14 +518,14 @@ namespace SecuritySystem.Api.Services
             , bool DeletedOnly = false
             , bool UpdateViewCount = false)
         {
-            var accoItemDef = await _employeeallowancedeductionitemdefRepository.GetByExpressionFirstOrDefaultAsync(d => d.AditemCode == AditemCode, includeDeleted, ActiveOnly, DeletedOnly);
+            var itemDef = await _employeeallowancedeductionitemdefRepository.GetByExpressionFirstOrDefaultAsync(d => d.AditemCode == AditemCode, includeDeleted, ActiveOnly, DeletedOnly);
 
-            if ((accoItemDef is null) && (ThrowException))
+            if ((itemDef is null) && (ThrowException))
             {
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.GeneralDataNotExistedError, null, null, "not found."));
             }
 
-            return accoItemDef;
+            return itemDef;
         }
 
         public async Task<IPagedList<EmployeeAllowancesDeductionItemDef>> GetAllEmployeeAllowancesDeductionItemDefAsync(EmployeeAllowanceDeductionItemDefSearchCommand command)
@@ -547,12 +547,12 @@ namespace SecuritySystem.Api.Services
 
         public async Task<EmployeeAllowancesDeductionItemDef> CreateEmployeeAllowancesDeductionItemDefAsync(EmployeeAllowanceDeductionItemDefUpdateRequest model)
         {
-            EmployeeAllowancesDeductionItemDef aaccodef = null;
+            EmployeeAllowancesDeductionItemDef itemDef = null;
             try
             {
                 // Passing null asks the factory to build a new entity from the request rather than
                 // fill an existing one.
-                aaccodef = await _employeesFactory.PrepareEmployeeAllowancesDeductionItemDefUpdateRequestAsync(aaccodef, model);
+                itemDef = await _employeesFactory.PrepareEmployeeAllowancesDeductionItemDefUpdateRequestAsync(itemDef, model);
 
                 // The incoming label is matched ignoring case and rewritten to a one-letter code:
                 // "monthly" to M, "quarterly" to Q, "yearly" to Y, "once" to O. Any other value,
@@ -588,12 +588,12 @@ namespace SecuritySystem.Api.Services
 
                 // These are set after the factory call so that the converted codes are what gets
                 // inserted, whatever the factory copied from the request.
-                aaccodef.RecursiveType = model.RecursiveType;
-                aaccodef.AditemType = model.AditemType;
+                itemDef.RecursiveType = model.RecursiveType;
+                itemDef.AditemType = model.AditemType;
 
-                await EmployeeAllowancesDeductionItemDefInsertAsync(aaccodef);
+                await EmployeeAllowancesDeductionItemDefInsertAsync(itemDef);
 
-                return aaccodef;
+                return itemDef;
             }
             catch (Exception exc)
             {
@@ -609,8 +609,8 @@ namespace SecuritySystem.Api.Services
         {
 
             // Only active, non-deleted item definitions can be updated.
-            var accodef = await GetEmployeeAllowancesDeductionItemDefAsync(AditemCode, true, true, false, false, false);
-            accodef = await _employeesFactory.PrepareEmployeeAllowancesDeductionItemDefUpdateRequestAsync(accodef, model);
+            var itemDef = await GetEmployeeAllowancesDeductionItemDefAsync(AditemCode, true, true, false, false, false);
+            itemDef = await _employeesFactory.PrepareEmployeeAllowancesDeductionItemDefUpdateRequestAsync(itemDef, model);
 
             // This is the same label-to-code conversion as on create, so that created and updated
             // rows hold the same codes. Change both together.
@@ -642,12 +642,12 @@ namespace SecuritySystem.Api.Services
 
             // Assigned after the factory call so the one-letter codes override the raw labels
             // before saving.
-            accodef.RecursiveType = model.RecursiveType;
-            accodef.AditemType = model.AditemType;
+            itemDef.RecursiveType = model.RecursiveType;
+            itemDef.AditemType = model.AditemType;
 
-            await EmployeeAllowancesDeductionItemDefUpdateAsync(accodef);
+            await EmployeeAllowancesDeductionItemDefUpdateAsync(itemDef);
 
-            return accodef;
+            return itemDef;
         }
 
         #endregion

@@ -25,7 +25,7 @@ namespace SecuritySystem.Api.Services
                 // before anything is deleted. Because it sits inside the try, that exception is
                 // caught below and rethrown as DatabaseFaluir. ActiveOnly is false so that
                 // inactive definitions can still be deleted.
-                var carsystempeidem = await GetEmployeeAllowancesDeductionItemDefAsync(AditemCode, ActiveOnly: false);
+                var itemDef = await GetEmployeeAllowancesDeductionItemDefAsync(AditemCode, ActiveOnly: false);
                 if (deletePermentatly)
                 {
                     // The permanent path queries the repository again with includeDeleted set, so
@@ -41,7 +41,7 @@ namespace SecuritySystem.Api.Services
                 else
                 {
                     // The soft path deletes only the single entity the lookup returned.
-                    await EmployeeAllowancesDeductionItemDefDeleteAsync(carsystempeidem, deletePermentatly);
+                    await EmployeeAllowancesDeductionItemDefDeleteAsync(itemDef, deletePermentatly);
                 }
             }
             catch (Exception e)
@@ -89,10 +89,10 @@ namespace SecuritySystem.Api.Services
         public async Task<EmployeeDefaultAllowanceDeductionDef> CreateEmployeeDefaultAllowanceDeductionDefAsync(EmployeeDefaultAllowanceDeductionUpdateRequest model)
         {
             // The entity starts as null so the factory builds a new instance from the model.
-            EmployeeDefaultAllowanceDeductionDef empTrainingSession = null;
+            EmployeeDefaultAllowanceDeductionDef defaultAllowanceDeduction = null;
             try
             {
-                empTrainingSession = await _employeesFactory.PrepareEmployeeDefaultAllowanceDeductionDefUpdateRequestAsync(empTrainingSession, model);
+                defaultAllowanceDeduction = await _employeesFactory.PrepareEmployeeDefaultAllowanceDeductionDefUpdateRequestAsync(defaultAllowanceDeduction, model);
                 // The codes are mapped after the factory call and assigned to the entity
                 // explicitly below. The match ignores case, so "Quarterly" becomes "Q". A value
                 // that matches none of the words is stored unchanged. A null RecursiveType or
@@ -111,10 +111,10 @@ namespace SecuritySystem.Api.Services
                 // These two assignments override whatever the factory copied from the model.
                 // Removing them would leave the long words, or the factory's own mapping, on the
                 // entity.
-                empTrainingSession.RecursiveType = model.RecursiveType;
-                empTrainingSession.DefaultItemType = model.DefaultItemType;
-                await EmployeeDefaultAllowanceDeductionDefInsertAsync(empTrainingSession);
-                return empTrainingSession;
+                defaultAllowanceDeduction.RecursiveType = model.RecursiveType;
+                defaultAllowanceDeduction.DefaultItemType = model.DefaultItemType;
+                await EmployeeDefaultAllowanceDeductionDefInsertAsync(defaultAllowanceDeduction);
+                return defaultAllowanceDeduction;
             }
             catch (Exception e)
             {
@@ -153,7 +153,7 @@ namespace SecuritySystem.Api.Services
             {
                 // Not-found is checked first and, being inside the try, is rethrown as
                 // DatabaseFaluir.
-                var performDelete = await GetEmployeeDefaultAllowanceDeductionDefAsync(id, ActiveOnly: false);
+                var defaultAllowanceDeduction = await GetEmployeeDefaultAllowanceDeductionDefAsync(id, ActiveOnly: false);
                 if (deletePermentatly)
                 {
                     // This re-query uses includeDeleted so soft-deleted rows with this id are
@@ -167,7 +167,7 @@ namespace SecuritySystem.Api.Services
                 }
                 else
                 {
-                    await EmployeeDefaultAllowanceDeductionDefDeleteAsync(performDelete, deletePermentatly);
+                    await EmployeeDefaultAllowanceDeductionDefDeleteAsync(defaultAllowanceDeduction, deletePermentatly);
                 }
             }
             catch (Exception e)
@@ -246,7 +246,7 @@ namespace SecuritySystem.Api.Services
             {
                 // ActiveOnly false lets inactive records be deleted. A failed lookup becomes
                 // DatabaseFaluir.
-                var performDelete = await GetEmployeeRewardPenaltyAsync(id, ActiveOnly: false);
+                var rewardPenalty = await GetEmployeeRewardPenaltyAsync(id, ActiveOnly: false);
                 if (deletePermentatly)
                 {
                     // This includes soft-deleted rows so that the permanent delete removes them
@@ -260,7 +260,7 @@ namespace SecuritySystem.Api.Services
                 }
                 else
                 {
-                    await EmployeeRewardPenaltyDeleteAsync(performDelete, deletePermentatly);
+                    await EmployeeRewardPenaltyDeleteAsync(rewardPenalty, deletePermentatly);
                 }
             }
             catch (Exception e)
@@ -351,21 +351,21 @@ namespace SecuritySystem.Api.Services
             {
                 // ActiveOnly false lets inactive periods be deleted. A failed lookup becomes
                 // DatabaseFaluir.
-                var performDelete = await GetEmployeeWagesMasterAsync(WagesDateCode, ActiveOnly: false);
+                var wagesMaster = await GetEmployeeWagesMasterAsync(WagesDateCode, ActiveOnly: false);
                 if (deletePermentatly)
                 {
                     // This includes soft-deleted rows, and it removes every row carrying this
                     // WagesDateCode, not just the one the lookup found.
-                    var rp_entity = await _employeewagesmasterRepository.GetAllAsync(query =>
+                    var wagesMasters = await _employeewagesmasterRepository.GetAllAsync(query =>
                     {
                         query = query.Where(x => x.WagesDateCode == WagesDateCode);
                         return query;
                     }, includeDeleted: true);
-                    await _employeewagesmasterRepository.DeleteAsync(rp_entity, DeletePermanently: true);
+                    await _employeewagesmasterRepository.DeleteAsync(wagesMasters, DeletePermanently: true);
                 }
                 else
                 {
-                    await EmployeeWagesMasterDeleteAsync(performDelete, deletePermentatly);
+                    await EmployeeWagesMasterDeleteAsync(wagesMaster, deletePermentatly);
                 }
             }
             catch (Exception e)
@@ -409,12 +409,12 @@ namespace SecuritySystem.Api.Services
         public async Task<EmployeeWagesAllowanceDetail> CreateEmployeeWagesAllowanceDetailAsync(EmployeeWagesAllowanceDetailUpdateRequest model)
         {
             // A null entity makes the factory create a new one.
-            EmployeeWagesAllowanceDetail wagesmaster = null;
+            EmployeeWagesAllowanceDetail wagesAllowance = null;
             try
             {
-                wagesmaster = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailUpdateRequestAsync(wagesmaster, model);
-                await EmployeeWagesAllowanceDetailInsertAsync(wagesmaster);
-                return wagesmaster;
+                wagesAllowance = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailUpdateRequestAsync(wagesAllowance, model);
+                await EmployeeWagesAllowanceDetailInsertAsync(wagesAllowance);
+                return wagesAllowance;
             }
             catch (Exception e)
             {
@@ -424,11 +424,11 @@ namespace SecuritySystem.Api.Services
         public async Task<EmployeeWagesAllowanceDetail> UpdateEmployeeWagesAllowanceDetailFromModelAsync(EmployeeWagesAllowanceDetailUpdateRequest model, int Recid)
         {
             // No try block here, so not-found propagates as RecordNotFound.
-            var wagesAllowanceDetailModel = await GetEmployeeWagesAllowanceDetailAsync(Recid);
-            wagesAllowanceDetailModel = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailUpdateRequestAsync(wagesAllowanceDetailModel, model);
+            var wagesAllowance = await GetEmployeeWagesAllowanceDetailAsync(Recid);
+            wagesAllowance = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailUpdateRequestAsync(wagesAllowance, model);
 
-            await EmployeeWagesAllowanceDetailUpdateAsync(wagesAllowanceDetailModel);
-            return wagesAllowanceDetailModel;
+            await EmployeeWagesAllowanceDetailUpdateAsync(wagesAllowance);
+            return wagesAllowance;
         }
         public async Task DeleteEmployeeWagesAllowanceDetailAsync(int Recid, bool deletePermentatly)
         {
@@ -436,20 +436,20 @@ namespace SecuritySystem.Api.Services
             {
                 // ActiveOnly false lets inactive lines be deleted. A failed lookup becomes
                 // DatabaseFaluir.
-                var performDelete = await GetEmployeeWagesAllowanceDetailAsync(Recid, ActiveOnly: false);
+                var wagesAllowance = await GetEmployeeWagesAllowanceDetailAsync(Recid, ActiveOnly: false);
                 if (deletePermentatly)
                 {
                     // This includes soft-deleted rows so that they are removed permanently too.
-                    var rp_entity = await _employeewagesallowanceRepository.GetAllAsync(query =>
+                    var wagesAllowances = await _employeewagesallowanceRepository.GetAllAsync(query =>
                     {
                         query = query.Where(x => x.RecId == Recid);
                         return query;
                     }, includeDeleted: true);
-                    await _employeewagesallowanceRepository.DeleteAsync(rp_entity, DeletePermanently: true);
+                    await _employeewagesallowanceRepository.DeleteAsync(wagesAllowances, DeletePermanently: true);
                 }
                 else
                 {
-                    await EmployeeWagesAllowanceDetailDeleteAsync(performDelete, deletePermentatly);
+                    await EmployeeWagesAllowanceDetailDeleteAsync(wagesAllowance, deletePermentatly);
                 }
             }
             catch (Exception e)
@@ -468,13 +468,13 @@ namespace SecuritySystem.Api.Services
             // Unlike the reward and penalty lookup, this applies no IsActive filter, so inactive
             // lines are returned. Deleted rows are always excluded, and the flag parameters are
             // ignored. When nothing matches, the result is an empty list.
-            var getRewards = await _employeewagesallowanceRepository.GetAllAsync(query =>
+            var wagesAllowances = await _employeewagesallowanceRepository.GetAllAsync(query =>
             {
                 query = query.Where(x => x.EmployeeGuid == employeeGuid);
                 return query;
             }
             , includeDeleted: false);
-            return getRewards;
+            return wagesAllowances;
         }
         public async Task<EmployeeWagesDeductionDetail> GetEmployeeWagesDeductionDetailAsync(int Recid,
            bool ThrowException = true,

@@ -235,7 +235,7 @@ namespace SecuritySystem.Api.Services
 		/// argument's type, so passing an EmployeeAttendance routes here and deletes from the
 		/// attendance repository, not the skill one.
 		/// </summary>
-		private async Task EmployeeSkillDeleteAsync(EmployeeAttendance attendance, bool rDelete)
+		private async Task EmployeeAttendanceDeleteAsync(EmployeeAttendance attendance, bool rDelete)
 		{
 			try
 			{
@@ -353,11 +353,11 @@ namespace SecuritySystem.Api.Services
 		/// The parameter is a SystemGeneralDef despite its name; it goes straight into the general
 		/// settings repository.
 		/// </summary>
-		private async Task SystemGeneralDefInsertAsync(SystemGeneralDef Status)
+		private async Task SystemGeneralDefInsertAsync(SystemGeneralDef systemGeneralDef)
 		{
 			try
 			{
-				await _systemgeneraldefRepository.InsertAsync(Status);
+				await _systemgeneraldefRepository.InsertAsync(systemGeneralDef);
 			}
 			catch (Exception exception)
 			{
@@ -365,11 +365,11 @@ namespace SecuritySystem.Api.Services
 			}
 		}
 
-		private async Task SystemGeneralDefUpdateAsync(SystemGeneralDef Status)
+		private async Task SystemGeneralDefUpdateAsync(SystemGeneralDef systemGeneralDef)
 		{
 			try
 			{
-				await _systemgeneraldefRepository.UpdateAsync(Status);
+				await _systemgeneraldefRepository.UpdateAsync(systemGeneralDef);
 			}
 			catch (Exception exception)
 			{
@@ -377,13 +377,13 @@ namespace SecuritySystem.Api.Services
 			}
 		}
 
-		private async Task SystemGeneralDefDeleteAsync(SystemGeneralDef Status, bool rDelete)
+		private async Task SystemGeneralDefDeleteAsync(SystemGeneralDef systemGeneralDef, bool rDelete)
 		{
 			try
 			{
 				// Whether the settings row is kept or removed depends on rDelete as read by the
 				// repository.
-				await _systemgeneraldefRepository.DeleteAsync(Status, DeletePermanently: rDelete);
+				await _systemgeneraldefRepository.DeleteAsync(systemGeneralDef, DeletePermanently: rDelete);
 			}
 			catch (Exception exception)
 			{

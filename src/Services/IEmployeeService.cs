@@ -134,14 +134,13 @@ namespace SecuritySystem.Api.Services
 
 
         //Employee InsuranceProviderMaster Setup Custom Functions
-        Task<InsuranceProviderMaster> GetInsuranceProviderMasterAsync(string RosterCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false);
+        Task<InsuranceProviderMaster> GetInsuranceProviderMasterAsync(string InsuranceProviderCode, bool ThrowException = true, bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false);
         /// <summary>
-        /// Insurance provider get and update take a string named RosterCode as the key. Delete
-        /// takes a string named insuranceproviderid.
+        /// Insurance provider get, update and delete take the provider code as the key.
         /// </summary>
         Task<IPagedList<InsuranceProviderMaster>> GetAllInsuranceProviderMasterAsync(InsuranceProviderMasterSearchCommand command);
         Task<InsuranceProviderMaster> CreateInsuranceProviderMasterAsync(InsuranceProviderMasterUpdateRequest model);
-        Task<InsuranceProviderMaster> UpdateInsuranceProviderMasterFromModelAsync(InsuranceProviderMasterUpdateRequest model, string RosterCode);
+        Task<InsuranceProviderMaster> UpdateInsuranceProviderMasterFromModelAsync(InsuranceProviderMasterUpdateRequest model, string InsuranceProviderCode);
         Task DeleteInsuranceProviderMasterAsync(string insuranceproviderid, bool deletePermentatly);
 
         //Employee InsuranceSchmemeMasterSetup Custom Functions

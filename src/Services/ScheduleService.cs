@@ -121,7 +121,7 @@ namespace SecuritySystem.Api.Services
         {
             // The filter lambda adds no conditions. With page 0 and size int.MaxValue, every row
             // allowed by the deleted and active flags comes back in one page.
-            var status = await _scheduleroasterruleRepository.GetAllPagedAsync
+            var rosterRules = await _scheduleroasterruleRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -131,7 +131,7 @@ namespace SecuritySystem.Api.Services
                 pageSize: int.MaxValue,
                 getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly
                 );
-            return status;
+            return rosterRules;
         }
         public async Task<IPagedList<ScheduleRosterRuleSearch>> GetAllScheduleRoasterRuleSearchAsync(ScheduleRosterRuleSearch command)
         {
@@ -180,7 +180,7 @@ namespace SecuritySystem.Api.Services
             // The positional arguments map to getOnlyTotalCount false, includeDeleted false,
             // ActiveOnly false and DeletedOnly false. The rules of this RosterCode come back in a
             // single page.
-            var status = await _scheduleroasterruleRepository.GetAllPagedAsync
+            var rosterRules = await _scheduleroasterruleRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -189,7 +189,7 @@ namespace SecuritySystem.Api.Services
                     }, 0, int.MaxValue, false, false, false, false
 
                 );
-            return status;
+            return rosterRules;
         }
         public async Task<ScheduleRosterRule> CreateScheduleRoasterRuleAsync(ScheduleRosterRuleUpdateRequest model)
         {
@@ -304,7 +304,7 @@ namespace SecuritySystem.Api.Services
         }
         public async Task<IPagedList<ScheduleClassDef>> GetAllScheduleClassDefAsync(ScheduleClassDefSearchCommand command)
         {
-            var status = await _employeescheduleclassdefRepository.GetAllPagedAsync
+            var classDefs = await _employeescheduleclassdefRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -314,11 +314,11 @@ namespace SecuritySystem.Api.Services
                 pageSize: int.MaxValue,
                 getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly
                 );
-            return status;
+            return classDefs;
         }
         public async Task<IPagedList<ScheduleClassDef>> GetAllScheduleClassDefSearchAsync(ScheduleClassDefSearchCommand command)
         {
-            var status = await _employeescheduleclassdefRepository.GetAllPagedAsync
+            var classDefs = await _employeescheduleclassdefRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -356,7 +356,7 @@ namespace SecuritySystem.Api.Services
                 getOnlyTotalCount: false,
                 includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly
                 );
-            return status;
+            return classDefs;
         }
         public async Task<ScheduleClassDef> CreateScheduleClassDefAsync(ScheduleClassDefUpdateRequest model)
         {
@@ -393,13 +393,13 @@ namespace SecuritySystem.Api.Services
                 {
                     // A permanent delete removes every row with this SclassCode, including
                     // soft-deleted ones, because includeDeleted is true.
-                    var yearsVila = await _employeescheduleclassdefRepository.GetAllAsync(query =>
+                    var classDefs = await _employeescheduleclassdefRepository.GetAllAsync(query =>
                     {
                         query = query.Where(x => x.SclassCode == SclassCode);
                         return query;
                     }, true, false, false);
 
-                    await _employeescheduleclassdefRepository.DeleteAsync(yearsVila, DeletePermanently: true);
+                    await _employeescheduleclassdefRepository.DeleteAsync(classDefs, DeletePermanently: true);
                 }
                 else
                 {
@@ -455,19 +455,19 @@ namespace SecuritySystem.Api.Services
         public async Task<ScheduleRosterSequence> GetScheduleRosterSequenceAsync(string SSequenceCode, bool ThrowException = true,
            bool ActiveOnly = true, bool includeDeleted = false, bool DeletedOnly = false, bool UpdateViewCount = false)
         {
-            var yearsVilla = await
+            var rosterSequence = await
                 _employeeschedulerostersequenceRepository.GetByExpressionFirstOrDefaultAsync(d =>
                     d.SSequenceCode == SSequenceCode,
                     includeDeleted, ActiveOnly, DeletedOnly);
-            if (yearsVilla == null && ThrowException)
+            if (rosterSequence == null && ThrowException)
             {
                 throw new AppException(_workContext.GetErrorExceptionResponse(ErrorCode.Error403, null, null, "not found."));
             }
-            return yearsVilla;
+            return rosterSequence;
         }
         public async Task<IPagedList<ScheduleRosterSequence>> GetAllScheduleRosterSequenceAsync(ScheduleRosterSequenceSearchCommand command)
         {
-            var yearsvilla = await _employeeschedulerostersequenceRepository.GetAllPagedAsync
+            var rosterSequences = await _employeeschedulerostersequenceRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -477,13 +477,13 @@ namespace SecuritySystem.Api.Services
                 pageSize: int.MaxValue,
                 getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly
                 );
-            return yearsvilla;
+            return rosterSequences;
         }
         public async Task<IPagedList<ScheduleRosterSequence>> GetAllScheduleRosterSequenceSearchAsync(SearchListScheduleRosterSequenceCommand command)
         {
             try
             {
-                var yearsvilla = await _employeeschedulerostersequenceRepository.GetAllPagedAsync //Employee shift sequence
+                var rosterSequences = await _employeeschedulerostersequenceRepository.GetAllPagedAsync //Employee shift sequence
                   (
                       query =>
                       {
@@ -511,7 +511,7 @@ namespace SecuritySystem.Api.Services
                       command.ActiveOnly,
                       false
                       );
-                return yearsvilla;
+                return rosterSequences;
             }
             catch (Exception ex)
             {
@@ -572,13 +572,13 @@ namespace SecuritySystem.Api.Services
                 var scheduleRosterSequence = await GetScheduleRosterSequenceAsync(SSequenceCode, true, false);
                 if (deletePermentatly)
                 {
-                    var yearsVila = await _employeeschedulerostersequenceRepository.GetAllAsync(query =>
+                    var rosterSequences = await _employeeschedulerostersequenceRepository.GetAllAsync(query =>
                     {
                         query = query.Where(x => x.SSequenceCode == SSequenceCode);
                         return query;
                     }, true, false, false);
 
-                    await _employeeschedulerostersequenceRepository.DeleteAsync(yearsVila, DeletePermanently: true);
+                    await _employeeschedulerostersequenceRepository.DeleteAsync(rosterSequences, DeletePermanently: true);
                 }
                 else
                 {
@@ -647,7 +647,7 @@ namespace SecuritySystem.Api.Services
         }
         public async Task<IPagedList<EmployeeRosterPlanning>> GetAllEmployeeRosterPlanningAsync(EmployeeRosterPlanningSearchCommand command)
         {
-            var status = await _employeerosterplanningRepository.GetAllPagedAsync
+            var rosterPlannings = await _employeerosterplanningRepository.GetAllPagedAsync
                 (
                     query =>
                     {
@@ -658,7 +658,7 @@ namespace SecuritySystem.Api.Services
                 pageSize: int.MaxValue,
                 getOnlyTotalCount: false, includeDeleted: command.IncludeDeleted, activeOnly: command.ActiveOnly, deletedOnly: command.DeletedOnly
                 );
-            return status;
+            return rosterPlannings;
         }
         public async Task<IPagedList<SearchEmployeeRosterPlanning>> GetAllEmployeeRosterPlanningSearchAsync(SearchEmployeeRosterPlanning command)
         {
@@ -707,9 +707,9 @@ namespace SecuritySystem.Api.Services
                 }
 
                 // Only this search applies the command's page index and size at the database.
-                var yvVillas = await employeerosterplanning.ToPagedListAsync(command.PageIndex,
+                var rosterPlannings = await employeerosterplanning.ToPagedListAsync(command.PageIndex,
                     command.PageSize);
-                return yvVillas;
+                return rosterPlannings;
             }
             catch (Exception e)
             {
