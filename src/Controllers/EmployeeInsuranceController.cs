@@ -58,8 +58,8 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> ListEmployeeInsurance([FromQuery] EmployeeInsuranceSearchCommand command)
         {
             var response = new GenericResponseModel<EmployeeInsuranceListModel>();
-            var tasks = await _employeesService.GetAllEmployeeInsuranceAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeInsuranceListModelAsync(response.Data, tasks);
+            var insurances = await _employeesService.GetAllEmployeeInsuranceAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeInsuranceListModelAsync(response.Data, insurances);
             return Ok(response);
         }
 
@@ -67,8 +67,8 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> UpdateEmployeeInsurance([FromBody] EmployeeInsuranceUpdateRequest model, int id)
         {
             var response = new GenericResponseModel<EmployeeInsuranceModel>();
-            var tasks = await _employeesService.UpdateEmployeeInsuranceFromModelAsync(model, id);
-            response.Data = await _employeesFactory.PrepareEmployeeInsuranceModelAsync(response.Data, tasks);
+            var insurance = await _employeesService.UpdateEmployeeInsuranceFromModelAsync(model, id);
+            response.Data = await _employeesFactory.PrepareEmployeeInsuranceModelAsync(response.Data, insurance);
             return Ok(response);
         }
 
@@ -100,8 +100,8 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> ListInsuranceProviderMaster([FromQuery] InsuranceProviderMasterSearchCommand command)
         {
             var response = new GenericResponseModel<InsuranceProviderMasterListModel>();
-            var tasks = await _employeesService.GetAllInsuranceProviderMasterAsync(command);
-            response.Data = await _employeesFactory.PrepareInsuranceProviderMasterListModelAsync(response.Data, tasks);
+            var providers = await _employeesService.GetAllInsuranceProviderMasterAsync(command);
+            response.Data = await _employeesFactory.PrepareInsuranceProviderMasterListModelAsync(response.Data, providers);
             return Ok(response);
         }
 
@@ -109,8 +109,8 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> UpdateInsuranceProviderMaster([FromBody] InsuranceProviderMasterUpdateRequest model, string InsuranceProviderCode)
         {
             var response = new GenericResponseModel<InsuranceProviderMasterModel>();
-            var tasks = await _employeesService.UpdateInsuranceProviderMasterFromModelAsync(model, InsuranceProviderCode);
-            response.Data = await _employeesFactory.PrepareInsuranceProviderMasterModelAsync(response.Data, tasks);
+            var provider = await _employeesService.UpdateInsuranceProviderMasterFromModelAsync(model, InsuranceProviderCode);
+            response.Data = await _employeesFactory.PrepareInsuranceProviderMasterModelAsync(response.Data, provider);
             return Ok(response);
         }
 
@@ -141,8 +141,8 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> ListInsuranceSchemeMaster([FromQuery] InsuranceSchmemeMasterSearchCommand command)
         {
             var response = new GenericResponseModel<InsuranceSchmemeMasterListModel>();
-            var tasks = await _employeesService.GetAllInsuranceSchememasterAsync(command);
-            response.Data = await _employeesFactory.PrepareInsuranceSchemeListModelAsync(response.Data, tasks);
+            var schemes = await _employeesService.GetAllInsuranceSchememasterAsync(command);
+            response.Data = await _employeesFactory.PrepareInsuranceSchemeListModelAsync(response.Data, schemes);
             return Ok(response);
         }
 
@@ -150,8 +150,8 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> UpdateInsuranceSchemeMaster([FromBody] InsuranceSchmemeMasterUpdateRequest model, string InsuranceProviderCode)
         {
             var response = new GenericResponseModel<InsuranceSchmemeMasterModel>();
-            var tasks = await _employeesService.UpdateInsuranceSchememasterFromModelAsync(model, InsuranceProviderCode);
-            response.Data = await _employeesFactory.PrepareInsuranceSchemeModelAsync(response.Data, tasks);
+            var scheme = await _employeesService.UpdateInsuranceSchememasterFromModelAsync(model, InsuranceProviderCode);
+            response.Data = await _employeesFactory.PrepareInsuranceSchemeModelAsync(response.Data, scheme);
             return Ok(response);
         }
 

@@ -22,18 +22,18 @@ namespace SecuritySystem.Api.Controllers
 
     public class EmployeeProofOfIdentityDocsController : BaseController
     {   
-        private readonly IScheduleService _employeesService;
+        private readonly IScheduleService _scheduleService;
         private readonly IScheduleFactory _scheduleFactory;
         private readonly ApiDataContext _context;
         private readonly IWorkContext _workContext;
         private readonly IPictureService _pictureService;
         private readonly IPictoryFactory _pictoryFactory;
         private readonly IWebHostEnvironment _webHostEnvironment;
-        public EmployeeProofOfIdentityDocsController(IScheduleService employeesService, IScheduleFactory scheduleFactory,
+        public EmployeeProofOfIdentityDocsController(IScheduleService scheduleService, IScheduleFactory scheduleFactory,
             ApiDataContext context, IWorkContext workContext, IPictureService pictureService,
             IPictoryFactory pictoryFactory, IWebHostEnvironment webHostEnvironment)
         {
-            _employeesService = employeesService;
+            _scheduleService = scheduleService;
             _scheduleFactory = scheduleFactory;
             _context = context;
             _workContext = workContext;
@@ -47,7 +47,7 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> CreateEmployeeProofOfIdentityDoc([FromBody] EmployeeProofOfIdentityDocUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeProofOfIdentityDocModel>();
-            var result = await _employeesService.CreateEmployeeProofOfIdentityDocAsync(model);
+            var result = await _scheduleService.CreateEmployeeProofOfIdentityDocAsync(model);
             response.Data = await _scheduleFactory.PrepareEmployeeProofOfIdentityDocModelAsync(response.Data, result);
             if (response.ErrorList.Count > 0)
                 return BadRequest(response);
@@ -58,7 +58,7 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> ListEmployeeProofOfIdentityDoc([FromQuery] EmployeeProofOfIdentityDocSearchCommand command)
         {
             var response = new GenericResponseModel<EmployeeProofOfIdentityDocListModel>();
-            var items = await _employeesService.GetAllEmployeeProofOfIdentityDocAsync(command);            
+            var items = await _scheduleService.GetAllEmployeeProofOfIdentityDocAsync(command);            
             response.Data = await _scheduleFactory.PrepareEmployeeProofOfIdentityDocListModelAsync(response.Data, items);
             return Ok(response);
         }
@@ -67,7 +67,7 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> UpdateEmployeeProofOfIdentityDoc([FromBody] EmployeeProofOfIdentityDocUpdateRequest model, int id)
         {
             var response = new GenericResponseModel<EmployeeProofOfIdentityDocModel>();
-            var result = await _employeesService.UpdateEmployeeProofOfIdentityDocFromModelAsync(model, id);
+            var result = await _scheduleService.UpdateEmployeeProofOfIdentityDocFromModelAsync(model, id);
             response.Data = await _scheduleFactory.PrepareEmployeeProofOfIdentityDocModelAsync(response.Data, result);
             return Ok(response);
         }
@@ -76,7 +76,7 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> DeleteEmployeeProofOfIdentityDoc(int id, bool deletepermanately)
         {
             var response = new SimpleResponseModel();
-            await _employeesService.DeleteEmployeeProofOfIdentityDocAsync(id, deletepermanately);
+            await _scheduleService.DeleteEmployeeProofOfIdentityDocAsync(id, deletepermanately);
             response.SetSuccess(1, 0, "deleted permanently");
             return Ok(response);
         }

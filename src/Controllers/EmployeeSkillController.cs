@@ -54,9 +54,9 @@ namespace SecuritySystem.Api.Controllers
         {
             var response = new GenericResponseModel<EmployeeSkillModel>();
 
-            var employeeSkillDefinition = await _employeesService.CreateEmployeeSkillAsync(model);
+            var employeeSkill = await _employeesService.CreateEmployeeSkillAsync(model);
 
-            response.Data = await _employeesFactory.PrepareEmployeeSkillModelAsync(response.Data, employeeSkillDefinition);
+            response.Data = await _employeesFactory.PrepareEmployeeSkillModelAsync(response.Data, employeeSkill);
 
 
             if (response.ErrorList.Count > 0)

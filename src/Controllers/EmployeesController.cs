@@ -78,20 +78,20 @@ namespace SecuritySystem.Api.Controllers
 
             model.EmployeeGuid = Guid.NewGuid();
 
-            var employeeProfilingDefinition = await _employeeprofilingService.CreateEmployeeAsync(model);
+            var employee = await _employeeprofilingService.CreateEmployeeAsync(model);
       
    
             //create document
 
             if(model.proofdetail != null)
             {
-                model.proofdetail.EmployeeGuid=employeeProfilingDefinition.EmployeeGuid;
+                model.proofdetail.EmployeeGuid=employee.EmployeeGuid;
                 await _scheduleService.CreateEmployeeProofOfIdentityDocAsync(model.proofdetail);
 
             }
 
 
-            response.Data = await _employeeprofilingFactory.PrepareEmployeeModelAsync(response.Data, employeeProfilingDefinition);
+            response.Data = await _employeeprofilingFactory.PrepareEmployeeModelAsync(response.Data, employee);
 
 
             if (response.ErrorList.Count > 0)

@@ -25,7 +25,7 @@ namespace SecuritySystem.Api.Controllers
     {
         #region fields
 
-        private readonly IScheduleService _employeesService;
+        private readonly IScheduleService _scheduleService;
 
         private readonly IScheduleFactory _scheduleFactory;
 
@@ -48,7 +48,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<EmployeeRosterPlanningModel>();
 
-                var res = await _employeesService.CreateEmployeeRosterPlanningAsync(model: model);
+                var res = await _scheduleService.CreateEmployeeRosterPlanningAsync(model: model);
                 response.Data = await _scheduleFactory.PrepareEmployeeRosterPlanningModelAsync(response.Data, res);
 
                 if (response.ErrorList.Count > 0)
@@ -63,7 +63,7 @@ namespace SecuritySystem.Api.Controllers
             {
                var response = new GenericResponseModel<EmployeeRosterPlanningListModel>();
 
-                var scheduleRosters = await _employeesService.GetAllEmployeeRosterPlanningAsync(command);
+                var scheduleRosters = await _scheduleService.GetAllEmployeeRosterPlanningAsync(command);
                     response.Data = await _scheduleFactory.PrepareEmployeeRosterPlanningListModelAsync(response.Data, scheduleRosters);
 
                    return Ok(response);
@@ -73,7 +73,7 @@ namespace SecuritySystem.Api.Controllers
             public async Task<IActionResult> SearchListRosterPlanning([FromQuery] SearchEmployeeRosterPlanning command)
             {
             
-               var EmployeeRosterPlanningSearch = await _employeesService.GetAllEmployeeRosterPlanningSearchAsync(command);
+               var EmployeeRosterPlanningSearch = await _scheduleService.GetAllEmployeeRosterPlanningSearchAsync(command);
              
                 return Ok(EmployeeRosterPlanningSearch);
             }
@@ -83,7 +83,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<EmployeeRosterPlanningModel>();
 
-                var res = await _employeesService.UpdateEmployeeRosterPlanningFromModelAsync(model: model, EmployeeGuid);
+                var res = await _scheduleService.UpdateEmployeeRosterPlanningFromModelAsync(model: model, EmployeeGuid);
                 response.Data = await _scheduleFactory.PrepareEmployeeRosterPlanningModelAsync(response.Data, res);
 
                 return Ok(response);
@@ -93,14 +93,14 @@ namespace SecuritySystem.Api.Controllers
             public async Task<IActionResult> DeleteRosterPlanning(Guid EmployeeGuid, bool deletepermanately)
             {
                 var response = new SimpleResponseModel();
-                await _employeesService.DeleteEmployeeRosterPlanningAsync(EmployeeGuid, deletepermanately);
+                await _scheduleService.DeleteEmployeeRosterPlanningAsync(EmployeeGuid, deletepermanately);
                 response.SetSuccess(1, 0, "deleted permanently");
                 return Ok(response);
             }
 
             #endregion
 
-        public ScheduleClassDefController(IScheduleService employeesService,
+        public ScheduleClassDefController(IScheduleService scheduleService,
            ApiDataContext context,
             IWorkContext workContext,
             IPictureService pictureService,
@@ -109,7 +109,7 @@ namespace SecuritySystem.Api.Controllers
             IScheduleFactory scheduleFactory
             )
         {
-            _employeesService = employeesService;
+            _scheduleService = scheduleService;
             _context = context;
             _workContext = workContext;
             _pictureService = pictureService;
@@ -127,7 +127,7 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> CreateScheduleClassDef([FromBody] ScheduleClassDefUpdateRequest model)
         {
             var response = new GenericResponseModel<ScheduleClassDefModel>();
-            var res = await _employeesService.CreateScheduleClassDefAsync(model: model);
+            var res = await _scheduleService.CreateScheduleClassDefAsync(model: model);
             response.Data = await _scheduleFactory.PrepareScheduleClassDefModelAsync(response.Data, res);
 
             if (response.ErrorList.Count > 0)
@@ -144,7 +144,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleClassDefListModel>();
 
-                var scheduleList = await _employeesService.GetAllScheduleClassDefAsync(command);      
+                var scheduleList = await _scheduleService.GetAllScheduleClassDefAsync(command);      
                 response.Data = await _scheduleFactory.PrepareScheduleClassDefListModelAsync(response.Data, scheduleList);
             
                 return Ok(response);
@@ -156,7 +156,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleClassDefModel>();
 
-                var res = await _employeesService.UpdateSScheduleClassDefFromModelAsync(model: model, SclassCode);
+                var res = await _scheduleService.UpdateSScheduleClassDefFromModelAsync(model: model, SclassCode);
                 response.Data = await _scheduleFactory.PrepareScheduleClassDefModelAsync(response.Data, res);
             
                 return Ok(response);
@@ -166,7 +166,7 @@ namespace SecuritySystem.Api.Controllers
             public async Task<IActionResult> DeleteScheduleClassDef(string SclassCode, bool deletepermanately)
             {
                 var response = new SimpleResponseModel();
-                await _employeesService.DeletScheduleClassDefAsync(SclassCode, deletepermanately);
+                await _scheduleService.DeletScheduleClassDefAsync(SclassCode, deletepermanately);
                 response.SetSuccess(1, 0, "deleted permanently");
                 return Ok(response);
             }
@@ -177,7 +177,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleClassDefListModel>();
                
-                var scheduleList = await _employeesService.GetAllScheduleClassDefSearchAsync(command); 
+                var scheduleList = await _scheduleService.GetAllScheduleClassDefSearchAsync(command); 
                 response.Data = await _scheduleFactory.PrepareScheduleClassDefListModelAsync(response.Data, scheduleList);
                
                 return Ok(scheduleList);
@@ -194,7 +194,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleRosterRuleModel>();
 
-                var res = await _employeesService.CreateScheduleRoasterRuleAsync(model: model);
+                var res = await _scheduleService.CreateScheduleRoasterRuleAsync(model: model);
                 response.Data = await _scheduleFactory.PrepareScheduleRoasterRuleModelAsync(response.Data, res);
 
                 if (response.ErrorList.Count > 0)
@@ -210,7 +210,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleRosterRuleListModel>();
 
-                var rosterRule = await _employeesService.GetAllScheduleRoasterRuleAsync(command);           
+                var rosterRule = await _scheduleService.GetAllScheduleRoasterRuleAsync(command);           
                 response.Data = await _scheduleFactory.PrepareScheduleRoasterRuleListModelAsync(response.Data, rosterRule);
               
                 return Ok(response);
@@ -221,7 +221,7 @@ namespace SecuritySystem.Api.Controllers
             [AllowAnonymous]
             public async Task<IActionResult> SearchListScheduleRosterRule([FromQuery] ScheduleRosterRuleSearch command)
             {
-               var ListScheduleRosterRuleSearch = await _employeesService.GetAllScheduleRoasterRuleSearchAsync(command);
+               var ListScheduleRosterRuleSearch = await _scheduleService.GetAllScheduleRoasterRuleSearchAsync(command);
 
                return Ok(ListScheduleRosterRuleSearch);
             }
@@ -232,7 +232,7 @@ namespace SecuritySystem.Api.Controllers
            {
             var response = new GenericResponseModel<ScheduleRosterRuleListModel>();
 
-            var rosterRule = await _employeesService.GetAllScheduleRoasterRuleAsync1(RosterCode);
+            var rosterRule = await _scheduleService.GetAllScheduleRoasterRuleAsync1(RosterCode);
             response.Data = await _scheduleFactory.PrepareScheduleRoasterRuleListModelAsync(response.Data, rosterRule);
 
             return Ok(response);
@@ -243,7 +243,7 @@ namespace SecuritySystem.Api.Controllers
            {
             var response = new GenericResponseModel<ScheduleRosterRuleModel>();
 
-            var res = await _employeesService.UpdateScheduleRoasterRuleFromModelAsync(model: model, RosterCode);
+            var res = await _scheduleService.UpdateScheduleRoasterRuleFromModelAsync(model: model, RosterCode);
             response.Data = await _scheduleFactory.PrepareScheduleRoasterRuleModelAsync(response.Data, res);
 
             return Ok(response);
@@ -253,7 +253,7 @@ namespace SecuritySystem.Api.Controllers
            public async Task<IActionResult> DeleteScheduleRosterRule(string RosterCode, bool deletepermanately)
            {
             var response = new SimpleResponseModel();
-            await _employeesService.DeletScheduleRoasterRuleAsync(RosterCode, deletepermanately);
+            await _scheduleService.DeletScheduleRoasterRuleAsync(RosterCode, deletepermanately);
             response.SetSuccess(1, 0, "deleted permanently");
             return Ok(response);
            }
@@ -272,7 +272,7 @@ namespace SecuritySystem.Api.Controllers
            {
             var response = new GenericResponseModel<ScheduleRosterSequenceListModel>();
 
-            var res = await _employeesService.CreateScheduleRosterSequenceAsync(model: model);
+            var res = await _scheduleService.CreateScheduleRosterSequenceAsync(model: model);
 
             response.Data = await _scheduleFactory.PrepareScheduleRosterSequenceListModelAsync(response.Data, res);
 
@@ -289,7 +289,7 @@ namespace SecuritySystem.Api.Controllers
            
             {
             var response = new GenericResponseModel<ScheduleRosterSequenceListModel>();
-            var res = await _employeesService.UpdateScheduleRosterSequenceFromModelAsync(model: model, SSequenceCode);
+            var res = await _scheduleService.UpdateScheduleRosterSequenceFromModelAsync(model: model, SSequenceCode);
             response.Data = await _scheduleFactory.PrepareScheduleRosterSequenceListModelAsync(response.Data, res);
 
             return Ok(response);
@@ -301,7 +301,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleRosterSequenceListModel>();
                
-                var rosterSequences = await _employeesService.GetAllScheduleRosterSequenceAsync(command);             
+                var rosterSequences = await _scheduleService.GetAllScheduleRosterSequenceAsync(command);             
                 response.Data = await _scheduleFactory.PrepareScheduleRosterSequenceListModelAsync(response.Data, rosterSequences);
                
                 return Ok(response);
@@ -313,7 +313,7 @@ namespace SecuritySystem.Api.Controllers
             {
                var response = new GenericResponseModel<ScheduleRosterSequenceListModel>();
                
-               var rosterSequences = await _employeesService.GetAllScheduleRosterSequenceSearchAsync(command);         
+               var rosterSequences = await _scheduleService.GetAllScheduleRosterSequenceSearchAsync(command);         
                response.Data = await _scheduleFactory.PrepareScheduleRosterSequenceListModelAsync(response.Data, rosterSequences);
                
                return Ok(rosterSequences);
@@ -323,7 +323,7 @@ namespace SecuritySystem.Api.Controllers
             public async Task<IActionResult> DeleteScheduleRosterSequence(string SSequenceCode, bool deletepermanately)
             {
                 var response = new SimpleResponseModel();
-                await _employeesService.DeleteScheduleRosterSequenceAsync(SSequenceCode, deletepermanately);
+                await _scheduleService.DeleteScheduleRosterSequenceAsync(SSequenceCode, deletepermanately);
                 response.SetSuccess(1, 0, "deleted permanently");
                 return Ok(response);
             }

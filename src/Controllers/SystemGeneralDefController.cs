@@ -51,9 +51,9 @@ namespace SecuritySystem.Api.Controllers
         {
             GenericResponseModel<SystemGeneralDefModel> response = new GenericResponseModel<SystemGeneralDefModel>();
 
-            var  masta = await _employeesService.CreateSystemGeneralDefAsync(model);
+            var  systemGeneralDef = await _employeesService.CreateSystemGeneralDefAsync(model);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, masta);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, systemGeneralDef);
             
             if (response.ErrorList.Count > 0)
             {
@@ -69,9 +69,9 @@ namespace SecuritySystem.Api.Controllers
         {
             GenericResponseModel<SystemGeneralDefListModel> response = new GenericResponseModel<SystemGeneralDefListModel>();
 
-            var masta= await _employeesService.GetAllSystemGeneralDefAsync(command);
+            var systemGeneralDefs= await _employeesService.GetAllSystemGeneralDefAsync(command);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefListModelAsync(response.Data, masta);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefListModelAsync(response.Data, systemGeneralDefs);
 
             return Ok(response);
         }
@@ -82,9 +82,9 @@ namespace SecuritySystem.Api.Controllers
         {
             GenericResponseModel<SystemGeneralDefListModel> response = new GenericResponseModel<SystemGeneralDefListModel>();
 
-            var masta = await _employeesService.GetSystemGeneralDefqAsync(DefineType);
+            var systemGeneralDefs = await _employeesService.GetSystemGeneralDefqAsync(DefineType);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefListModelAsync(response.Data, masta);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefListModelAsync(response.Data, systemGeneralDefs);
 
             return Ok(response);
         }
@@ -96,9 +96,9 @@ namespace SecuritySystem.Api.Controllers
         {
             GenericResponseModel<SystemGeneralDefModel> response = new GenericResponseModel<SystemGeneralDefModel>();
 
-            var addres = await _employeesService.GetSystemGeneralDefAsync(DefineType);
+            var systemGeneralDef = await _employeesService.GetSystemGeneralDefAsync(DefineType);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, addres);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, systemGeneralDef);
 
             return Ok(response);
         }
@@ -108,9 +108,9 @@ namespace SecuritySystem.Api.Controllers
         {
             GenericResponseModel<SystemGeneralDefModel> response = new GenericResponseModel<SystemGeneralDefModel>();
 
-            var masta = await _employeesService.UpdateSystemGeneralDefFromModelAsync(model , DefineType);
+            var systemGeneralDef = await _employeesService.UpdateSystemGeneralDefFromModelAsync(model , DefineType);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, masta);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, systemGeneralDef);
 
             return Ok(response);
         }

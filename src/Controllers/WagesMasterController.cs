@@ -53,8 +53,8 @@ namespace SecuritySystem.Api.Controllers
             model.Supervisor ??= Guid.NewGuid();
             model.FileGuid = Guid.NewGuid();
             model.FileUploadTime = DateTime.Now;
-            var temp = await _employeesService.CreateEmployeeRewardPenaltyAsync(model);
-            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, temp);
+            var rewardPenalty = await _employeesService.CreateEmployeeRewardPenaltyAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, rewardPenalty);
             if (response.ErrorList.Count > 0)
             {
                 return BadRequest(response);
@@ -70,8 +70,8 @@ namespace SecuritySystem.Api.Controllers
 
             var response = new GenericResponseModel<EmployeeRewardPenaltyListModel>();
 
-            var temp = await _employeesService.GetAllEmployeeRewardPenaltyAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, temp);
+            var rewardPenalties = await _employeesService.GetAllEmployeeRewardPenaltyAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, rewardPenalties);
 
             return Ok(response);
         }
@@ -82,8 +82,8 @@ namespace SecuritySystem.Api.Controllers
 
             var response = new GenericResponseModel<EmployeeRewardPenaltyListModel>();
 
-            var temp = await _employeesService.GetEmployeeRewardPenaltyByGuidAsync(employeeGuid);
-            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, temp);
+            var rewardPenalties = await _employeesService.GetEmployeeRewardPenaltyByGuidAsync(employeeGuid);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, rewardPenalties);
 
             return Ok(response);
         }
@@ -93,8 +93,8 @@ namespace SecuritySystem.Api.Controllers
         {
             var response = new GenericResponseModel<EmployeeRewardPenaltyModel>();
 
-            var temp = await _employeesService.UpdateEmployeeRewardPenaltyFromModelAsync(model, id);
-            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, temp);
+            var rewardPenalty = await _employeesService.UpdateEmployeeRewardPenaltyFromModelAsync(model, id);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, rewardPenalty);
             return Ok(response);
         }
 
@@ -117,8 +117,8 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> CreateEmployeeWagesAllowance([FromBody] EmployeeWagesAllowanceDetailUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeWagesAllowanceDetailModel>();
-            var temp = await _employeesService.CreateEmployeeWagesAllowanceDetailAsync(model);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, temp);
+            var wagesAllowance = await _employeesService.CreateEmployeeWagesAllowanceDetailAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, wagesAllowance);
             if (response.ErrorList.Count > 0)
             {
                 return BadRequest(response);
@@ -133,8 +133,8 @@ namespace SecuritySystem.Api.Controllers
         {
             var response = new GenericResponseModel<EmployeeWagesAllowanceDetailListModel>();
 
-            var temp = await _employeesService.GetAllEmployeeWagesAllowanceDetailAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, temp);
+            var wagesAllowances = await _employeesService.GetAllEmployeeWagesAllowanceDetailAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, wagesAllowances);
 
             return Ok(response);
         }
@@ -144,8 +144,8 @@ namespace SecuritySystem.Api.Controllers
         {
             var response = new GenericResponseModel<EmployeeWagesAllowanceDetailListModel>();
 
-            var temp = await _employeesService.GetEmployeeWagesAllowanceDetailByGuidAsync(employeeGuid);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, temp);
+            var wagesAllowances = await _employeesService.GetEmployeeWagesAllowanceDetailByGuidAsync(employeeGuid);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, wagesAllowances);
 
             return Ok(response);
         }
@@ -155,8 +155,8 @@ namespace SecuritySystem.Api.Controllers
         {
             var response = new GenericResponseModel<EmployeeWagesAllowanceDetailModel>();
 
-            var temp = await _employeesService.UpdateEmployeeWagesAllowanceDetailFromModelAsync(model, Recid);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, temp);
+            var wagesAllowance = await _employeesService.UpdateEmployeeWagesAllowanceDetailFromModelAsync(model, Recid);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, wagesAllowance);
 
             return Ok(response);
         }
@@ -179,8 +179,8 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> CreateEmployeeWagesDeduction([FromBody] EmployeeWagesDeductionDetailUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeWagesDeductionDetailModel>();
-            var temp = await _employeesService.CreateEmployeeWagesDeductionDetailAsync(model);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, temp);
+            var wagesDeduction = await _employeesService.CreateEmployeeWagesDeductionDetailAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, wagesDeduction);
             if (response.ErrorList.Count > 0)
             {
                 return BadRequest(response);
@@ -196,8 +196,8 @@ namespace SecuritySystem.Api.Controllers
 
             var response = new GenericResponseModel<EmployeeWagesDeductionDetailListModel>();
 
-            var temp = await _employeesService.GetAllEmployeeWagesDeductionDetailAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, temp);
+            var wagesDeductions = await _employeesService.GetAllEmployeeWagesDeductionDetailAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, wagesDeductions);
 
             return Ok(response);
         }
@@ -208,8 +208,8 @@ namespace SecuritySystem.Api.Controllers
 
             var response = new GenericResponseModel<EmployeeWagesDeductionDetailListModel>();
 
-            var temp = await _employeesService.GetEmployeeWagesDeductionDetailByGuidAsync(employeeGuid);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, temp);
+            var wagesDeductions = await _employeesService.GetEmployeeWagesDeductionDetailByGuidAsync(employeeGuid);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, wagesDeductions);
 
             return Ok(response);
         }
@@ -219,8 +219,8 @@ namespace SecuritySystem.Api.Controllers
         {
             var response = new GenericResponseModel<EmployeeWagesDeductionDetailModel>();
 
-            var temp = await _employeesService.UpdateEmployeeWagesDeductionDetailrFromModelAsync(model, id);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, temp);
+            var wagesDeduction = await _employeesService.UpdateEmployeeWagesDeductionDetailrFromModelAsync(model, id);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, wagesDeduction);
 
             return Ok(response);
         }
@@ -242,8 +242,8 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> CreateEmployeeWagesMaster([FromBody] EmployeeWagesMasterUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeWagesMasterModel>();
-            var temp = await _employeesService.CreateEmployeeWagesMasterAsync(model);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, temp);
+            var wagesMaster = await _employeesService.CreateEmployeeWagesMasterAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, wagesMaster);
             if (response.ErrorList.Count > 0)
             {
                 return BadRequest(response);
@@ -259,8 +259,8 @@ namespace SecuritySystem.Api.Controllers
      
             var response = new GenericResponseModel<EmployeeWagesMasterListModel>();
 
-            var temp = await _employeesService.GetAllEmployeeWagesMasterAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterLIstModelAsync(response.Data, temp);
+            var wagesMasters = await _employeesService.GetAllEmployeeWagesMasterAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterLIstModelAsync(response.Data, wagesMasters);
 
             return Ok(response);
         }
@@ -270,8 +270,8 @@ namespace SecuritySystem.Api.Controllers
         {
             var response = new GenericResponseModel<EmployeeWagesMasterModel>();
 
-            var temp = await _employeesService.UpdateEmployeeWagesMasterFromModelAsync(model, WagesDateCode);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, temp);
+            var wagesMaster = await _employeesService.UpdateEmployeeWagesMasterFromModelAsync(model, WagesDateCode);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, wagesMaster);
 
             return Ok(response);
         }

@@ -140,8 +140,7 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
     protected virtual async Task<string> GetUpdateMan()
     {
         // Login name is preferred; email is the fallback when it is null.
-        var hnl = (await _workContext.GetCurrentUserAsync()).LoginName ?? (await _workContext.GetCurrentUserAsync()).Email;
-        return hnl;
+        return (await _workContext.GetCurrentUserAsync()).LoginName ?? (await _workContext.GetCurrentUserAsync()).Email;
     }
     #endregion
 

@@ -77,9 +77,9 @@ namespace SecuritySystem.Api.Factories
 
             // Each employee is awaited in turn rather than in parallel, so the output order
             // matches the input and only one picture lookup runs at a time.
-            foreach (var model in employees)
+            foreach (var employee in employees)
             {
-                var employeemodel = await PrepareEmployeeNewModelAsync(null, model);
+                var employeemodel = await PrepareEmployeeNewModelAsync(null, employee);
                 models.Employees.Add(employeemodel);
             }
 
@@ -118,9 +118,9 @@ namespace SecuritySystem.Api.Factories
             if (models == null)
                 models = new EmployeeSearchListModel();
 
-            foreach (var model in employees)
+            foreach (var employee in employees)
             {
-                var employeemodel = await PrepareEmployeeSearchModelAsync(null, model);
+                var employeemodel = await PrepareEmployeeSearchModelAsync(null, employee);
                 models.Employees.Add(employeemodel);
             }
 
@@ -138,9 +138,9 @@ namespace SecuritySystem.Api.Factories
             if (models == null)
                 models = new StaffSearchListModel();
 
-            foreach (var model in employees)
+            foreach (var employee in employees)
             {
-                var employeemodel = await PrepareStaffSearchModelAsync(null, model);
+                var employeemodel = await PrepareStaffSearchModelAsync(null, employee);
                 models.Employees.Add(employeemodel);
             }
 
