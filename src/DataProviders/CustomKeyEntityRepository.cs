@@ -718,7 +718,7 @@ namespace SecuritySystem.Api.DataProviders
                 dbParameter.ParameterName = p.Name;
                 dbParameter.Value = p.Value ?? DBNull.Value;
                 return dbParameter;
-            }).Cast<object>().ToArray();
+            }).ToArray();
             return await this._context.Set<TEntity>().FromSqlRaw(sql, dbParameters).ToListAsync<TEntity>();
 
         }

@@ -760,7 +760,7 @@ namespace SecuritySystem.Api.DataProviders
                 var dbParameter = command.CreateParameter();
                 dbParameter.ParameterName = p.Name;
                 dbParameter.Value = p.Value ?? DBNull.Value;
-                return (object)dbParameter;
+                return dbParameter;
             }).ToArray();
         }
 

@@ -719,7 +719,7 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
             dbParameter.ParameterName = p.Name;
             dbParameter.Value = p.Value ?? DBNull.Value;
             return dbParameter;
-        }).Cast<object>().ToArray();
+        }).ToArray();
         return await _context.Set<TEntity>().FromSqlRaw(sql, dbParameters).ToListAsync();
     }
 
