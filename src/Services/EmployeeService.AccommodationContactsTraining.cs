@@ -33,8 +33,7 @@ namespace SecuritySystem.Api.Services
                     
                     itemToRemove = await GetInsuranceSchemeMasterAsync(InsuranceProviderCode, ActiveOnly: false);
 
-                // A permanent delete goes straight to the repository by code. The lookup result is
-                // only used by the other branch.
+                // A permanent delete goes straight to the repository by code.
                 if(deletePermentatly==true)
                 {
                     // The query is filtered by provider code alone, so every row with this code is
@@ -49,9 +48,15 @@ namespace SecuritySystem.Api.Services
                 }
                 else
                 {
-                    // A non-permanent delete passes the already loaded entity to the shared delete
-                    // helper with the flag set to false.
-                    await InsuranceSchemeMasterDeleteAsync(itemToRemove, deletePermentatly);
+                    // A non-permanent delete passes every not yet deleted scheme of the provider to
+                    // the shared delete helper with the flag set to false.
+                    var activeSchemes = await _insuranceschememasterRepository.GetAllAsync(query =>
+                    {
+                        query = query.Where(x => x.InsuranceProviderCode == InsuranceProviderCode);
+                        return query;
+                    }, includeDeleted: false);
+                    foreach (var activeScheme in activeSchemes)
+                        await InsuranceSchemeMasterDeleteAsync(activeScheme, deletePermentatly);
                 }
 
                 

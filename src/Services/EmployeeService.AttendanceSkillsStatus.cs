@@ -497,7 +497,13 @@ namespace SecuritySystem.Api.Services
                     return;
                 }
 
-                await EmployeeAttendanceDeleteAsync(attendance, deletePermentatly);
+                var activeAttendances = await _employeeAttendanceRepository.GetAllAsync(query =>
+                {
+                    query = query.Where(x => x.EmployeeGuid == EmployeeGuid);
+                    return query;
+                }, includeDeleted: false);
+                foreach (var activeAttendance in activeAttendances)
+                    await EmployeeAttendanceDeleteAsync(activeAttendance, deletePermentatly);
             }
             catch (Exception ex)
             {

@@ -73,7 +73,7 @@ namespace SecuritySystem.Api.Services
 
                 // A permanent delete removes every row whose DefineType matches, not only the
                 // entity found above. A soft delete goes through SystemGeneralDefDeleteAsync with
-                // that single entity.
+                // every such row not yet deleted.
                 if (deletePermentatly)
                     await _systemgeneraldefRepository.DeleteAsync(await _systemgeneraldefRepository.GetAllAsync(query =>
                     {
@@ -81,7 +81,15 @@ namespace SecuritySystem.Api.Services
                         return query;
                     }, activeOnly: true), DeletePermanently: true);
                 else
-                    await SystemGeneralDefDeleteAsync(systemGeneralDef, deletePermentatly);
+                {
+                    var activeSystemGeneralDefs = await _systemgeneraldefRepository.GetAllAsync(query =>
+                    {
+                        query = query.Where(x => x.DefineType == DefineType);
+                        return query;
+                    }, includeDeleted: false);
+                    foreach (var activeSystemGeneralDef in activeSystemGeneralDefs)
+                        await SystemGeneralDefDeleteAsync(activeSystemGeneralDef, deletePermentatly);
+                }
             }
             catch (Exception ex)
             {

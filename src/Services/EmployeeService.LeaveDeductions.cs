@@ -472,9 +472,14 @@ namespace SecuritySystem.Api.Services
                     await _employeeannualleavehistoryRepository.DeleteAsync(annualLeaveHistories);
                     return;
                 }
-                // Soft delete touches only the first matching history row; any other rows for the
-                // same employee stay.
-                await EmployeeAnnualLeaveHistoryDeleteAsync(annualLeaveHistory!, deletePermentatly);
+                // Soft delete marks every history row of the employee not yet deleted.
+                var activeAnnualLeaveHistories = await _employeeannualleavehistoryRepository.GetAllAsync(query =>
+                {
+                    query = query.Where(x => x.EmployeeGuid == EmployeeGuid);
+                    return query;
+                }, includeDeleted: false);
+                foreach (var activeAnnualLeaveHistory in activeAnnualLeaveHistories)
+                    await EmployeeAnnualLeaveHistoryDeleteAsync(activeAnnualLeaveHistory, deletePermentatly);
             }
             catch (Exception ex)
             {

@@ -242,8 +242,14 @@ namespace SecuritySystem.Api.Services
                 else
                 {
                     // When deletePermentatly is false, rDelete is passed on as false and the
-                    // repository performs a soft delete.
-                    await ScheduleRoasterRuleDeleteAsync(scheduleRosterRule, deletePermentatly);
+                    // repository soft-deletes every not yet deleted rule with this code.
+                    var activeRosterRules = await _scheduleroasterruleRepository.GetAllAsync(query =>
+                    {
+                        query = query.Where(x => x.RosterCode == RosterCode);
+                        return query;
+                    }, includeDeleted: false);
+                    foreach (var activeRosterRule in activeRosterRules)
+                        await ScheduleRoasterRuleDeleteAsync(activeRosterRule, deletePermentatly);
                 }
             }
             catch (Exception ex)
@@ -567,8 +573,8 @@ namespace SecuritySystem.Api.Services
         {
             try
             {
-                // A sequence code can match several rows. The soft-delete branch passes only this
-                // first match, while the permanent branch below removes every row with the code.
+                // A sequence code can match several rows. The soft-delete branch marks every row
+                // not yet deleted, while the permanent branch below removes every row with the code.
                 var scheduleRosterSequence = await GetScheduleRosterSequenceAsync(SSequenceCode, true, false);
                 if (deletePermentatly)
                 {
@@ -582,7 +588,13 @@ namespace SecuritySystem.Api.Services
                 }
                 else
                 {
-                    await ScheduleRosterSequenceDeleteAsync(scheduleRosterSequence, deletePermentatly);
+                    var activeRosterSequences = await _employeeschedulerostersequenceRepository.GetAllAsync(query =>
+                    {
+                        query = query.Where(x => x.SSequenceCode == SSequenceCode);
+                        return query;
+                    }, includeDeleted: false);
+                    foreach (var activeRosterSequence in activeRosterSequences)
+                        await ScheduleRosterSequenceDeleteAsync(activeRosterSequence, deletePermentatly);
                 }
             }
             catch (Exception ex)
