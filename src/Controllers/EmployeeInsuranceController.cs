@@ -41,7 +41,6 @@ namespace SecuritySystem.Api.Controllers
             _webHostEnvironment = webHostEnvironment;
         }
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeInsurance([FromBody] EmployeeInsuranceUpdateRequest model)
         {
@@ -55,23 +54,21 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeInsurance([FromQuery] EmployeeInsuranceSearchCommand command)
         {
             var response = new GenericResponseModel<EmployeeInsuranceListModel>();
-            var tasks = await _employeesService.GetAllEmployeeInsuranceAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeInsuranceListModelAsync(response.Data, tasks);
+            var insurances = await _employeesService.GetAllEmployeeInsuranceAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeInsuranceListModelAsync(response.Data, insurances);
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateEmployeeInsurance([FromBody] EmployeeInsuranceUpdateRequest model, int id)
         {
             var response = new GenericResponseModel<EmployeeInsuranceModel>();
-            var tasks = await _employeesService.UpdateEmployeeInsuranceFromModelAsync(model, id);
-            response.Data = await _employeesFactory.PrepareEmployeeInsuranceModelAsync(response.Data, tasks);
+            var insurance = await _employeesService.UpdateEmployeeInsuranceFromModelAsync(model, id);
+            response.Data = await _employeesFactory.PrepareEmployeeInsuranceModelAsync(response.Data, insurance);
             return Ok(response);
         }
 
@@ -85,7 +82,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("InsuranceProviderMaster/create")]
         public async Task<IActionResult> CreateInsuranceProviderMaster([FromBody] InsuranceProviderMasterUpdateRequest model)
         {
@@ -104,18 +100,17 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> ListInsuranceProviderMaster([FromQuery] InsuranceProviderMasterSearchCommand command)
         {
             var response = new GenericResponseModel<InsuranceProviderMasterListModel>();
-            var tasks = await _employeesService.GetAllInsuranceProviderMasterAsync(command);
-            response.Data = await _employeesFactory.PrepareInsuranceProviderMasterListModelAsync(response.Data, tasks);
+            var providers = await _employeesService.GetAllInsuranceProviderMasterAsync(command);
+            response.Data = await _employeesFactory.PrepareInsuranceProviderMasterListModelAsync(response.Data, providers);
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("InsuranceProviderMaster/update/{InsuranceProviderCode}")]
         public async Task<IActionResult> UpdateInsuranceProviderMaster([FromBody] InsuranceProviderMasterUpdateRequest model, string InsuranceProviderCode)
         {
             var response = new GenericResponseModel<InsuranceProviderMasterModel>();
-            var tasks = await _employeesService.UpdateInsuranceProviderMasterFromModelAsync(model, InsuranceProviderCode);
-            response.Data = await _employeesFactory.PrepareInsuranceProviderMasterModelAsync(response.Data, tasks);
+            var provider = await _employeesService.UpdateInsuranceProviderMasterFromModelAsync(model, InsuranceProviderCode);
+            response.Data = await _employeesFactory.PrepareInsuranceProviderMasterModelAsync(response.Data, provider);
             return Ok(response);
         }
 
@@ -128,7 +123,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("InsuranceSchememaster/create")]
         public async Task<IActionResult> CreateInsuranceSchemeMaster([FromBody] InsuranceSchmemeMasterUpdateRequest model)
         {
@@ -147,18 +141,17 @@ namespace SecuritySystem.Api.Controllers
         public async Task<IActionResult> ListInsuranceSchemeMaster([FromQuery] InsuranceSchmemeMasterSearchCommand command)
         {
             var response = new GenericResponseModel<InsuranceSchmemeMasterListModel>();
-            var tasks = await _employeesService.GetAllInsuranceSchememasterAsync(command);
-            response.Data = await _employeesFactory.PrepareInsuranceSchemeListModelAsync(response.Data, tasks);
+            var schemes = await _employeesService.GetAllInsuranceSchememasterAsync(command);
+            response.Data = await _employeesFactory.PrepareInsuranceSchemeListModelAsync(response.Data, schemes);
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("InsuranceSchememaster/update/{InsuranceProviderCode}")]
         public async Task<IActionResult> UpdateInsuranceSchemeMaster([FromBody] InsuranceSchmemeMasterUpdateRequest model, string InsuranceProviderCode)
         {
             var response = new GenericResponseModel<InsuranceSchmemeMasterModel>();
-            var tasks = await _employeesService.UpdateInsuranceSchememasterFromModelAsync(model, InsuranceProviderCode);
-            response.Data = await _employeesFactory.PrepareInsuranceSchemeModelAsync(response.Data, tasks);
+            var scheme = await _employeesService.UpdateInsuranceSchememasterFromModelAsync(model, InsuranceProviderCode);
+            response.Data = await _employeesFactory.PrepareInsuranceSchemeModelAsync(response.Data, scheme);
             return Ok(response);
         }
 

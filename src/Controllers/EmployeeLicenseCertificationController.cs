@@ -33,7 +33,6 @@ namespace SecuritySystem.Api.Controllers
             _webHostEnvironment = webHostEnvironment;
 
         }
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeLicenseCertificate([FromBody] EmployeeLicenseCertificateUpdateRequest model)
         {
@@ -48,7 +47,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeLicenseCertificate([FromQuery] EmployeeLicenseCertificateSearchCommand command)
         {
@@ -60,7 +58,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeLicenseCertificatebyGUid([FromQuery] EmployeeLicenseCertificateSearchCommand command, Guid employeeGuid)
         {
@@ -72,7 +69,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
 
         }
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateEmployeeLicenseCertificate([FromBody] EmployeeLicenseCertificateUpdateRequest model, int Id)
         {

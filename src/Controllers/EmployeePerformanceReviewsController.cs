@@ -43,7 +43,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeePerformanceReview([FromBody] EmployeePerformanceUpdateRequest model)
         {
@@ -55,7 +54,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeePerformanceReview([FromQuery] EmployeePerformanceSearchCommand command)
         {
@@ -65,7 +63,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeePerformanceReviewbyGUid([FromQuery] EmployeePerformanceSearchCommand command, Guid employeeGuid)
         {
@@ -75,7 +72,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{id}")]
         public async Task<IActionResult> UpdateEmployeePerformanceReview([FromBody] EmployeePerformanceUpdateRequest model, int id)
         {

@@ -49,15 +49,14 @@ namespace SecuritySystem.Api.Controllers
         }
 
         #region EmployeeSkill
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeSkill([FromBody] EmployeeSkillUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeSkillModel>();
 
-            var employeeSkillDefinition = await _employeesService.CreateEmployeeSkillAsync(model);
+            var employeeSkill = await _employeesService.CreateEmployeeSkillAsync(model);
 
-            response.Data = await _employeesFactory.PrepareEmployeeSkillModelAsync(response.Data, employeeSkillDefinition);
+            response.Data = await _employeesFactory.PrepareEmployeeSkillModelAsync(response.Data, employeeSkill);
 
 
             if (response.ErrorList.Count > 0)
@@ -66,7 +65,6 @@ namespace SecuritySystem.Api.Controllers
             }
             return Ok(response);
         }
-        [AllowAnonymous]
 
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeSkill([FromQuery] EmployeeSkillSearchCommand command)
@@ -78,7 +76,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeSkillbyGUid([FromQuery] EmployeeSkillSearchCommand command, Guid employeeGuid)
         {
@@ -89,7 +86,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{skillId}")]
         public async Task<IActionResult> UpdateSkill([FromBody] EmployeeSkillUpdateRequest model, int skillId)
         {

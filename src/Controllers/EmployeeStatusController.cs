@@ -49,7 +49,6 @@ namespace SecuritySystem.Api.Controllers
         }
 
         #region EmployeeStatus
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeStatus([FromBody] EmployeeStatusUpdateRequest model)
         {
@@ -78,7 +77,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{StatusId}")]
         public async Task<IActionResult> UpdateStatus([FromBody] EmployeeStatusUpdateRequest model, int StatusId)
         {

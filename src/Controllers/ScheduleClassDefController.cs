@@ -25,7 +25,7 @@ namespace SecuritySystem.Api.Controllers
     {
         #region fields
 
-        private readonly IScheduleService _employeesService;
+        private readonly IScheduleService _scheduleService;
 
         private readonly IScheduleFactory _scheduleFactory;
 
@@ -44,12 +44,11 @@ namespace SecuritySystem.Api.Controllers
 
         #region methods EmployeeRosterPlanning
             [HttpPost("RosterPlanning/create")]
-            [AllowAnonymous]
             public async Task<IActionResult> CreateRosterPlanning([FromBody] EmployeeRosterPlanningUpdateRequest model)
             {
                 var response = new GenericResponseModel<EmployeeRosterPlanningModel>();
 
-                var res = await _employeesService.CreateEmployeeRosterPlanningAsync(model: model);
+                var res = await _scheduleService.CreateEmployeeRosterPlanningAsync(model: model);
                 response.Data = await _scheduleFactory.PrepareEmployeeRosterPlanningModelAsync(response.Data, res);
 
                 if (response.ErrorList.Count > 0)
@@ -60,34 +59,31 @@ namespace SecuritySystem.Api.Controllers
             }
 
             [HttpGet("RosterPlanning/list")]
-            [AllowAnonymous]
             public async Task<IActionResult> ListRosterPlanning([FromQuery] EmployeeRosterPlanningSearchCommand command)
             {
                var response = new GenericResponseModel<EmployeeRosterPlanningListModel>();
 
-                var scheduleRosters = await _employeesService.GetAllEmployeeRosterPlanningAsync(command);
+                var scheduleRosters = await _scheduleService.GetAllEmployeeRosterPlanningAsync(command);
                     response.Data = await _scheduleFactory.PrepareEmployeeRosterPlanningListModelAsync(response.Data, scheduleRosters);
 
                    return Ok(response);
             }
 
             [HttpGet("RosterPlanning/Search")]
-            [AllowAnonymous]
             public async Task<IActionResult> SearchListRosterPlanning([FromQuery] SearchEmployeeRosterPlanning command)
             {
             
-               var EmployeeRosterPlanningSearch = await _employeesService.GetAllEmployeeRosterPlanningSearchAsync(command);
+               var EmployeeRosterPlanningSearch = await _scheduleService.GetAllEmployeeRosterPlanningSearchAsync(command);
              
                 return Ok(EmployeeRosterPlanningSearch);
             }
 
             [HttpPost("RosterPlanning/update/{EmployeeGuid}")]
-            [AllowAnonymous]
             public async Task<IActionResult> UpdateRosterPlanning([FromBody] EmployeeRosterPlanningUpdateRequest model, Guid EmployeeGuid)
             {
                 var response = new GenericResponseModel<EmployeeRosterPlanningModel>();
 
-                var res = await _employeesService.UpdateEmployeeRosterPlanningFromModelAsync(model: model, EmployeeGuid);
+                var res = await _scheduleService.UpdateEmployeeRosterPlanningFromModelAsync(model: model, EmployeeGuid);
                 response.Data = await _scheduleFactory.PrepareEmployeeRosterPlanningModelAsync(response.Data, res);
 
                 return Ok(response);
@@ -97,14 +93,14 @@ namespace SecuritySystem.Api.Controllers
             public async Task<IActionResult> DeleteRosterPlanning(Guid EmployeeGuid, bool deletepermanately)
             {
                 var response = new SimpleResponseModel();
-                await _employeesService.DeleteEmployeeRosterPlanningAsync(EmployeeGuid, deletepermanately);
+                await _scheduleService.DeleteEmployeeRosterPlanningAsync(EmployeeGuid, deletepermanately);
                 response.SetSuccess(1, 0, "deleted permanently");
                 return Ok(response);
             }
 
             #endregion
 
-        public ScheduleClassDefController(IScheduleService employeesService,
+        public ScheduleClassDefController(IScheduleService scheduleService,
            ApiDataContext context,
             IWorkContext workContext,
             IPictureService pictureService,
@@ -113,7 +109,7 @@ namespace SecuritySystem.Api.Controllers
             IScheduleFactory scheduleFactory
             )
         {
-            _employeesService = employeesService;
+            _scheduleService = scheduleService;
             _context = context;
             _workContext = workContext;
             _pictureService = pictureService;
@@ -128,11 +124,10 @@ namespace SecuritySystem.Api.Controllers
 
         #region method ScheduleClassDef
         [HttpPost("ClassDef/create")]
-        [AllowAnonymous]
         public async Task<IActionResult> CreateScheduleClassDef([FromBody] ScheduleClassDefUpdateRequest model)
         {
             var response = new GenericResponseModel<ScheduleClassDefModel>();
-            var res = await _employeesService.CreateScheduleClassDefAsync(model: model);
+            var res = await _scheduleService.CreateScheduleClassDefAsync(model: model);
             response.Data = await _scheduleFactory.PrepareScheduleClassDefModelAsync(response.Data, res);
 
             if (response.ErrorList.Count > 0)
@@ -149,7 +144,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleClassDefListModel>();
 
-                var scheduleList = await _employeesService.GetAllScheduleClassDefAsync(command);      
+                var scheduleList = await _scheduleService.GetAllScheduleClassDefAsync(command);      
                 response.Data = await _scheduleFactory.PrepareScheduleClassDefListModelAsync(response.Data, scheduleList);
             
                 return Ok(response);
@@ -157,12 +152,11 @@ namespace SecuritySystem.Api.Controllers
 
             [HttpPost("ClassDef/update/{SclassCode}")]
     
-            [AllowAnonymous]
             public async Task<IActionResult> UpdateScheduleClassDef([FromBody] ScheduleClassDefUpdateRequest model, string SclassCode)
             {
                 var response = new GenericResponseModel<ScheduleClassDefModel>();
 
-                var res = await _employeesService.UpdateSScheduleClassDefFromModelAsync(model: model, SclassCode);
+                var res = await _scheduleService.UpdateSScheduleClassDefFromModelAsync(model: model, SclassCode);
                 response.Data = await _scheduleFactory.PrepareScheduleClassDefModelAsync(response.Data, res);
             
                 return Ok(response);
@@ -172,7 +166,7 @@ namespace SecuritySystem.Api.Controllers
             public async Task<IActionResult> DeleteScheduleClassDef(string SclassCode, bool deletepermanately)
             {
                 var response = new SimpleResponseModel();
-                await _employeesService.DeletScheduleClassDefAsync(SclassCode, deletepermanately);
+                await _scheduleService.DeletScheduleClassDefAsync(SclassCode, deletepermanately);
                 response.SetSuccess(1, 0, "deleted permanently");
                 return Ok(response);
             }
@@ -183,7 +177,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleClassDefListModel>();
                
-                var scheduleList = await _employeesService.GetAllScheduleClassDefSearchAsync(command); 
+                var scheduleList = await _scheduleService.GetAllScheduleClassDefSearchAsync(command); 
                 response.Data = await _scheduleFactory.PrepareScheduleClassDefListModelAsync(response.Data, scheduleList);
                
                 return Ok(scheduleList);
@@ -196,12 +190,11 @@ namespace SecuritySystem.Api.Controllers
 
         #region methods ScheduleRoasterRule
         [HttpPost("RosterRule/create")]
-            [AllowAnonymous]
             public async Task<IActionResult> CreateScheduleRosterRule([FromBody] ScheduleRosterRuleUpdateRequest model)
             {
                 var response = new GenericResponseModel<ScheduleRosterRuleModel>();
 
-                var res = await _employeesService.CreateScheduleRoasterRuleAsync(model: model);
+                var res = await _scheduleService.CreateScheduleRoasterRuleAsync(model: model);
                 response.Data = await _scheduleFactory.PrepareScheduleRoasterRuleModelAsync(response.Data, res);
 
                 if (response.ErrorList.Count > 0)
@@ -217,7 +210,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleRosterRuleListModel>();
 
-                var rosterRule = await _employeesService.GetAllScheduleRoasterRuleAsync(command);           
+                var rosterRule = await _scheduleService.GetAllScheduleRoasterRuleAsync(command);           
                 response.Data = await _scheduleFactory.PrepareScheduleRoasterRuleListModelAsync(response.Data, rosterRule);
               
                 return Ok(response);
@@ -228,7 +221,7 @@ namespace SecuritySystem.Api.Controllers
             [AllowAnonymous]
             public async Task<IActionResult> SearchListScheduleRosterRule([FromQuery] ScheduleRosterRuleSearch command)
             {
-               var ListScheduleRosterRuleSearch = await _employeesService.GetAllScheduleRoasterRuleSearchAsync(command);
+               var ListScheduleRosterRuleSearch = await _scheduleService.GetAllScheduleRoasterRuleSearchAsync(command);
 
                return Ok(ListScheduleRosterRuleSearch);
             }
@@ -239,19 +232,18 @@ namespace SecuritySystem.Api.Controllers
            {
             var response = new GenericResponseModel<ScheduleRosterRuleListModel>();
 
-            var rosterRule = await _employeesService.GetAllScheduleRoasterRuleAsync1(RosterCode);
+            var rosterRule = await _scheduleService.GetAllScheduleRoasterRuleAsync1(RosterCode);
             response.Data = await _scheduleFactory.PrepareScheduleRoasterRuleListModelAsync(response.Data, rosterRule);
 
             return Ok(response);
            }
 
            [HttpPost("RosterRule/update/{RosterCode}")]
-           [AllowAnonymous]
            public async Task<IActionResult> UpdateScheduleRosterRule([FromBody] ScheduleRosterRuleUpdateRequest model, string RosterCode)
            {
             var response = new GenericResponseModel<ScheduleRosterRuleModel>();
 
-            var res = await _employeesService.UpdateScheduleRoasterRuleFromModelAsync(model: model, RosterCode);
+            var res = await _scheduleService.UpdateScheduleRoasterRuleFromModelAsync(model: model, RosterCode);
             response.Data = await _scheduleFactory.PrepareScheduleRoasterRuleModelAsync(response.Data, res);
 
             return Ok(response);
@@ -261,7 +253,7 @@ namespace SecuritySystem.Api.Controllers
            public async Task<IActionResult> DeleteScheduleRosterRule(string RosterCode, bool deletepermanately)
            {
             var response = new SimpleResponseModel();
-            await _employeesService.DeletScheduleRoasterRuleAsync(RosterCode, deletepermanately);
+            await _scheduleService.DeletScheduleRoasterRuleAsync(RosterCode, deletepermanately);
             response.SetSuccess(1, 0, "deleted permanently");
             return Ok(response);
            }
@@ -276,12 +268,11 @@ namespace SecuritySystem.Api.Controllers
         #region methodd ScheduleRoasterSequence
 
         [HttpPost("RosterSequence/create")]
-        [AllowAnonymous]
         public async Task<IActionResult> CreateScheduleRosterSequence([FromBody] ScheduleRosterSequenceUpdateRequest model)
            {
             var response = new GenericResponseModel<ScheduleRosterSequenceListModel>();
 
-            var res = await _employeesService.CreateScheduleRosterSequenceAsync(model: model);
+            var res = await _scheduleService.CreateScheduleRosterSequenceAsync(model: model);
 
             response.Data = await _scheduleFactory.PrepareScheduleRosterSequenceListModelAsync(response.Data, res);
 
@@ -294,12 +285,11 @@ namespace SecuritySystem.Api.Controllers
              }
 
         [HttpPost("RosterSequence/update/{SSequenceCode}")] 
-        [AllowAnonymous]
         public async Task<IActionResult> UpdateScheduleRosterSequence([FromBody] ScheduleRosterSequenceUpdateRequest model, string SSequenceCode)
            
             {
             var response = new GenericResponseModel<ScheduleRosterSequenceListModel>();
-            var res = await _employeesService.UpdateScheduleRosterSequenceFromModelAsync(model: model, SSequenceCode);
+            var res = await _scheduleService.UpdateScheduleRosterSequenceFromModelAsync(model: model, SSequenceCode);
             response.Data = await _scheduleFactory.PrepareScheduleRosterSequenceListModelAsync(response.Data, res);
 
             return Ok(response);
@@ -311,7 +301,7 @@ namespace SecuritySystem.Api.Controllers
             {
                 var response = new GenericResponseModel<ScheduleRosterSequenceListModel>();
                
-                var rosterSequences = await _employeesService.GetAllScheduleRosterSequenceAsync(command);             
+                var rosterSequences = await _scheduleService.GetAllScheduleRosterSequenceAsync(command);             
                 response.Data = await _scheduleFactory.PrepareScheduleRosterSequenceListModelAsync(response.Data, rosterSequences);
                
                 return Ok(response);
@@ -323,7 +313,7 @@ namespace SecuritySystem.Api.Controllers
             {
                var response = new GenericResponseModel<ScheduleRosterSequenceListModel>();
                
-               var rosterSequences = await _employeesService.GetAllScheduleRosterSequenceSearchAsync(command);         
+               var rosterSequences = await _scheduleService.GetAllScheduleRosterSequenceSearchAsync(command);         
                response.Data = await _scheduleFactory.PrepareScheduleRosterSequenceListModelAsync(response.Data, rosterSequences);
                
                return Ok(rosterSequences);
@@ -333,7 +323,7 @@ namespace SecuritySystem.Api.Controllers
             public async Task<IActionResult> DeleteScheduleRosterSequence(string SSequenceCode, bool deletepermanately)
             {
                 var response = new SimpleResponseModel();
-                await _employeesService.DeleteScheduleRosterSequenceAsync(SSequenceCode, deletepermanately);
+                await _scheduleService.DeleteScheduleRosterSequenceAsync(SSequenceCode, deletepermanately);
                 response.SetSuccess(1, 0, "deleted permanently");
                 return Ok(response);
             }

@@ -61,7 +61,6 @@ namespace SecuritySystem.Api.Controllers
         #region API
 
 
-        [AllowAnonymous]
         [HttpPost("Mapping/create")]
         public async Task<IActionResult> CreateEmployeeServiceSiteMapping([FromBody] EmployeeServiceSiteMappingUpdateRequest model)
         {
@@ -79,7 +78,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("Mapping/list")]
         public async Task<IActionResult> ListEmployeeServiceSiteMapping([FromQuery] EmployeeServiceSiteMappingSearchCommand command)
         {
@@ -92,7 +90,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("Mapping/update/{EmployeeGuid}")]
         public async Task<IActionResult> UpdateEmployeeServiceSiteMapping([FromBody] EmployeeServiceSiteMappingUpdateRequest model, Guid EmployeeGuid)
         {
@@ -118,7 +115,6 @@ namespace SecuritySystem.Api.Controllers
         }
         #region Site Area Methods
 
-        [AllowAnonymous]
         [HttpPost("ServiceSiteArea/create")]
         public async Task<IActionResult> CreateServiceSiteArea([FromBody] ServiceSiteAreasUpdateRequest model)
         {
@@ -147,7 +143,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("ServiceSiteArea/update/{SiteAreaCode}")]
         public async Task<IActionResult> UpdateServiceSiteArea([FromBody] ServiceSiteAreasUpdateRequest model, string SiteAreaCode)
         {
@@ -174,7 +169,6 @@ namespace SecuritySystem.Api.Controllers
         #endregion
 
         #region Site Master Methods
-        [AllowAnonymous]
         [HttpPost("ServiceSiteMaster/create")]
         public async Task<IActionResult> CreateServiceSiteMaster([FromBody] ServiceSiteMasterUpdateRequest model)
         {
@@ -203,7 +197,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("ServiceSiteMaster/update/{SiteCode}")]
         public async Task<IActionResult> UpdateServiceSiteMaster([FromBody] ServiceSiteMasterUpdateRequest model, string SiteCode)
         {
@@ -230,7 +223,6 @@ namespace SecuritySystem.Api.Controllers
         #endregion
 
         #region Post Point Methods
-        [AllowAnonymous]
         [HttpPost("ServiceSitePostPoint/create")]
         public async Task<IActionResult> CreateServiceSitePostPoint([FromBody] ServiceSitePostPointUpdateRequest model)
         {
@@ -259,7 +251,6 @@ namespace SecuritySystem.Api.Controllers
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("ServiceSitePostPoint/update/{PostPointCode}")]
         public async Task<IActionResult> UpdateServiceSitePostPoint([FromBody] ServiceSitePostPointUpdateRequest model, string PostPointCode)
         {

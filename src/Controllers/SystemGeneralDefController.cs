@@ -46,15 +46,14 @@ namespace SecuritySystem.Api.Controllers
             _webHostEnvironment = webHostEnvironment;                       
         }
 
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateSystemGeneralDef([FromBody] SystemGeneralDefUpdateRequest model)
         {
             GenericResponseModel<SystemGeneralDefModel> response = new GenericResponseModel<SystemGeneralDefModel>();
 
-            var  masta = await _employeesService.CreateSystemGeneralDefAsync(model);
+            var  systemGeneralDef = await _employeesService.CreateSystemGeneralDefAsync(model);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, masta);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, systemGeneralDef);
             
             if (response.ErrorList.Count > 0)
             {
@@ -70,9 +69,9 @@ namespace SecuritySystem.Api.Controllers
         {
             GenericResponseModel<SystemGeneralDefListModel> response = new GenericResponseModel<SystemGeneralDefListModel>();
 
-            var masta= await _employeesService.GetAllSystemGeneralDefAsync(command);
+            var systemGeneralDefs= await _employeesService.GetAllSystemGeneralDefAsync(command);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefListModelAsync(response.Data, masta);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefListModelAsync(response.Data, systemGeneralDefs);
 
             return Ok(response);
         }
@@ -83,9 +82,9 @@ namespace SecuritySystem.Api.Controllers
         {
             GenericResponseModel<SystemGeneralDefListModel> response = new GenericResponseModel<SystemGeneralDefListModel>();
 
-            var masta = await _employeesService.GetSystemGeneralDefqAsync(DefineType);
+            var systemGeneralDefs = await _employeesService.GetSystemGeneralDefqAsync(DefineType);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefListModelAsync(response.Data, masta);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefListModelAsync(response.Data, systemGeneralDefs);
 
             return Ok(response);
         }
@@ -97,22 +96,21 @@ namespace SecuritySystem.Api.Controllers
         {
             GenericResponseModel<SystemGeneralDefModel> response = new GenericResponseModel<SystemGeneralDefModel>();
 
-            var addres = await _employeesService.GetSystemGeneralDefAsync(DefineType);
+            var systemGeneralDef = await _employeesService.GetSystemGeneralDefAsync(DefineType);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, addres);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, systemGeneralDef);
 
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{DefineType}")]
         public async Task<IActionResult> UpdateSystemGeneralDef([FromBody] SystemGeneralDefUpdateRequest model, string DefineType)
         {
             GenericResponseModel<SystemGeneralDefModel> response = new GenericResponseModel<SystemGeneralDefModel>();
 
-            var masta = await _employeesService.UpdateSystemGeneralDefFromModelAsync(model , DefineType);
+            var systemGeneralDef = await _employeesService.UpdateSystemGeneralDefFromModelAsync(model , DefineType);
 
-            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, masta);
+            response.Data = await _employeesFactory.PrepareSystemGeneralDefModelAsync(response.Data, systemGeneralDef);
 
             return Ok(response);
         }

@@ -46,16 +46,15 @@ namespace SecuritySystem.Api.Controllers
 
         #region RewardPenalty
 
-        [AllowAnonymous]
         [HttpPost("RewardPenalty/create")]
         public async Task<IActionResult> CreateEmployeeRewardPenalty([FromBody] EmployeeRewardPenaltyUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeRewardPenaltyModel>();
-            model.Supervisor = Guid.NewGuid();
+            model.Supervisor ??= Guid.NewGuid();
             model.FileGuid = Guid.NewGuid();
             model.FileUploadTime = DateTime.Now;
-            var temp = await _employeesService.CreateEmployeeRewardPenaltyAsync(model);
-            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, temp);
+            var rewardPenalty = await _employeesService.CreateEmployeeRewardPenaltyAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, rewardPenalty);
             if (response.ErrorList.Count > 0)
             {
                 return BadRequest(response);
@@ -65,40 +64,37 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpGet("RewardPenalty/list")]
         public async Task<IActionResult> ListEmployeeRewardPenalty([FromQuery] EmployeeRewardPenaltySearchCommand command)
         {
 
             var response = new GenericResponseModel<EmployeeRewardPenaltyListModel>();
 
-            var temp = await _employeesService.GetAllEmployeeRewardPenaltyAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, temp);
+            var rewardPenalties = await _employeesService.GetAllEmployeeRewardPenaltyAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, rewardPenalties);
 
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeRewardPenaltybyGUid([FromQuery] EmployeeRewardPenaltySearchCommand command, Guid employeeGuid)
         {
 
             var response = new GenericResponseModel<EmployeeRewardPenaltyListModel>();
 
-            var temp = await _employeesService.GetEmployeeRewardPenaltyByGuidAsync(employeeGuid);
-            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, temp);
+            var rewardPenalties = await _employeesService.GetEmployeeRewardPenaltyByGuidAsync(employeeGuid);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyLIstModelAsync(response.Data, rewardPenalties);
 
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("RewardPenalty/update/{id}")]
         public async Task<IActionResult> UpdateEmployeeRewardPenalty([FromBody] EmployeeRewardPenaltyUpdateRequest model, int id)
         {
             var response = new GenericResponseModel<EmployeeRewardPenaltyModel>();
 
-            var temp = await _employeesService.UpdateEmployeeRewardPenaltyFromModelAsync(model, id);
-            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, temp);
+            var rewardPenalty = await _employeesService.UpdateEmployeeRewardPenaltyFromModelAsync(model, id);
+            response.Data = await _employeesFactory.PrepareEmployeeRewardPenaltyModelAsync(response.Data, rewardPenalty);
             return Ok(response);
         }
 
@@ -117,13 +113,12 @@ namespace SecuritySystem.Api.Controllers
 
         #region EmployeeWagesAllowance
 
-        [AllowAnonymous]
         [HttpPost("Allowance/create")]
         public async Task<IActionResult> CreateEmployeeWagesAllowance([FromBody] EmployeeWagesAllowanceDetailUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeWagesAllowanceDetailModel>();
-            var temp = await _employeesService.CreateEmployeeWagesAllowanceDetailAsync(model);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, temp);
+            var wagesAllowance = await _employeesService.CreateEmployeeWagesAllowanceDetailAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, wagesAllowance);
             if (response.ErrorList.Count > 0)
             {
                 return BadRequest(response);
@@ -133,38 +128,35 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpGet("Allowance/list")]
         public async Task<IActionResult> ListEmployeeWagesAllowance([FromQuery] EmployeeWagesAllowanceDetailSearchCommand command)
         {
             var response = new GenericResponseModel<EmployeeWagesAllowanceDetailListModel>();
 
-            var temp = await _employeesService.GetAllEmployeeWagesAllowanceDetailAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, temp);
+            var wagesAllowances = await _employeesService.GetAllEmployeeWagesAllowanceDetailAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, wagesAllowances);
 
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("Allowance/list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeWagesAllowancebyGUid([FromQuery] EmployeeWagesAllowanceDetailSearchCommand command, Guid employeeGuid)
         {
             var response = new GenericResponseModel<EmployeeWagesAllowanceDetailListModel>();
 
-            var temp = await _employeesService.GetEmployeeWagesAllowanceDetailByGuidAsync(employeeGuid);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, temp);
+            var wagesAllowances = await _employeesService.GetEmployeeWagesAllowanceDetailByGuidAsync(employeeGuid);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailListModelAsync(response.Data, wagesAllowances);
 
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("Allowance/update/{Recid}")]
         public async Task<IActionResult> UpdateEmployeeWagesAllowance([FromBody] EmployeeWagesAllowanceDetailUpdateRequest model, int Recid)
         {
             var response = new GenericResponseModel<EmployeeWagesAllowanceDetailModel>();
 
-            var temp = await _employeesService.UpdateEmployeeWagesAllowanceDetailFromModelAsync(model, Recid);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, temp);
+            var wagesAllowance = await _employeesService.UpdateEmployeeWagesAllowanceDetailFromModelAsync(model, Recid);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesAllowanceDetailModelAsync(response.Data, wagesAllowance);
 
             return Ok(response);
         }
@@ -183,13 +175,12 @@ namespace SecuritySystem.Api.Controllers
 
         #region EmployeeWagesDeductionDetail
 
-        [AllowAnonymous]
         [HttpPost("Deduction/create")]
         public async Task<IActionResult> CreateEmployeeWagesDeduction([FromBody] EmployeeWagesDeductionDetailUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeWagesDeductionDetailModel>();
-            var temp = await _employeesService.CreateEmployeeWagesDeductionDetailAsync(model);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, temp);
+            var wagesDeduction = await _employeesService.CreateEmployeeWagesDeductionDetailAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, wagesDeduction);
             if (response.ErrorList.Count > 0)
             {
                 return BadRequest(response);
@@ -199,40 +190,37 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpGet("Deduction/list")]
         public async Task<IActionResult> ListEmployeeWagesDeduction([FromQuery] EmployeeWagesDeductionDetailSearchCommand command)
         {
 
             var response = new GenericResponseModel<EmployeeWagesDeductionDetailListModel>();
 
-            var temp = await _employeesService.GetAllEmployeeWagesDeductionDetailAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, temp);
+            var wagesDeductions = await _employeesService.GetAllEmployeeWagesDeductionDetailAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, wagesDeductions);
 
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpGet("Deduction/list/{employeeGuid}")]
         public async Task<IActionResult> ListEmployeeWagesDeductionebyGUid([FromQuery] EmployeeWagesDeductionDetailSearchCommand command, Guid employeeGuid)
         {
 
             var response = new GenericResponseModel<EmployeeWagesDeductionDetailListModel>();
 
-            var temp = await _employeesService.GetEmployeeWagesDeductionDetailByGuidAsync(employeeGuid);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, temp);
+            var wagesDeductions = await _employeesService.GetEmployeeWagesDeductionDetailByGuidAsync(employeeGuid);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailLIstModelAsync(response.Data, wagesDeductions);
 
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("Deduction/update/{id}")]
         public async Task<IActionResult> UpdateEmployeeWagesDeduction([FromBody] EmployeeWagesDeductionDetailUpdateRequest model, int id)
         {
             var response = new GenericResponseModel<EmployeeWagesDeductionDetailModel>();
 
-            var temp = await _employeesService.UpdateEmployeeWagesDeductionDetailrFromModelAsync(model, id);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, temp);
+            var wagesDeduction = await _employeesService.UpdateEmployeeWagesDeductionDetailrFromModelAsync(model, id);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesDeductionDetailModelAsync(response.Data, wagesDeduction);
 
             return Ok(response);
         }
@@ -250,13 +238,12 @@ namespace SecuritySystem.Api.Controllers
         #endregion
 
         #region EmployeeWagesMaster
-        [AllowAnonymous]
         [HttpPost("create")]
         public async Task<IActionResult> CreateEmployeeWagesMaster([FromBody] EmployeeWagesMasterUpdateRequest model)
         {
             var response = new GenericResponseModel<EmployeeWagesMasterModel>();
-            var temp = await _employeesService.CreateEmployeeWagesMasterAsync(model);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, temp);
+            var wagesMaster = await _employeesService.CreateEmployeeWagesMasterAsync(model);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, wagesMaster);
             if (response.ErrorList.Count > 0)
             {
                 return BadRequest(response);
@@ -266,27 +253,25 @@ namespace SecuritySystem.Api.Controllers
         }
 
 
-        [AllowAnonymous]
         [HttpGet("list")]
         public async Task<IActionResult> ListEmployeeWagesMaster([FromQuery] EmployeeWagesMasterSearchCommand command)
         {
      
             var response = new GenericResponseModel<EmployeeWagesMasterListModel>();
 
-            var temp = await _employeesService.GetAllEmployeeWagesMasterAsync(command);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterLIstModelAsync(response.Data, temp);
+            var wagesMasters = await _employeesService.GetAllEmployeeWagesMasterAsync(command);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterLIstModelAsync(response.Data, wagesMasters);
 
             return Ok(response);
         }
 
-        [AllowAnonymous]
         [HttpPost("update/{WagesDateCode}")]
         public async Task<IActionResult> UpdateEmployeeWagesMaster([FromBody] EmployeeWagesMasterUpdateRequest model, string WagesDateCode)
         {
             var response = new GenericResponseModel<EmployeeWagesMasterModel>();
 
-            var temp = await _employeesService.UpdateEmployeeWagesMasterFromModelAsync(model, WagesDateCode);
-            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, temp);
+            var wagesMaster = await _employeesService.UpdateEmployeeWagesMasterFromModelAsync(model, WagesDateCode);
+            response.Data = await _employeesFactory.PrepareEmployeeWagesMasterModelAsync(response.Data, wagesMaster);
 
             return Ok(response);
         }

@@ -140,8 +140,7 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
     protected virtual async Task<string> GetUpdateMan()
     {
         // Login name is preferred; email is the fallback when it is null.
-        var hnl = (await _workContext.GetCurrentUserAsync()).LoginName ?? (await _workContext.GetCurrentUserAsync()).Email;
-        return hnl;
+        return (await _workContext.GetCurrentUserAsync()).LoginName ?? (await _workContext.GetCurrentUserAsync()).Email;
     }
     #endregion
 
@@ -373,7 +372,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
         // Audit fields are stamped only when publishEvent is false.
         if (entity is IUpdateTrackingEntity record && !publishEvent)
         {
-            record.CreateTimeUtc = DateTime.UtcNow;
             record.UpdateTimeUtc = DateTime.UtcNow;
             record.UpdateMan = await GetUpdateMan();
             record.UpdateZone = $"{entity.GetType().Name}: Update";
@@ -408,7 +406,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
             // false.
             if (!(entity is IUpdateTrackingEntity record) || publishEvent) continue;
 
-            record.CreateTimeUtc = DateTime.UtcNow;
             record.UpdateTimeUtc = DateTime.UtcNow;
             record.UpdateMan = await GetUpdateMan();
             record.UpdateZone = $"{entity.GetType().Name}: Update";
@@ -456,7 +453,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                 if (entity is IUpdateTrackingEntity record)
                 {
-                    record.CreateTimeUtc = DateTime.UtcNow;
                     record.UpdateTimeUtc = DateTime.UtcNow;
                     record.UpdateMan = await GetUpdateMan();
                     record.UpdateZone = $"{entity.GetType().Name}: Delete";
@@ -472,7 +468,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                 if (entity is IUpdateTrackingEntity record)
                 {
-                    record.CreateTimeUtc = DateTime.UtcNow;
                     record.UpdateTimeUtc = DateTime.UtcNow;
                     record.UpdateMan = await GetUpdateMan();
                     record.UpdateZone = $"{entity.GetType().Name}: Delete";
@@ -539,7 +534,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
                         softDeletedEntity.Deleted = true;
                         if (entity is IUpdateTrackingEntity record)
                         {
-                            record.CreateTimeUtc = DateTime.UtcNow;
                             record.UpdateTimeUtc = DateTime.UtcNow;
                             record.UpdateMan = await GetUpdateMan();
                             record.UpdateZone = $"{entity.GetType().Name}: Delete";
@@ -552,7 +546,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
                         statusControlEntity.Status = -1;
                         if (entity is IUpdateTrackingEntity record)
                         {
-                            record.CreateTimeUtc = DateTime.UtcNow;
                             record.UpdateTimeUtc = DateTime.UtcNow;
                             record.UpdateMan = await GetUpdateMan();
                             record.UpdateZone = $"{entity.GetType().Name}: Delete";
@@ -616,7 +609,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                     if (entity is IUpdateTrackingEntity record)
                     {
-                        record.CreateTimeUtc = DateTime.UtcNow;
                         record.UpdateTimeUtc = DateTime.UtcNow;
                         record.UpdateMan = await GetUpdateMan();
                         record.UpdateZone = $"{entity.GetType().Name}: Undelete";
@@ -633,7 +625,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                     if (entity is IUpdateTrackingEntity record)
                     {
-                        record.CreateTimeUtc = DateTime.UtcNow;
                         record.UpdateTimeUtc = DateTime.UtcNow;
                         record.UpdateMan = await GetUpdateMan();
                         record.UpdateZone = $"{entity.GetType().Name}: Undelete";
@@ -665,7 +656,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
                     if (entity is IUpdateTrackingEntity record)
                     {
-                        record.CreateTimeUtc = DateTime.UtcNow;
                         record.UpdateTimeUtc = DateTime.UtcNow;
                         record.UpdateMan = await GetUpdateMan();
                         if (SetActive == true)
@@ -696,7 +686,6 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
                     }
                     if (entity is IUpdateTrackingEntity record)
                     {
-                        record.CreateTimeUtc = DateTime.UtcNow;
                         record.UpdateTimeUtc = DateTime.UtcNow;
                         record.UpdateMan = await GetUpdateMan();
                         if (SetActive == true)
@@ -723,7 +712,15 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
     public virtual async Task<IList<TEntity>> EntityFromSqlAsync(string sql, params DataParameter[] parameters)
     {
         // Parameters are handed to FromSqlRaw; the SQL must return columns that map to TEntity.
-        return await _context.Set<TEntity>().FromSqlRaw(sql, parameters).ToListAsync();
+        using var command = _context.Database.GetDbConnection().CreateCommand();
+        var dbParameters = parameters.Select(p =>
+        {
+            var dbParameter = command.CreateParameter();
+            dbParameter.ParameterName = p.Name;
+            dbParameter.Value = p.Value ?? DBNull.Value;
+            return dbParameter;
+        }).ToArray();
+        return await _context.Set<TEntity>().FromSqlRaw(sql, dbParameters).ToListAsync();
     }
 
     /// <summary>

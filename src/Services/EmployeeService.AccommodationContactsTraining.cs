@@ -33,8 +33,7 @@ namespace SecuritySystem.Api.Services
                     
                     itemToRemove = await GetInsuranceSchemeMasterAsync(InsuranceProviderCode, ActiveOnly: false);
 
-                // A permanent delete goes straight to the repository by code. The lookup result is
-                // only used by the other branch.
+                // A permanent delete goes straight to the repository by code.
                 if(deletePermentatly==true)
                 {
                     // The query is filtered by provider code alone, so every row with this code is
@@ -49,9 +48,15 @@ namespace SecuritySystem.Api.Services
                 }
                 else
                 {
-                    // A non-permanent delete passes the already loaded entity to the shared delete
-                    // helper with the flag set to false.
-                    await InsuranceSchemeMasterDeleteAsync(itemToRemove, deletePermentatly);
+                    // A non-permanent delete passes every not yet deleted scheme of the provider to
+                    // the shared delete helper with the flag set to false.
+                    var activeSchemes = await _insuranceschememasterRepository.GetAllAsync(query =>
+                    {
+                        query = query.Where(x => x.InsuranceProviderCode == InsuranceProviderCode);
+                        return query;
+                    }, includeDeleted: false);
+                    foreach (var activeScheme in activeSchemes)
+                        await InsuranceSchemeMasterDeleteAsync(activeScheme, deletePermentatly);
                 }
 
                 
@@ -625,14 +630,14 @@ namespace SecuritySystem.Api.Services
         public async Task<EmployeeFamilyContact> CreateEmployeeFamilyContactAsync(EmployeeFamilyContactUpdateRequest model)
         {
             // The factory receives null and its returned contact is inserted.
-            EmployeeFamilyContact accommodation = null;
+            EmployeeFamilyContact familyContact = null;
 
             try
             {
-                accommodation = await _employeesFactory.PrepareEmployeeFamilyContactUpdateRequestAsync(accommodation, model);
+                familyContact = await _employeesFactory.PrepareEmployeeFamilyContactUpdateRequestAsync(familyContact, model);
 
-                await EmployeeFamilyContactInsertAsync(accommodation);
-                return accommodation;
+                await EmployeeFamilyContactInsertAsync(familyContact);
+                return familyContact;
             }
             catch (Exception ex)
             {
@@ -649,12 +654,12 @@ namespace SecuritySystem.Api.Services
         public async Task<EmployeeFamilyContact> UpdateEmployeeFamilyContactFromModelAsync(EmployeeFamilyContactUpdateRequest model, int id)
         {
             // A missing or inactive id throws NotFound outside any try.
-            var accommodation = await GetEmployeeFamilyContactAsync(id);
+            var familyContact = await GetEmployeeFamilyContactAsync(id);
 
-            accommodation = await _employeesFactory.PrepareEmployeeFamilyContactUpdateRequestAsync(accommodation, model);
+            familyContact = await _employeesFactory.PrepareEmployeeFamilyContactUpdateRequestAsync(familyContact, model);
 
-            await EmployeeFamilyContactUpdateAsync(accommodation);
-            return accommodation;
+            await EmployeeFamilyContactUpdateAsync(familyContact);
+            return familyContact;
         }
 
         /// <summary>

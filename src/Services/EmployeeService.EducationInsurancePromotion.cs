@@ -64,15 +64,15 @@ public partial class EmployeeService : IEmployeeService
     {
         // The default filters apply here, so only an active, non-deleted review can be updated.
         // Update has no try/catch, so a NotFound AppException reaches the caller unchanged.
-        EmployeePerformanceReview accommodation = await GetEmployeePerformanceReviewAsync(id, UpdateViewCount: false);
+        EmployeePerformanceReview performanceReview = await GetEmployeePerformanceReviewAsync(id, UpdateViewCount: false);
 
         // The factory's return value replaces the loaded instance, and that returned object is the
         // one passed to the update.
-        accommodation = await _employeesFactory.PrepareEmployeePerformanceUpdateRequestAsync(accommodation, model);
+        performanceReview = await _employeesFactory.PrepareEmployeePerformanceUpdateRequestAsync(performanceReview, model);
 
-        await EmployeePerformanceReviewUpdateAsync(accommodation);
+        await EmployeePerformanceReviewUpdateAsync(performanceReview);
 
-        return accommodation;
+        return performanceReview;
     }
 
     /// <summary>
@@ -328,11 +328,20 @@ public partial class EmployeeService : IEmployeeService
     /// <returns>EmployeeInsurance updated</returns>
     public virtual async Task<EmployeeInsurance> UpdateEmployeeInsuranceFromModelAsync(EmployeeInsuranceUpdateRequest model, int id)
     {
-        // Only an active, non-deleted insurance can be updated. Unlike create, this path does not
-        // convert RecursiveType to a short code.
+        // Only an active, non-deleted insurance can be updated. Like create, this path converts
+        // long RecursiveType names to a short code.
         EmployeeInsurance insurance = await GetEmployeeInsuranceAsync(id, UpdateViewCount: false);
 
         insurance = await _employeesFactory.PrepareEmployeeInsuranceFromUpdateModelAsync(insurance, model);
+
+        insurance.RecursiveType = model.RecursiveType?.ToLower() switch
+        {
+            "monthly" => "M",
+            "quarterly" => "Q",
+            "yearly" => "Y",
+            "once" => "O",
+            _ => insurance.RecursiveType
+        };
 
         await EmployeeInsuranceUpdateAsync(insurance);
 
