@@ -711,15 +711,7 @@ namespace SecuritySystem.Api.DataProviders
 
             // The parameters go to FromSqlRaw as the provider's own parameters. The SQL must return
             // columns that map onto TEntity, and the result is tracked by the context.
-            using var command = this._context.Database.GetDbConnection().CreateCommand();
-            var dbParameters = parameters.Select(p =>
-            {
-                var dbParameter = command.CreateParameter();
-                dbParameter.ParameterName = p.Name;
-                dbParameter.Value = p.Value ?? DBNull.Value;
-                return dbParameter;
-            }).ToArray();
-            return await this._context.Set<TEntity>().FromSqlRaw(sql, dbParameters).ToListAsync<TEntity>();
+            return await this._context.Set<TEntity>().FromSqlRaw(sql, this._context.Database.ToDbParameters(parameters)).ToListAsync<TEntity>();
 
         }
 

@@ -3,6 +3,7 @@ using BlueSky.Core.Domain.Localization;
 using BlueSky.Data;
 using LinqToDB.Data;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -752,18 +753,6 @@ namespace SecuritySystem.Api.DataProviders
 
         #region RawSql
 
-        private object[] ToDbParameters(DataParameter[] parameters)
-        {
-            using var command = _context.Database.GetDbConnection().CreateCommand();
-            return parameters.Select(p =>
-            {
-                var dbParameter = command.CreateParameter();
-                dbParameter.ParameterName = p.Name;
-                dbParameter.Value = p.Value ?? DBNull.Value;
-                return dbParameter;
-            }).ToArray();
-        }
-
         /// <summary>
         /// Get entities using raw SQL queries
         /// </summary>
@@ -774,7 +763,7 @@ namespace SecuritySystem.Api.DataProviders
         {
             // The SQL text is passed as given, so values must travel in parameters, not be joined
             // into sql.
-            return await _context.Set<TEntity>().FromSqlRaw(sql, ToDbParameters(parameters ?? new DataParameter[0])).ToListAsync();
+            return await _context.Set<TEntity>().FromSqlRaw(sql, _context.Database.ToDbParameters(parameters)).ToListAsync();
         }
         #endregion
         /// <summary>
@@ -840,6 +829,24 @@ namespace SecuritySystem.Api.DataProviders
             {
                 _context.Entry(entity).State = Microsoft.EntityFrameworkCore.EntityState.Detached;
             }
+        }
+    }
+
+    internal static class DataParameterExtensions
+    {
+        /// <summary>
+        /// The linq2db parameters as the provider's own parameters, which FromSqlRaw binds by name.
+        /// </summary>
+        public static object[] ToDbParameters(this DatabaseFacade database, DataParameter[] parameters)
+        {
+            using var command = database.GetDbConnection().CreateCommand();
+            return parameters.Select(p =>
+            {
+                var dbParameter = command.CreateParameter();
+                dbParameter.ParameterName = p.Name;
+                dbParameter.Value = p.Value ?? DBNull.Value;
+                return dbParameter;
+            }).ToArray();
         }
     }
 }

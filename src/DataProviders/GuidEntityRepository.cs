@@ -712,15 +712,7 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
     public virtual async Task<IList<TEntity>> EntityFromSqlAsync(string sql, params DataParameter[] parameters)
     {
         // Parameters are handed to FromSqlRaw; the SQL must return columns that map to TEntity.
-        using var command = _context.Database.GetDbConnection().CreateCommand();
-        var dbParameters = parameters.Select(p =>
-        {
-            var dbParameter = command.CreateParameter();
-            dbParameter.ParameterName = p.Name;
-            dbParameter.Value = p.Value ?? DBNull.Value;
-            return dbParameter;
-        }).ToArray();
-        return await _context.Set<TEntity>().FromSqlRaw(sql, dbParameters).ToListAsync();
+        return await _context.Set<TEntity>().FromSqlRaw(sql, _context.Database.ToDbParameters(parameters)).ToListAsync();
     }
 
     /// <summary>
