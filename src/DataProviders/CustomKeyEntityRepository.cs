@@ -354,9 +354,7 @@ namespace SecuritySystem.Api.DataProviders
             {
                 throw new ArgumentNullException(nameof(entity));
             }
-            // The audit fields are stamped only when publishEvent is false; with the default of
-            // true, the entity is saved with whatever audit values it already has.
-            if (entity is IUpdateTrackingEntity e0 && publishEvent == false)
+            if (entity is IUpdateTrackingEntity e0)
             {
                 e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                 e0.UpdateMan = (await GetUpdateMan());
@@ -384,7 +382,7 @@ namespace SecuritySystem.Api.DataProviders
             {
                 foreach (TEntity entity in entities)
                 {
-                    if (entity is IUpdateTrackingEntity e0 && publishEvent == false)
+                    if (entity is IUpdateTrackingEntity e0)
                     {
                         e0.UpdateTimeUtc = new DateTime?(DateTime.UtcNow);
                         e0.UpdateMan = (await GetUpdateMan());

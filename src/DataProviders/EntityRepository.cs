@@ -430,9 +430,7 @@ namespace SecuritySystem.Api.DataProviders
             if (entity is null)
                 throw new ArgumentNullException(nameof(entity));
 
-            // Stamps are written only when publishEvent is false; with the default true, an update
-            // leaves the tracking fields as the caller set them.
-            if (entity is IUpdateTrackingEntity && publishEvent == false)
+            if (entity is IUpdateTrackingEntity)
             {
                 (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                 (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();
@@ -464,7 +462,7 @@ namespace SecuritySystem.Api.DataProviders
 
                 foreach (var entity in entities)
                 {
-                    if (entity is IUpdateTrackingEntity && !publishEvent)
+                    if (entity is IUpdateTrackingEntity)
                     {
                         (entity as IUpdateTrackingEntity).UpdateTimeUtc = DateTime.UtcNow;
                         (entity as IUpdateTrackingEntity).UpdateMan = await GetUpdateMan();

@@ -369,8 +369,7 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
             throw new ArgumentNullException(nameof(entity));
         }
 
-        // Audit fields are stamped only when publishEvent is false.
-        if (entity is IUpdateTrackingEntity record && !publishEvent)
+        if (entity is IUpdateTrackingEntity record)
         {
             record.UpdateTimeUtc = DateTime.UtcNow;
             record.UpdateMan = await GetUpdateMan();
@@ -402,9 +401,7 @@ public class GuidEntityRepository<TEntity> : IGuidRepository<TEntity> where TEnt
 
         foreach (var entity in entities)
         {
-            // Same rule as the single update: entities are stamped only when publishEvent is
-            // false.
-            if (!(entity is IUpdateTrackingEntity record) || publishEvent) continue;
+            if (!(entity is IUpdateTrackingEntity record)) continue;
 
             record.UpdateTimeUtc = DateTime.UtcNow;
             record.UpdateMan = await GetUpdateMan();

@@ -37,7 +37,8 @@ public class EmployeeTests : IClassFixture<ApiFactory>
         var anonymous = await _factory.CreateClient().PostAsJsonAsync($"{Url}/create", new { EmployeeCode = "E002", StatusId = 1, FirstName = "Lee" });
         Assert.Equal(HttpStatusCode.Unauthorized, anonymous.StatusCode);
         var lee = await Create(signedIn, new { EmployeeCode = "E002", StatusId = 1, FirstName = "Lee" });
-        var wong = await Create(_factory.SignedIn(null, "wong@example.com"), new { EmployeeCode = "E003", StatusId = 1, FirstName = "Wong" });
+        var wongClient = _factory.SignedIn(null, "wong@example.com");
+        var wong = await Create(wongClient, new { EmployeeCode = "E003", StatusId = 1, FirstName = "Wong" });
         string chanGuid = (string)chan["employeeGuid"], leeGuid = (string)lee["employeeGuid"];
         Assert.Equal("tester", UpdateMan(chanGuid));
         Assert.Equal("wong@example.com", UpdateMan((string)wong["employeeGuid"]));
@@ -49,7 +50,8 @@ public class EmployeeTests : IClassFixture<ApiFactory>
         Assert.Equal("A1234567", (string)view["proofModel"]["iddocNo"]);
         Assert.Equal(0, (int)(await signedIn.GetOk($"{Url}/employee/{leeGuid}"))["data"]["proofModel"]["id"]);
 
-        await signedIn.PostOk($"{Url}/update/{leeGuid}", new { EmployeeCode = "E002", StatusId = 2, FirstName = "Lee", LastName = "Siu Ming" });
+        await wongClient.PostOk($"{Url}/update/{leeGuid}", new { EmployeeCode = "E002", StatusId = 2, FirstName = "Lee", LastName = "Siu Ming" });
+        Assert.Equal("wong@example.com", UpdateMan(leeGuid));
         await signedIn.PostOk($"{Url}/delete/{chanGuid}");
         var list = (JArray)(await signedIn.GetOk($"{Url}/employee/list"))["data"]["employees"];
         Assert.DoesNotContain(list, e => (string)e["employeeGuid"] == chanGuid);
