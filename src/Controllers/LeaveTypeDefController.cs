@@ -147,7 +147,7 @@ public class LeaveTypeDefController : BaseController
     }
 
 
-    [HttpPost("PositionChangeApproval/delete/{leaveid}")]
+    [HttpPost("delete/{leaveid}")]
     public async Task<IActionResult> DeleteEmployeeLeave(int leaveid, bool deletepermanately)
     {
         var response = new SimpleResponseModel();

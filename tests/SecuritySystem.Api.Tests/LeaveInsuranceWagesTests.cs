@@ -47,9 +47,9 @@ public class LeaveInsuranceWagesTests : IClassFixture<ApiFactory>
         await _client.PostOk($"/api/Leave/update/{leaves[0]}", new { LeaveTypeCode = "SICK", LeaveApprovalGuid = approvals[0], NoOfDay = 0.5 });
         Assert.Equal(0.5, (double)Row(await List("/api/Leave/list", "leave"), "leaveId", leaves[0])["noOfDay"]);
 
-        await _client.PostOk($"/api/Leave/PositionChangeApproval/delete/{leaves[1]}");
+        await _client.PostOk($"/api/Leave/delete/{leaves[1]}");
         Assert.Equal(new[] { leaves[0] }, (await List("/api/Leave/list", "leave")).Select(l => (int)l["leaveId"]));
-        await _client.PostOk($"/api/Leave/PositionChangeApproval/delete/{leaves[0]}");
+        await _client.PostOk($"/api/Leave/delete/{leaves[0]}");
         await _client.PostOk($"/api/Leave/Aprroval/delete/{approvals[1]}");
         Assert.Equal(new[] { approvals[0] }, (await List("/api/Leave/Aprroval/list", "leaveApproval")).Select(a => (Guid)a["guid"]));
 
