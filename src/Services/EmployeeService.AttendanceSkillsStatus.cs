@@ -493,7 +493,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     });
 
-                    await _employeeAttendanceRepository.DeleteAsync(col, DeletePermanently: false);
+                    await _employeeAttendanceRepository.DeleteAsync(col, DeletePermanently: true);
                     return;
                 }
 
@@ -616,7 +616,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     });
 
-                    await _employeeSkillRepository.DeleteAsync(col, DeletePermanently: false);
+                    await _employeeSkillRepository.DeleteAsync(col, DeletePermanently: true);
                     return;
                 }
 
@@ -713,7 +713,7 @@ namespace SecuritySystem.Api.Services
                         return query;
                     });
 
-                    await _employeestatusRepository.DeleteAsync(col, DeletePermanently: false);
+                    await _employeestatusRepository.DeleteAsync(col, DeletePermanently: true);
                     return;
                 }
 

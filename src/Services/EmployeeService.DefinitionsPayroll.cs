@@ -79,7 +79,7 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.DefineType == DefineType);
                         return query;
-                    }, activeOnly: true), DeletePermanently: true);
+                    }, activeOnly: false), DeletePermanently: true);
                 else
                 {
                     var activeSystemGeneralDefs = await _systemgeneraldefRepository.GetAllAsync(query =>
@@ -173,7 +173,7 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.Id == id);
                         return query;
-                    }, activeOnly: true), DeletePermanently: true);
+                    }, activeOnly: false), DeletePermanently: true);
                 else
                     await PayrollDeleteAsync(payroll, deletePermentatly);
             }
@@ -332,7 +332,7 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.OtcompensationCode == OtcompensationCode);
                         return query;
-                    }, activeOnly: true), DeletePermanently: true);
+                    }, activeOnly: false), DeletePermanently: true);
                 else
                     await OTCompensationDeleteAsync(oTCompensation, deletePermentatly);
             }
@@ -410,7 +410,7 @@ namespace SecuritySystem.Api.Services
                     {
                         query = query.Where(x => x.InsuranceProviderCode == InsuranceProviderCode);
                         return query;
-                    }, activeOnly: true), DeletePermanently: true);
+                    }, activeOnly: false), DeletePermanently: true);
                 else
                     await InsuranceProvideMasterDeleteAsync(insuranceprovider, deletePermentatly);
             }
